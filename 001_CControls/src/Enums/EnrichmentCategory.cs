@@ -1,0 +1,7 @@
+namespace CControls.Enums
+{
+    /// <summary>
+    /// Standard is 0, so a new or unset value reads as Standard.
+    /// </summary>
+    public enum EnrichmentCategory {Standard, Advanced}
+}

@@ -1,0 +1,7 @@
+namespace CControls.Enums
+{
+    /// <summary>
+    /// Values follow declaration order from 0; inserting a member renumbers every later one.
+    /// </summary>
+    public enum EnrichmentType {AutoECU, ECU, Standard, Advanced, OBD}
+}

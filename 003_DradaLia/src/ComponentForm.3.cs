@@ -1,0 +1,29 @@
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using DevExpress.XtraGauges.Core.Base;
+using DevExpress.XtraGauges.Core.Compound;
+using DevExpress.XtraGauges.Core.Customization;
+using DevExpress.XtraGauges.Core.Drawing;
+using DevExpress.XtraGauges.Core.Model;
+using DevExpress.XtraGauges.Core.Modeling;
+using DevExpress.XtraGauges.Win.Base;
+using DevExpress.XtraGauges.Win.Gauges.Circular;
+using DevExpress.XtraGauges.Win.Gauges.Digital;
+using DevExpress.XtraGauges.Win.Gauges.Linear;
+using DevExpress.XtraGauges.Win.Gauges.State;
+using DevExpress.XtraGauges.Core.Primitive;
+
+public sealed partial class ComponentForm : System.Windows.Forms.Form
+{
+	protected override void Dispose(bool disposing)
+	{
+		// Components are released only on an explicit dispose; when called from the finalizer
+		// (disposing false) other managed objects may already be gone, so yaq is left alone.
+		if (disposing && yaq != null)
+		{
+			yaq.Dispose();
+		}
+		// Always runs, so the form's own handle and controls are freed even when yaq is null.
+		base.Dispose(disposing);
+	}
+}

@@ -1,0 +1,521 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using CControls;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGauges.Core.Model;
+using DevExpress.XtraGauges.Win;
+using DevExpress.XtraGauges.Win.Gauges.Circular;
+using DevExpress.XtraGauges.Win.Gauges.Linear;
+using DevExpress.XtraTab;
+using EcoFilesEditor;
+using ObbeRen.Devices;
+using ObbeRen.Forms;
+using ObbeRen.Forms.Handlers;
+using ObbeRen.Forms.Handlers.AdvancedSettings;
+using ObbeRen.InputOutput;
+
+public sealed partial class ComponentForm : Form
+{
+    IContainer components;
+    MenuStrip mainMenu;
+    ToolStripMenuItem fileMenu;
+    StatusStrip statusStrip;
+    ImageList iconList;
+    ToolStripMenuItem helpMenu;
+    TableLayoutPanel mainLayout;
+    GroupBox settingsGroup;
+    TableLayoutPanel injectorStatusPanel;
+    Label settingsLabel1;
+    Label settingsLabel2;
+    Label settingsLabel3;
+    Label settingsLabel4;
+    Label settingsLabel5;
+    Label settingsLabel6;
+    Label settingsLabel7;
+    Label settingsLabel8;
+    Label settingsLabel9;
+    Label settingsLabel10;
+    TextBox settingsBox1;
+    TextBox settingsBox2;
+    TextBox settingsBox3;
+    TextBox settingsBox4;
+    TextBox settingsBox5;
+    TextBox settingsBox6;
+    TextBox settingsBox7;
+    TextBox settingsBox8;
+    ToolStripStatusLabel statusLabel;
+    ToolStripProgressBar progressBar;
+    ToolStripMenuItem toolsMenu;
+    ToolStripMenuItem viewMenu;
+    ToolStripMenuItem optionsMenu;
+    ToolStripMenuItem unitsMenu;
+    ImageList ButtonImages;
+    Label gaugeLabel1;
+    Label gaugeLabel2;
+    Label gaugeLabel3;
+    Label gaugeLabel4;
+    Label gaugeLabel5;
+    Label gaugeLabel6;
+    Label gaugeLabel7;
+    Label gaugeLabel8;
+    Button actionButton1;
+    Button actionButton2;
+    Button actionButton3;
+    Button actionButton4;
+    Button actionButton5;
+    Button actionButton6;
+    Button actionButton7;
+    Button actionButton8;
+    OpenFileDialog openFileDialog;
+    SaveFileDialog saveFileDialog;
+    TextBox pathBox;
+    Button browseButton;
+    /// <summary>
+    /// In XtraGauges, the needle, background and effect layers and spindle cap of a circular gauge
+    /// are drawn against an ArcScaleComponent. These fields are grouped by numeric suffix, gauge 1
+    /// here and gauge 2 below.
+    /// </summary>
+    GaugeControl gaugeControl1;
+    CircularGauge circularGauge1;
+    ArcScaleBackgroundLayerComponent arcBackgroundLayer1;
+    ArcScaleComponent arcScale1;
+    ArcScaleEffectLayerComponent arcEffectLayer1;
+    ArcScaleNeedleComponent arcNeedle1;
+    ArcScaleSpindleCapComponent arcSpindleCap1;
+    Label valueLabel;
+    TextBox valueBox1;
+    TextBox valueBox2;
+    Button valueButton;
+    GaugeControl gaugeControl2;
+    CircularGauge circularGauge2;
+    ArcScaleBackgroundLayerComponent arcBackgroundLayer2;
+    ArcScaleComponent arcScale2;
+    ArcScaleEffectLayerComponent arcEffectLayer2;
+    ArcScaleNeedleComponent arcNeedle2;
+    ArcScaleSpindleCapComponent arcSpindleCap2;
+    ToolStripMenuItem menuEntry1;
+    ToolStripMenuItem menuEntry2;
+    ToolStripMenuItem menuEntry3;
+    ToolStripMenuItem menuEntry4;
+    ToolStripMenuItem menuEntry5;
+    ToolStripMenuItem menuEntry6;
+    ToolStripMenuItem menuEntry7;
+    ToolStripMenuItem menuEntry8;
+    ToolStripMenuItem menuEntry9;
+    ToolStripMenuItem menuEntry10;
+    ToolStripMenuItem menuEntry11;
+    ToolStripMenuItem menuEntry12;
+    ToolStripMenuItem menuEntry13;
+    ToolStripMenuItem menuEntry14;
+    ToolStripMenuItem menuEntry15;
+    ToolStripMenuItem menuEntry16;
+    Panel listPanel;
+    TableLayoutPanel mainLayout2;
+    GroupBox listGroup;
+    TableLayoutPanel listGroupLayout;
+    GroupBox itemsGroup;
+    ListView historyList;
+    Button itemAddButton;
+    Button itemRemoveButton;
+    GroupBox modeGroup;
+    TableLayoutPanel modeLayout;
+    Button calibrateButton;
+    Button clearFramesButton;
+    Button resetButton;
+    TableLayoutPanel SectionLayout;
+    TableLayoutPanel FourthSectionHost;
+    TableLayoutPanel FourthButtonLayout;
+    Button FourthCollapseButton;
+    Button FourthExpandButton;
+    GroupBox fourthGroup;
+    TableLayoutPanel ThirdSectionHost;
+    TableLayoutPanel ThirdButtonLayout;
+    Button ThirdExpandButton;
+    Button ThirdCollapseButton;
+    GroupBox limitGroup;
+    TableLayoutPanel SecondSectionHost;
+    TableLayoutPanel SecondButtonLayout;
+    Button SecondExpandButton;
+    Button SecondCollapseButton;
+    GroupBox calibrationGroup;
+    TableLayoutPanel FirstSectionHost;
+    GroupBox sensorGroup;
+    TableLayoutPanel FirstButtonLayout;
+    Button FirstExpandButton;
+    Button FirstCollapseButton;
+    Panel FilterPanel;
+    GroupBox treeGroup1;
+    GroupBox TreeGroupBox;
+    TreeView PageTree;
+    TableLayoutPanel treeLayout;
+    GroupBox optionsGroup;
+    TableLayoutPanel optionsLayout;
+    CheckBox FirstSectionFlagA;
+    CheckBox FirstSectionFlagB;
+    CheckBox FirstSelectAll;
+    Label optionLabel1;
+    Label optionLabel2;
+    Label optionLabel3;
+    GroupBox advancedGroup;
+    TableLayoutPanel advancedLayout;
+    CheckBox SecondSectionFlagB;
+    CheckBox SecondSelectAll;
+    Label advancedLabel1;
+    Label advancedLabel2;
+    GroupBox thresholdGroup;
+    TableLayoutPanel thresholdLayout;
+    CheckBox ThirdSectionFlagA;
+    Label thresholdLabel1;
+    CheckBox ThirdSelectAll;
+    Label thresholdLabel2;
+    CheckBox ThirdSectionFlagB;
+    Label thresholdLabel3;
+    GroupBox timingGroup;
+    TableLayoutPanel timingLayout;
+    Label timingLabel1;
+    Label timingLabel2;
+    CheckBox FourthSectionFlagA;
+    Label timingLabel3;
+    CheckBox FourthSelectAll;
+    CheckBox FourthSectionFlagB;
+    Button timingButton;
+    GroupBox unitGroup;
+    TableLayoutPanel unitLayout;
+    Label unitLabel;
+    ComboBox rangeCombo;
+    Button FilterToggleButton;
+    TableLayoutPanel unitRowLayout;
+    GroupBox rangeGroup;
+    TableLayoutPanel rangeLayout;
+    Label rangeLabel1;
+    Label rangeLabel2;
+    ComboBox rangeCombo1;
+    ComboBox rangeCombo2;
+    ComboBox gasSelector;
+    Label rangeLabel3;
+    TableLayoutPanel gasLayout;
+    Label gasLabel1;
+    Label gasLabel2;
+    Label gasLabel3;
+    Label gasLabel4;
+    Label gasLabel5;
+    ComboBox gasCombo1;
+    ComboBox gasCombo2;
+    ComboBox gasCombo3;
+    ComboBox gasCombo4;
+    ComboBox gasCombo5;
+    ComboBox gasCombo6;
+    ComboBox gasCombo7;
+    ComboBox gasCombo8;
+    ComboBox gasCombo9;
+    Button gasButton1;
+    Label gasLabel6;
+    Button gasButton2;
+    Label gasLabel7;
+    GroupBox gasGroup;
+    TableLayoutPanel gasGroupLayout;
+    Label gasLabel8;
+    Label gasLabel9;
+    Label gasLabel10;
+    Label gasLabel11;
+    Label gasLabel12;
+    ComboBox gasCombo10;
+    ComboBox gasCombo11;
+    ComboBox gasCombo12;
+    Label gasLabel13;
+    Button gasButton3;
+    GroupBox pressureGroup;
+    TableLayoutPanel pressureLayout;
+    Label pressureLabel1;
+    Label pressureLabel2;
+    Label pressureLabel3;
+    Label pressureLabel4;
+    Label pressureLabel5;
+    Label pressureLabel6;
+    Label pressureLabel7;
+    Label pressureLabel8;
+    ComboBox pressureCombo1;
+    ComboBox pressureCombo2;
+    ComboBox pressureCombo3;
+    TextBox pressureBox;
+    ToolStripMenuItem pressureMenu;
+    LinearScaleLevelComponent linearLevel;
+    LinearScaleComponent linearScale;
+    LinearScaleBackgroundLayerComponent linearBackgroundLayer;
+    ToolStripMenuItem linearMenu;
+    Panel linearPanel;
+    ToolStripMenuItem linearMenuEntry1;
+    ToolStripMenuItem linearMenuEntry2;
+    ToolStripMenuItem linearMenuEntry3;
+    ToolStripMenuItem linearMenuEntry4;
+    ToolStripMenuItem linearMenuEntry5;
+    ToolStripMenuItem linearMenuEntry6;
+    ToolStripMenuItem linearMenuEntry7;
+    ToolStripMenuItem linearMenuEntry8;
+    ToolStripMenuItem linearMenuEntry9;
+    TableLayoutPanel infoLayout1;
+    TableLayoutPanel infoLayout2;
+    TableLayoutPanel infoLayout3;
+    TableLayoutPanel infoLayout4;
+    TableLayoutPanel groupOneLayout;
+    Label infoLabel1;
+    Label infoLabel2;
+    Label infoLabel3;
+    Label infoLabel4;
+    Label infoLabel5;
+    Label infoLabel6;
+    Label infoLabel7;
+    Label infoLabel8;
+    Label infoLabel9;
+    Label infoLabel10;
+    Label infoLabel11;
+    Label infoLabel12;
+    Label infoLabel13;
+    TextBox infoBox1;
+    TextBox decimalValueBox;
+    TextBox infoBox3;
+    TextBox infoBox4;
+    TextBox infoBox5;
+    TextBox countBox;
+    TextBox codeBox;
+    TextBox counterBox;
+    TextBox indexBox;
+    TextBox infoBox10;
+    TextBox infoBox11;
+    TextBox infoBox12;
+    TextBox gainBox;
+    TextBox infoBox14;
+    Label infoLabel14;
+    GroupBox infoGroup;
+    TableLayoutPanel groupTwoLayout;
+    Label infoLabel15;
+    Label infoLabel16;
+    Label infoLabel17;
+    Label infoLabel18;
+    TextBox infoBox15;
+    TextBox infoBox16;
+    TextBox infoBox17;
+    TextBox infoBox18;
+    CheckBox infoCheck1;
+    CheckBox infoCheck2;
+    CheckBox infoCheck3;
+    CheckBox infoCheck4;
+    GroupBox detailGroup;
+    TableLayoutPanel detailLayout;
+    /// <summary>
+    /// Channel boxes come in First/Second pairs for each channel, one through eight. The channel is
+    /// carried only by the word in the field name, not by declaration order, which runs from eight
+    /// down to one here and is mixed with labels.
+    /// </summary>
+    TextBox channelEightSecondBox;
+    TextBox channelEightFirstBox;
+    TextBox channelSevenSecondBox;
+    TextBox channelSevenFirstBox;
+    Label detailLabel1;
+    Label detailLabel2;
+    Label detailLabel3;
+    TextBox channelSixSecondBox;
+    TextBox channelSixFirstBox;
+    TextBox channelFiveSecondBox;
+    TextBox channelFiveFirstBox;
+    TextBox channelFourSecondBox;
+    TextBox channelFourFirstBox;
+    TextBox channelThreeSecondBox;
+    TextBox channelThreeFirstBox;
+    TextBox channelTwoSecondBox;
+    TextBox channelTwoFirstBox;
+    TextBox channelOneSecondBox;
+    TextBox channelOneFirstBox;
+    Label detailLabel4;
+    Label detailLabel5;
+    Label detailLabel6;
+    Label detailLabel7;
+    Label detailLabel8;
+    Label detailLabel9;
+    Label detailLabel10;
+    CheckBox flagCheck1;
+    CheckBox flagCheck2;
+    CheckBox flagCheck3;
+    CheckBox flagCheck4;
+    CheckBox flagCheck5;
+    CheckBox flagCheck6;
+    CheckBox flagCheck7;
+    CheckBox flagCheck8;
+    CheckBox flagCheck9;
+    CheckBox flagCheck10;
+    CheckBox flagCheck11;
+    CheckBox flagCheck12;
+    CheckBox flagCheck13;
+    CheckBox flagCheck14;
+    CheckBox flagCheck15;
+    CheckBox flagCheck16;
+    CheckBox flagCheck17;
+    CheckBox flagCheck18;
+    CheckBox flagCheck19;
+    CheckBox flagCheck20;
+    Button resetButton2;
+    /// <summary>
+    /// DefaultLookAndFeel sets the skin for every DevExpress control that uses the default look and
+    /// feel across the application, not just the controls on this form. Changing it therefore
+    /// restyles other open DevExpress windows as well.
+    /// </summary>
+    DefaultLookAndFeel lookAndFeel;
+    CheckBox autoCheck;
+    /// <summary>
+    /// SpinEdit is a DevExpress editor whose EditValue is an object, not an int. Numeric reads go
+    /// through its Value property, which is a decimal.
+    /// </summary>
+    SpinEdit spinValue1;
+    SpinEdit spinValue2;
+    SpinEdit spinValue3;
+    SpinEdit spinValue4;
+    SpinEdit spinValue5;
+    SpinEdit spinValue6;
+    SpinEdit idleSpinEdit;
+    XtraTabControl mainTabs;
+    XtraTabPage mainTabPage1;
+    XtraTabPage mainTabPage2;
+    XtraTabPage mainTabPage3;
+    XtraTabPage mainTabPage4;
+    XtraTabPage mainTabPage5;
+    TextBox valueBox3;
+    TextBox valueBox4;
+    TextBox valueBox5;
+    TextBox valueBox6;
+    TextBox valueBox7;
+    TextBox valueBox8;
+    TextBox valueBox9;
+    TextBox valueBox10;
+    PictureBox FirstSectionPicture;
+    PictureBox FourthSectionPicture;
+    PictureBox ThirdSectionPicture;
+    PictureBox SecondSectionPicture;
+    TableLayoutPanel pictureLayout;
+    ToolStripMenuItem helpEntry1;
+    ToolStripMenuItem helpEntry2;
+    GroupBox diagnosticsGroup;
+    TableLayoutPanel noteLayout;
+    TextBox SecondValueTextBox;
+    TextBox FirstValueTextBox;
+    Label noteLabel1;
+    Label noteLabel2;
+    Label noteLabel3;
+    ToolStripMenuItem aboutMenu;
+    XtraTabPage enrichmentTab;
+    EnrichmentControl enrichmentControl;
+    LabelControl enrichmentLabel;
+    SpinEdit enrichmentSpin;
+    /// <summary>
+    /// A DevExpress ToolTipController shows hints only for controls attached to it. A plain
+    /// WinForms control is not covered unless it is hooked up.
+    /// </summary>
+    ToolTipController toolTips;
+    Label footerLabel1;
+    Label footerLabel2;
+    ToolStripStatusLabel footerStatus1;
+    ToolStripStatusLabel footerStatus2;
+    SpinEdit footerSpin1;
+    SpinEdit filterGainSpin;
+    Label footerLabel3;
+    Label footerLabel4;
+    GroupBox footerGroup1;
+    GroupBox footerGroup2;
+    GroupBox footerGroup3;
+    Label footerLabel5;
+    SpinEdit cutoffSpin;
+    GroupBox footerGroup4;
+    SpinEdit footerSpin4;
+    SpinEdit footerSpin5;
+    Label footerLabel6;
+    Label footerLabel7;
+    SpinEdit footerSpin6;
+    CheckBox footerCheck;
+    GroupBox footerGroup5;
+    Label footerLabel8;
+    ToolStripMenuItem footerMenu;
+    ArcScaleSpindleCapComponent arcSpindleCap3;
+    /// <summary>
+    /// The range bar, like the needle, takes its value range from an arc scale, so arcScale3's
+    /// minimum and maximum also bound what this bar can show.
+    /// </summary>
+    ArcScaleRangeBarComponent arcRangeBar;
+    ArcScaleNeedleComponent arcNeedle3;
+    ArcScaleBackgroundLayerComponent arcBackgroundLayer3;
+    ArcScaleComponent arcScale3;
+    GroupBox rangeListGroup;
+    ListView errorList;
+    Button rangeListButton;
+    GroupBox rangeInputGroup;
+    SpinEdit lubricationTimeSpin;
+    Label rangeInputLabel1;
+    SpinEdit rangeSpin2;
+    Label rangeInputLabel2;
+    SpinEdit rangeSpin3;
+    Label rangeInputLabel3;
+    Label rangeInputLabel4;
+    ComboBox rangeCombo4;
+    GroupBox rangeFlagGroup;
+    CheckBox fuelPumpCheckBox;
+    CheckBox gasModeCheckBox;
+    CheckBox petrolModeCheckBox;
+    CheckBox idleCheckBox;
+    CheckBox errorCheckBox;
+    CheckBox rangeFlag6;
+    CheckBox overheatCheckBox;
+    CheckBox gasOnCheckBox;
+    CheckBox rangeFlag9;
+    SpinEdit rangeSpin4;
+    Label rangeInputLabel5;
+    AdvancedSettingsControl advancedSettings;
+    RightPanelGauges gaugePanel;
+    ToolStripStatusLabel footerStatus3;
+    ToolStripMenuItem reportMenu;
+    Label reportLabel;
+    ComboBox reducerModeComboBox;
+    GroupBox reportGroup1;
+    GroupBox reportGroup2;
+    ListView faultList;
+    /// <summary>
+    /// Starts as false. The field is written only in code that sets it, so it reads false until
+    /// that code runs.
+    /// </summary>
+    bool isLoading;
+    ChartModel BaseChart;
+    /// <summary>
+    /// Both bounds start at 0, giving an empty range of 0 to 0 until they are assigned. Any check
+    /// of the form minimumValue &lt;= x &lt;= maximumValue accepts only 0 before then.
+    /// </summary>
+    int minimumValue;
+    int maximumValue;
+    /// <summary>
+    /// Each ParameterId appears once as a key. The value is a list so that one parameter can drive
+    /// several controls. Dictionary.Add throws on a duplicate key, so another control for an
+    /// existing id has to go into that id's list. Being readonly, the dictionary object itself is
+    /// never replaced during the form's lifetime; only its contents change.
+    /// </summary>
+    readonly Dictionary<ParameterId, List<Control>> controlsByGroup = new Dictionary<ParameterId, List<Control>>();
+    /// <summary>
+    /// ComponentResourceManager reads the form's .resx entries by component name, so renaming a
+    /// field that has localized text means the matching resource keys have to change with it.
+    /// </summary>
+    ComponentResourceManager resources;
+    /// <summary>
+    /// Starts as false, the default for a bool field, until it is assigned.
+    /// </summary>
+    bool IsReady;
+    /// <summary>
+    /// Static, so both delegates are shared by every ComponentForm instance rather than held per
+    /// window. A handler stored by one form is seen by any other. If a handler points to an
+    /// instance method, its target stays reachable for as long as the field holds it, even after
+    /// that form closes.
+    /// </summary>
+    static FormAutoadaptation.GetMaximumGasEnrichmentDelegate getMaximumGasEnrichmentHandler;
+    static FormAutoadaptation.GetMinimumGasEnrichmentDelegate getMinimumGasEnrichmentHandler;
+}

@@ -1,0 +1,4 @@
+public interface IFrameParser : ej
+{
+		int ParseFrame(byte[] p0);
+}
