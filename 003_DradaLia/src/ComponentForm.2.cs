@@ -345,9 +345,9 @@ public sealed partial class ComponentForm : Form
                                 secondaryCounts = new int[SampleData.GetPageCount()];
                             }
                             int offset = 0;
-                            if (SampleData.GetCurrentPage() != 0)
+                            for (int earlier = 0; earlier < SampleData.GetCurrentPage(); earlier++)
                             {
-                                offset = secondaryCounts[SampleData.GetCurrentPage() - 1];
+                                offset += secondaryCounts[earlier];
                             }
                             // This drops the points this page added last time, before its fresh
                             // samples go back in at the same offset.
@@ -398,9 +398,9 @@ public sealed partial class ComponentForm : Form
                                 primaryCounts = new int[SampleData.GetPageCount()];
                             }
                             int offset = 0;
-                            if (SampleData.GetCurrentPage() != 0)
+                            for (int earlier = 0; earlier < SampleData.GetCurrentPage(); earlier++)
                             {
-                                offset = primaryCounts[SampleData.GetCurrentPage() - 1];
+                                offset += primaryCounts[earlier];
                             }
                             pageSeries.RemoveRange(offset, primaryCounts[SampleData.GetCurrentPage()]);
                             primaryCounts[SampleData.GetCurrentPage()] = 0;

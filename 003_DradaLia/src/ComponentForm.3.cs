@@ -18,12 +18,12 @@ public sealed partial class ComponentForm : System.Windows.Forms.Form
 	protected override void Dispose(bool disposing)
 	{
 		// Components are released only on an explicit dispose; when called from the finalizer
-		// (disposing false) other managed objects may already be gone, so yaq is left alone.
-		if (disposing && yaq != null)
+		// (disposing false) other managed objects may already be gone, so components is left alone.
+		if (disposing && components != null)
 		{
-			yaq.Dispose();
+			components.Dispose();
 		}
-		// Always runs, so the form's own handle and controls are freed even when yaq is null.
+		// Always runs, so the form's own handle and controls are freed even when components is null.
 		base.Dispose(disposing);
 	}
 }

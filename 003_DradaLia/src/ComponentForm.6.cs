@@ -206,7 +206,7 @@ public sealed partial class ComponentForm : Form
             this.ThirdSection.GetTraces().GetSeries(AppInfo.LiquidTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetLiquidTemperature()));
             // Temp ext.
             this.ThirdSection.GetTraces().GetSeries(AppInfo.ExternalTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetExternalTemperature()));
-            if (firstX >= this.ThirdSection.GetBounds().GetEnd())
+            if (thirdX >= this.ThirdSection.GetBounds().GetEnd())
             {
                 this.ThirdSection.GetBounds().SetEnd(this.ThirdSection.GetBounds().GetEnd() + this.ThirdSection.GetShiftStep());
                 this.ThirdSection.GetBounds().SetStart(this.ThirdSection.GetBounds().GetStart() + this.ThirdSection.GetShiftStep());
@@ -223,7 +223,7 @@ public sealed partial class ComponentForm : Form
                 channelValue = this.ViewState.GetChannelValue(channel, true);
                 this.FourthSection.GetTraces().GetSeries(AppInfo.InjectionTracePrefix + (channel + 1).ToString()).Add(new PointF(fourthX, channelValue));
             }
-            if (firstX >= this.FourthSection.GetBounds().GetEnd())
+            if (fourthX >= this.FourthSection.GetBounds().GetEnd())
             {
                 this.FourthSection.GetBounds().SetEnd(this.FourthSection.GetBounds().GetEnd() + this.FourthSection.GetShiftStep());
                 this.FourthSection.GetBounds().SetStart(this.FourthSection.GetBounds().GetStart() + this.FourthSection.GetShiftStep());

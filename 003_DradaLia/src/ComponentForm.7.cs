@@ -471,7 +471,7 @@ public sealed partial class ComponentForm : Form
 		}
 		else if (this.ViewState.aaol())
 		{
-			GasFuelLevelInfo measure = this.ViewState.aapv(this.DisplayOptionsState.xde(), this.DisplayOptionsState.xhe(), this.DisplayOptionsState.xhg(), this.DisplayOptionsState.xhi(), this.DisplayOptionsState.xhk());
+			GasFuelLevel measure = this.ViewState.aapv(this.DisplayOptionsState.xde(), this.DisplayOptionsState.xhe(), this.DisplayOptionsState.xhg(), this.DisplayOptionsState.xhi(), this.DisplayOptionsState.xhk());
 			this.gaugePanel.PetrolState = PetrolState.Gas;
 			this.gaugePanel.GasFuelLevel = measure;
 		}

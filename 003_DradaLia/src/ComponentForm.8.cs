@@ -1064,7 +1064,7 @@ public sealed partial class ComponentForm : Form
 				SetEnrichmentType( EnrichmentType.none, true, true, true );
 			}
 			SetupChart();
-			EnrichmentRunState.__n4ca4c026db25c49981d3eeda( numSelectedOptions );
+			EnrichmentRunState.RunWorkerAsync( numSelectedOptions );
 		}
 	}
 	#endregion

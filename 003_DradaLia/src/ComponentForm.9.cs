@@ -496,9 +496,9 @@ public sealed partial class ComponentForm : Form
                             tailsCounts = new int[SampleData.getArrayLength()];
                         }
                         int offset = 0;
-                        if (SampleData.getLeffIndex_x() != 0)
+                        for (int earlier = 0; earlier < SampleData.getLeffIndex_x(); earlier++)
                         {
-                            offset = tailsCounts[SampleData.getLeffIndex_x() - 1];
+                            offset += tailsCounts[earlier];
                         }
                         tailsCurve.RemoveRange(offset, tailsCounts[SampleData.getLeffIndex_x()]);
                         tailsCounts[SampleData.getLeffIndex_x()] = 0;
@@ -565,9 +565,9 @@ public sealed partial class ComponentForm : Form
                             productCounts = new int[SampleData.getArrayLength()];
                         }
                         int offset = 0;
-                        if (SampleData.getLeffIndex_x() != 0)
+                        for (int earlier = 0; earlier < SampleData.getLeffIndex_x(); earlier++)
                         {
-                            offset = productCounts[SampleData.getLeffIndex_x() - 1];
+                            offset += productCounts[earlier];
                         }
                         productCurve.RemoveRange(offset, productCounts[SampleData.getLeffIndex_x()]);
                         productCounts[SampleData.getLeffIndex_x()] = 0;

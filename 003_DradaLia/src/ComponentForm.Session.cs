@@ -162,9 +162,10 @@ public sealed partial class ComponentForm : Form
             }
             LoadConfigurationFile(defaultFile);
             // The recursive call reads the configuration from the device again, so the prompt
-            // comes back if it is still invalid. Answering No skips loading and goes on with the
-            // device data.
+            // comes back if it is still invalid, and does all of the start-up; this call ends here.
+            // Answering No skips loading and goes on with the device data.
             RunStartupSequence();
+            return;
         }
 
         progressBar.Minimum = 0;
@@ -218,11 +219,11 @@ public sealed partial class ComponentForm : Form
 
         // Startup runs again after every reload or detection, so each worker is started only if it
         // is not already running.
-        if (!chartWorker.IsRunning())
-            chartWorker.Start();
+        if (!chartWorker.GetIsBusy())
+            chartWorker.RunWorkerAsync();
         ConnectDevice(ProtocolType.None);
-        if (!calcWorker.IsRunning())
-            calcWorker.Start();
+        if (!calcWorker.GetIsBusy())
+            calcWorker.RunWorkerAsync();
 
         progressBar.Visible = false;
     }
@@ -234,19 +235,19 @@ public sealed partial class ComponentForm : Form
         int attempt = 0;
         do
         {
-            if (chartWorker.IsRunning())
-                chartWorker.Stop();
-            if (EnrichmentRunState.IsRunning())
-                EnrichmentRunState.Stop();
-            if (StandardRunState.IsRunning())
-                StandardRunState.Stop();
-            if (calcWorker.IsRunning())
-                calcWorker.Stop();
-            if (DeltaRunState.IsRunning())
-                DeltaRunState.Stop();
-            if (gridWorker.IsRunning())
+            if (chartWorker.GetIsBusy())
+                chartWorker.RequestCancel();
+            if (EnrichmentRunState.GetIsBusy())
+                EnrichmentRunState.RequestCancel();
+            if (StandardRunState.GetIsBusy())
+                StandardRunState.RequestCancel();
+            if (calcWorker.GetIsBusy())
+                calcWorker.RequestCancel();
+            if (DeltaRunState.GetIsBusy())
+                DeltaRunState.RequestCancel();
+            if (gridWorker.GetIsBusy())
             {
-                gridWorker.Stop();
+                gridWorker.RequestCancel();
                 Thread.Sleep(300);
                 // Statistics are flushed and saved only on a pass that actually stopped
                 // gridWorker.
@@ -256,8 +257,8 @@ public sealed partial class ComponentForm : Form
             attempt++;
             Thread.Sleep(100);
         }
-        while (attempt < 10 && (chartWorker.IsRunning() || EnrichmentRunState.IsRunning() || StandardRunState.IsRunning()
-            || calcWorker.IsRunning() || DeltaRunState.IsRunning() || gridWorker.IsRunning()));
+        while (attempt < 10 && (chartWorker.GetIsBusy() || EnrichmentRunState.GetIsBusy() || StandardRunState.GetIsBusy()
+            || calcWorker.GetIsBusy() || DeltaRunState.GetIsBusy() || gridWorker.GetIsBusy()));
     }
 
     private void ResetSession()
@@ -610,14 +611,14 @@ public sealed partial class ComponentForm : Form
 
     private void ClearDataClick(object sender, EventArgs e)
     {
-        if (EnrichmentRunState.IsRunning())
+        if (EnrichmentRunState.GetIsBusy())
         {
             if (MessageBox.Show(resources.GetString(ResourceKeys.Get(-1144418429)), resources.GetString(ResourceKeys.Get(-1144393876)),
                     MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // Checked again because the run may have ended while the question was open.
-                if (EnrichmentRunState.IsRunning())
-                    EnrichmentRunState.Stop();
+                if (EnrichmentRunState.GetIsBusy())
+                    EnrichmentRunState.RequestCancel();
                 ConnectDevice(ProtocolType.None);
             }
         }

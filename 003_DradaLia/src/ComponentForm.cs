@@ -14,12 +14,7 @@ using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
 using DevExpress.XtraTab;
-using EcoFilesEditor;
-using ObbeRen.Devices;
 using ObbeRen.Forms;
-using ObbeRen.Forms.Handlers;
-using ObbeRen.Forms.Handlers.AdvancedSettings;
-using ObbeRen.InputOutput;
 
 public sealed partial class ComponentForm : Form
 {
