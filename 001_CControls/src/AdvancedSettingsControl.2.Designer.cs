@@ -1,13 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGauges.Base;
-using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Styles;
-using DevExpress.XtraGauges.Win;
-using DevExpress.XtraGauges.Win.Base;
-using DevExpress.XtraGauges.Win.Gauges.Digital;
-using DevExpress.XtraGauges.Win.Gauges.Linear;
 using System.Drawing;
 using System.Collections.Generic;
 

@@ -505,7 +505,11 @@ namespace CControls
         #region Smarowanie wtryskiwaczy
         [Description("Wywoluje sie gdy nastapi włączenie/wyłączenie smarowania wtryskiwaczy")]
         [Category("InjectorsLubrication")]
-        public event EventHandler InjectorsLubricationActiveChanged;
+        public event EventHandler InjectorsLubricationActiveChanged
+        {
+            add { _EventInjectorsLubricationActiveChanged += value; }
+            remove { _EventInjectorsLubricationActiveChanged -= value; }
+        }
 
         /// <summary>
         /// This event and InjectorsLubricationRepeatingTimeValueValidated are declared here, but no
@@ -513,11 +517,19 @@ namespace CControls
         /// </summary>
         [Description("Wywoluje sie gdy nastapi zmiana wartosci czasu pracy wtryskiwacza benzynowego")]
         [Category("InjectorsLubrication")]
-        public event EventHandler InjectorsLubricationInjWorkTimeValueValidated;
+        public event EventHandler InjectorsLubricationInjWorkTimeValueValidated
+        {
+            add { _EventInjectorsLubricationInjWorkTimeValueValidated += value; }
+            remove { _EventInjectorsLubricationInjWorkTimeValueValidated -= value; }
+        }
 
         [Description("Wywoluje sie gdy nastapi zmiana wartosci czasu powtarzania smarowania")]
         [Category("InjectorsLubrication")]
-        public event EventHandler InjectorsLubricationRepeatingTimeValueValidated;
+        public event EventHandler InjectorsLubricationRepeatingTimeValueValidated
+        {
+            add { _EventInjectorsLubricationRepeatingTimeValueValidated += value; }
+            remove { _EventInjectorsLubricationRepeatingTimeValueValidated -= value; }
+        }
 
         private void SetMinAndMaxInjectorLubricationSpinEdits()
         {

@@ -13,6 +13,8 @@ namespace CControls
     public partial class AdvancedSettingsControl : UserControl
     {
         private EventHandler _EventInjectorsLubricationActiveChanged;
+        private EventHandler _EventInjectorsLubricationInjWorkTimeValueValidated;
+        private EventHandler _EventInjectorsLubricationRepeatingTimeValueValidated;
         /// <summary>
         /// Zwraca/ustawia maksymalna wartosc czasu pracy wtryskiwacza benzynowego
         /// </summary>

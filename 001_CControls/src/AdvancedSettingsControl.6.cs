@@ -5,6 +5,11 @@ namespace CControls
 {
   public partial class AdvancedSettingsControl : UserControl
   {
+    private EventHandler bu;
+    private EventHandler bv;
+    private EventHandler bw;
+    private EventHandler bx;
+
     /// <summary>
     /// Each enrichment spin edit reports through one shared event, and the first argument is the
     /// entry index (4 here). Every handler must pass its own number, or the edit is reported
@@ -449,15 +454,6 @@ namespace CControls
       // Raised for each change of the spin edit value. The arguments carry no value, so handlers
       // read CutoffGasPressureMaksPressureValue.
       this.OnCutoffGasPressureMaksPressureValueValidate(new EventArgs());
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      // The components container is disposed only on an explicit Dispose call, not from
-      // finalization, and before the base control releases its own resources.
-      if (disposing && this.components != null)
-        this.components.Dispose();
-      base.Dispose(disposing);
     }
   }
 }

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Common.CommunicationModules;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Win.Gauges.Linear;
 
 namespace CControls
 {

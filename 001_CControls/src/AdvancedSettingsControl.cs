@@ -30,33 +30,6 @@ namespace CControls
         [Description("Wywoluje sie gdy nastapi zmiana korekty wtryskiwacza.")]
         public event EventHandlers.AdvancedSettingsCorrOnSelectedInjectorValueValidateEventHandler CorrOnSelectedInjectorValueValidate;
         /// <summary>
-        /// Wywoluje sie gdy nastapi włączenie/wyłączenie dodatkowego filtrowania
-        /// wtrysków.
-        /// </summary>
-        [Category("ExtraInjFiltering")]
-        [Description("Wywoluje sie gdy nastapi włączenie/wyłączenie dodatkowego filtrowania wtrysków.")]
-        public event EventHandler ExtraInjFilteringActiveChanged;
-        /// <summary>
-        /// Wywołuje się gdy nastapi włączenie/wyłączenie filtrowania wtrysków patentu
-        /// Mazdy.
-        /// </summary>
-        [Category("MazdaFilter")]
-        [Description("Wywołuje się gdy nastapi włączenie/wyłączenie filtrowania wtrysków patentu Mazdy.")]
-        public event EventHandler MazdaFilterActiveChanged;
-        /// <summary>
-        /// Wywołuje się gdy nastapi włączenie/wyłączenie kompensacji czasu wtrysku.
-        /// </summary>
-        [Category("CorrToGasTemperature")]
-        [Description("Wywołuje się gdy nastapi włączenie/wyłączenie kompensacji czasu wtrysku.")]
-        public event EventHandler CorrToGasTemperatureActiveChanged;
-        /// <summary>
-        /// Wywoluje się gdy nastąpi zmiana wartości temperatury dla kompensacji
-        /// czasu wtrysku.
-        /// </summary>
-        [Category("CorrToGasTemperature")]
-        [Description("Wywoluje się gdy nastąpi zmiana wartości temperatury dla kompensacji czasu wtrysku.")]
-        public event EventHandlers.AdvancedSettingsCorrToGasTemperatureTempValueValidateEventHandler CorrToGasTemperatureTempValueValidate;
-        /// <summary>
         /// Wywoluje się gdy nastąpi zmiana wartości korekcji dla kompensacji czasu
         /// wtrysku.
         /// </summary>
@@ -69,19 +42,6 @@ namespace CControls
         [Category("CorrToReducerTemperature")]
         [Description("Wywołuje się gdy nastapi włączenie/wyłączenie kompensacji czasu wtrysku.")]
         public event EventHandler CorrToReducerTemperatureActiveChanged;
-        /// <summary>
-        /// Wywoluje się gdy nastąpi zmiana wartości korekcji dla kompensacji czasu
-        /// wtrysku.
-        /// </summary>
-        [Category("CorrToReducerTemperature")]
-        [Description("Wywoluje się gdy nastąpi zmiana wartości korekcji dla kompensacji czasu wtrysku.")]
-        public event EventHandlers.AdvancedSettingsCorrToReducerCorrectionValueValidateEventHandler CorrToReducerCorrectionValueValidate;
-        /// <summary>
-        /// Wywoluje się gdy nastapi włączenie/ wyłączenie smarowania wtryskiwaczy.
-        /// </summary>
-        [Category("InjectorsLubrication")]
-        [Description("Wywoluje się gdy nastapi włączenie/ wyłączenie smarowania wtryskiwaczy.")]
-        public event EventHandler InjectorsLubricationActiveChanged;
         /// <summary>
         /// Wywoluje się gdy nastąpi zmiana wartości czasu powtarzania wtrysku dla
         /// smarowania wtryskiwaczy.
@@ -96,13 +56,6 @@ namespace CControls
         [Category("InjectorsLubrication")]
         [Description("Wywoluje się gdy nastąpi zmiana wartości czasu wtrysku smarowania wtryskiwaczy.")]
         public event EventHandler InjectorsLubricationInjWorkTimeValueChanged;
-        /// <summary>
-        /// Wywołuje się gdy nastapi włączenie/wyłączenie wzbogacania na podstawie
-        /// sygnału z czujnika ciśnienia w gazie.
-        /// </summary>
-        [Category("PressureSensorEnrichment")]
-        [Description("Wywołuje się gdy nastapi włączenie/wyłączenie wzbogacania na podstawie sygnału z czujnika ciśnienia w gazie.")]
-        public event EventHandler PressureSensorEnrichmentActiveChanged;
         /// <summary>
         /// Wywoluje się gdy nastąpi zmiana wartości wzbogacenia przy nacisku czujnika
         /// ciśnienia w gazie.
@@ -142,7 +95,6 @@ namespace CControls
         /// </summary>
         private int injectorsCounter = 1;
 
-        private IContainer components;
         private DoubleBufferedTableLayoutPanel tableLayoutPanelAdvanced;
         private DoubleBufferedTableLayoutPanel tableLayoutPanelAdvCorrOnSelectedInj;
         private Button buttonAdvCorrOnSelectedInjMinimize;

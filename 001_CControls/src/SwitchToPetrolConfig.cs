@@ -3,12 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Win;
-using DevExpress.XtraGauges.Win.Base;
-using DevExpress.XtraGauges.Win.Gauges.Digital;
-
 namespace CControls
 {
 	/// <summary>
