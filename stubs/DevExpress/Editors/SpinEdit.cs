@@ -74,23 +74,24 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateEditText()
         {
+            UserEdit = false;
             ChangingText = true;
             Text = properties.Mask.EditMask == null ? value.ToString(CultureInfo.CurrentCulture)
                 : value.ToString(properties.Mask.EditMask, CultureInfo.CurrentCulture);
             ChangingText = false;
-            UserEdit = false;
         }
 
         /// <summary>Takes what the user typed; text that is no number brings back the value.</summary>
         protected override void ValidateEditText()
         {
-            if (UserEdit)
-            {
-                decimal typed;
-                if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed))
-                    Value = typed;
+            if (!UserEdit)
+                return;
+            UserEdit = false;
+            decimal typed;
+            if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed))
+                Value = typed;
+            else
                 UpdateEditText();
-            }
         }
 
         protected override void OnTextBoxKeyDown(object source, KeyEventArgs e)
