@@ -205,7 +205,7 @@ namespace CControls
             this.tableLayoutPanelAdvExtraInjFiltering.ColumnCount = 2;
             this.tableLayoutPanelAdvExtraInjFiltering.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelAdvExtraInjFiltering.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableLayoutPanelAdvExtraInjFiltering.Controls.Add(this.buttonAdvExtraInjFilteringMinimize, 0, 0);
+            this.tableLayoutPanelAdvExtraInjFiltering.Controls.Add(this.buttonAdvExtraInjFilteringMinimize, 1, 0);
             this.tableLayoutPanelAdvExtraInjFiltering.Controls.Add(this.groupBoxAdvExtraInjFiltering, 0, 0);
             this.tableLayoutPanelAdvExtraInjFiltering.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelAdvExtraInjFiltering.DoubleBuffering = true;
@@ -330,7 +330,7 @@ namespace CControls
             this.tableLayoutPanelAdvMazdaFilter.ColumnCount = 2;
             this.tableLayoutPanelAdvMazdaFilter.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelAdvMazdaFilter.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableLayoutPanelAdvMazdaFilter.Controls.Add(this.buttonAdvMazdaFilterMinimize, 0, 0);
+            this.tableLayoutPanelAdvMazdaFilter.Controls.Add(this.buttonAdvMazdaFilterMinimize, 1, 0);
             this.tableLayoutPanelAdvMazdaFilter.Controls.Add(this.groupBoxAdvMazdaFilter, 0, 0);
             this.tableLayoutPanelAdvMazdaFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelAdvMazdaFilter.DoubleBuffering = true;
@@ -571,7 +571,7 @@ namespace CControls
             this.tableLayoutPanelAdvCorrToGasTemperature.ColumnCount = 2;
             this.tableLayoutPanelAdvCorrToGasTemperature.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelAdvCorrToGasTemperature.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableLayoutPanelAdvCorrToGasTemperature.Controls.Add(this.buttonAdvCorrToGasTemperatureMinimize, 0, 0);
+            this.tableLayoutPanelAdvCorrToGasTemperature.Controls.Add(this.buttonAdvCorrToGasTemperatureMinimize, 1, 0);
             this.tableLayoutPanelAdvCorrToGasTemperature.Controls.Add(this.groupBoxAdvCorrToGasTemperature, 0, 0);
             this.tableLayoutPanelAdvCorrToGasTemperature.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelAdvCorrToGasTemperature.DoubleBuffering = true;

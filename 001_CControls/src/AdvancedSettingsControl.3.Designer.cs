@@ -427,7 +427,7 @@ namespace CControls
             this.tableLayoutPanelAdvCorrToReducerTemperature.ColumnCount = 2;
             this.tableLayoutPanelAdvCorrToReducerTemperature.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelAdvCorrToReducerTemperature.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableLayoutPanelAdvCorrToReducerTemperature.Controls.Add(this.buttonBoxAdvCorrToReducerTemperatureMinimize, 0, 0);
+            this.tableLayoutPanelAdvCorrToReducerTemperature.Controls.Add(this.buttonBoxAdvCorrToReducerTemperatureMinimize, 1, 0);
             this.tableLayoutPanelAdvCorrToReducerTemperature.Controls.Add(this.groupBoxAdvCorrToReducerTemperature, 0, 0);
             this.tableLayoutPanelAdvCorrToReducerTemperature.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelAdvCorrToReducerTemperature.DoubleBuffering = true;

@@ -297,7 +297,7 @@ namespace CControls
             this.tableLayoutPanelAdvCorrOnSelectedInj.ColumnCount = 2;
             this.tableLayoutPanelAdvCorrOnSelectedInj.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelAdvCorrOnSelectedInj.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableLayoutPanelAdvCorrOnSelectedInj.Controls.Add(this.buttonAdvCorrOnSelectedInjMinimize, 0, 0);
+            this.tableLayoutPanelAdvCorrOnSelectedInj.Controls.Add(this.buttonAdvCorrOnSelectedInjMinimize, 1, 0);
             this.tableLayoutPanelAdvCorrOnSelectedInj.Controls.Add(this.groupBoxAdvCorrOnSelectedInj, 0, 0);
             this.tableLayoutPanelAdvCorrOnSelectedInj.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelAdvCorrOnSelectedInj.DoubleBuffering = true;

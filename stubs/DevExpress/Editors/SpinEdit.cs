@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.SpinEdit (DevExpress WinForms): a numeric editor with a text
 // box and up/down buttons, holding a decimal kept within Properties.MinValue..MaxValue.
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -92,6 +93,13 @@ namespace DevExpress.XtraEditors
                 Value = typed;
             else
                 UpdateEditText();
+        }
+
+        /// <summary>Leaving the editor takes the typed text before Validated is raised.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            ValidateEditText();
+            base.OnValidating(e);
         }
 
         protected override void OnTextBoxKeyDown(object source, KeyEventArgs e)
