@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
         public ZoomTrackBarControl()
         {
             properties = new RepositoryItemZoomTrackBar(this);
+            ValueChanged += (sender, e) => EditValueChanged?.Invoke(this, e);
         }
 
         public event EventHandler EditValueChanged;
@@ -34,12 +35,6 @@ namespace DevExpress.XtraEditors
         {
             get { return Value; }
             set { Value = value == null ? Minimum : Convert.ToInt32(value); }
-        }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            EditValueChanged?.Invoke(this, e);
         }
     }
 
