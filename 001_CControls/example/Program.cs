@@ -64,7 +64,7 @@ namespace CControlsExample
             var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 2 };
             layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 960));
             layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            layout.RowStyles.Add(new RowStyle(SizeType.Absolute, 700));
+            layout.RowStyles.Add(new RowStyle(SizeType.Absolute, 665));
             layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             layout.Controls.Add(column, 0, 0);
             layout.Controls.Add(spot, 1, 0);

@@ -95,6 +95,13 @@ namespace DevExpress.XtraEditors
                 UpdateEditText();
         }
 
+        /// <summary>Shows the value in the display format set after it.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            UpdateEditText();
+        }
+
         /// <summary>Leaving the editor takes the typed text before Validated is raised.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
