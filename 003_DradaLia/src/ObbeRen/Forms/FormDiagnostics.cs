@@ -307,7 +307,7 @@ namespace ObbeRen.Forms
 
             for ( int i = 0; i < _injectorsCount; i++ )
             {
-                string buttonName = "i" + i;
+                string buttonName = "i" + (i + 1) + "Btn";
 
                 _injectorButtons.Add( (Button) groupBox2.Controls[buttonName] );
                 _injectorButtons[i].Enabled = true;
@@ -398,7 +398,7 @@ namespace ObbeRen.Forms
 
                 case TestMode.ValvesTest:
 
-                    if ( RunLEDTest == null )
+                    if ( RunValvesTest == null )
                     {
                         return;
                     }
@@ -407,7 +407,7 @@ namespace ObbeRen.Forms
                     // example, a return of 13 gives 13 / 13 * 950 = 950 ms per step, about 12.4 s
                     // in all.
                     double buttonsCount = 13d;
-                    double testTime = RunLEDTest();
+                    double testTime = RunValvesTest();
 
                     for ( int i = 0; i < buttonsCount; i++ )
                     {
@@ -419,7 +419,7 @@ namespace ObbeRen.Forms
                     return;
 
                 case TestMode.LedsTest:
-                    double testTime2 = RunBuzzerTest( );
+                    double testTime2 = RunLEDTest( );
 
                     // Runs 2t - 3 iterations for a returned t. Even iterations wait 900 ms. Odd
                     // ones report twice with a 300 ms gap, flashing the button red and back. For t
@@ -441,7 +441,7 @@ namespace ObbeRen.Forms
 
                 case TestMode.BuzzerTest:
 
-                    RunValvesTest();
+                    RunBuzzerTest();
                     // One second of idle icon, then two blink cycles of 2 s on and 2 s off, about
                     // 9 s in all.
                     Thread.Sleep( 1000 );
@@ -468,7 +468,7 @@ namespace ObbeRen.Forms
                 start = 0;
                 numIterations = _injectorsCount;
             }
-            else if ( _testId >= 0 && ( int ) _testId <= _injectorsCount )
+            else if ( _testId >= 0 && ( int ) _testId < _injectorsCount )
             {
                 start = ( byte ) _testId;
             }
