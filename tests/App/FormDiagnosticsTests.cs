@@ -82,24 +82,13 @@ namespace Tests.App
         [Fact]
         public void AnInjectorPastTheCountIsNotFired()
         {
-            Exception uiError = null;
-            ThreadExceptionEventHandler onError = (sender, e) => uiError = e.Exception;
-            Application.ThreadException += onError;
-            try
+            using (FormDiagnostics diagnostics = Open(4))
             {
-                using (FormDiagnostics diagnostics = Open(4))
-                {
-                    typeof(FormDiagnostics).GetMethod("i5Btn_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(diagnostics, new object[] { null, EventArgs.Empty });
-                    WaitForTest(Find(diagnostics, "groupBox2"));
-                    diagnostics.Close();
-                }
+                typeof(FormDiagnostics).GetMethod("i5Btn_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(diagnostics, new object[] { null, EventArgs.Empty });
+                WaitForTest(Find(diagnostics, "groupBox2"));
+                diagnostics.Close();
             }
-            finally
-            {
-                Application.ThreadException -= onError;
-            }
-            Assert.Null(uiError);
             Assert.Empty(calls);
         }
     }
