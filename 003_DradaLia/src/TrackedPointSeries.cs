@@ -40,13 +40,8 @@ public sealed class TrackedPointSeries {
 	}
 
 	public void AddRange(List<PointF> range) {
-		// The whole range is added before the loop, so the count is already final. Only a list
-		// that ends up with exactly one point takes the single-point shortcut.
-		points.AddRange(range);
-		if (tracking) {
-			for (int i = 0; i < range.Count; i++)
-				UpdateBounds(range[i], true, true);
-		}
+		for (int i = 0; i < range.Count; i++)
+			Add(range[i]);
 	}
 
 	public void Clear() {
