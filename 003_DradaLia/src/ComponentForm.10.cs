@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 using CControls.Enums;
 using CControls.EventArguments;
+using DradaLia.Data.Access.Enums;
 using ObbeRen.Forms;
 
 public sealed partial class ComponentForm : Form
@@ -16,11 +18,11 @@ public sealed partial class ComponentForm : Form
     GroupBox generalGroup;
 
     /// <summary>
-    /// One line of an error list: the error's code and, when it has one, its count.
+    /// The text of an error list row: the name of the error's code.
     /// </summary>
     private string FormatError(ErrorEntry error)
     {
-        return error.ToString();
+        return ((ErrorCode)error.GetCode()).ToString();
     }
 
     private int GetRpmValue()
@@ -33,7 +35,7 @@ public sealed partial class ComponentForm : Form
     /// </summary>
     private int RunValveTest()
     {
-        return DisplayOptionsState.RunValvesTest();
+        return DisplayOptionsState.RunValveTest();
     }
 
     /// <summary>
@@ -232,5 +234,77 @@ public sealed partial class ComponentForm : Form
     private void OnEnrichmentCategoryChanged(object sender, EnrichmentCategoryChangedEventArgs e)
     {
         OnEnrichmentTypeChanged(sender, new EnrichmentTypeChangedEventArgs(e.Category == EnrichmentCategory.Manual ? EnrichmentType.Minimap : EnrichmentType.Idle, false));
+    }
+
+    /// <summary>
+    /// Holds what the completion of the background error refresh needs: it posts the refresh of
+    /// the fault lists back to the thread that started it.
+    /// </summary>
+    private sealed class CallbackState
+    {
+        public ComponentForm owner;
+        public AsyncOperation operation;
+
+        public void OnRefreshCompleted(IAsyncResult result)
+        {
+            operation.PostOperationCompleted(delegate { owner.RefreshFaultLists(); }, null);
+        }
+    }
+
+    /// <summary>
+    /// The same for the error read that Ctrl+E starts.
+    /// </summary>
+    private sealed class CommandKeyState
+    {
+        public ComponentForm Owner;
+        public AsyncOperation Operation;
+
+        public void OnReadCompleted(IAsyncResult result)
+        {
+            Operation.PostOperationCompleted(delegate { Owner.RefreshFaultLists(); }, null);
+        }
+    }
+
+    /// <summary>
+    /// While a configuration file is loaded: the controller's own PC connections, taken before the
+    /// file's replaced them, go back to the controller when the settings dialog asks to keep them.
+    /// </summary>
+    private sealed class ConfigLoadState
+    {
+        public ComponentForm Owner;
+        public DeviceDateTime[] PreviousConnections;
+        public SettingsDialog SettingsDialog;
+
+        public void OnSettingsChanged()
+        {
+            if (!SettingsDialog.KeepConnectionHistory)
+            {
+                return;
+            }
+            foreach (DeviceDateTime connection in PreviousConnections)
+            {
+                Owner.optionArea.AddConnection(connection);
+            }
+            PreviousConnections = new DeviceDateTime[0];
+        }
+    }
+
+    private sealed class OpenFormsSnapshot
+    {
+        public List<Form> Forms;
+    }
+
+    /// <summary>
+    /// Closes the snapshot's form at Index; run on that form's own thread.
+    /// </summary>
+    private sealed class FormCloseLoopState
+    {
+        public OpenFormsSnapshot Snapshot;
+        public int Index;
+
+        public void CloseCurrent()
+        {
+            Snapshot.Forms[Index].Close();
+        }
     }
 }

@@ -1,17 +1,12 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Core.Compound;
-using DevExpress.XtraGauges.Core.Customization;
 using DevExpress.XtraGauges.Core.Drawing;
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Modeling;
 using DevExpress.XtraGauges.Win.Base;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraGauges.Win.Gauges.Digital;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
-using DevExpress.XtraGauges.Win.Gauges.State;
-using DevExpress.XtraGauges.Core.Primitive;
 
 public sealed partial class ComponentForm : System.Windows.Forms.Form
 {

@@ -310,7 +310,7 @@ public sealed partial class ComponentForm : Form
     {
         for (int index = 0; index < FirstSection.zgm().zjt(); index++)
         {
-            FirstSection.zgm().zjr(index).aaxz(FirstSelectAll.Checked);
+            FirstSection.zgm().zjr(index).SetTracking(FirstSelectAll.Checked);
         }
     }
 
@@ -364,7 +364,7 @@ public sealed partial class ComponentForm : Form
     {
         for (int index = 0; index < SecondSection.zgm().zjt(); index++)
         {
-            SecondSection.zgm().zjr(index).aaxz(SecondSelectAll.Checked);
+            SecondSection.zgm().zjr(index).SetTracking(SecondSelectAll.Checked);
         }
     }
 
@@ -411,7 +411,7 @@ public sealed partial class ComponentForm : Form
     {
         for (int index = 0; index < ThirdSection.zgm().zjt(); index++)
         {
-            ThirdSection.zgm().zjr(index).aaxz(ThirdSelectAll.Checked);
+            ThirdSection.zgm().zjr(index).SetTracking(ThirdSelectAll.Checked);
         }
     }
 
@@ -458,7 +458,7 @@ public sealed partial class ComponentForm : Form
     {
         for (int index = 0; index < FourthSection.zgm().zjt(); index++)
         {
-            FourthSection.zgm().zjr(index).aaxz(FourthSelectAll.Checked);
+            FourthSection.zgm().zjr(index).SetTracking(FourthSelectAll.Checked);
         }
     }
 
@@ -556,7 +556,7 @@ public sealed partial class ComponentForm : Form
         // The channel is set only when the fourth section's zgm() reports at least one entry.
         if (FourthSection.zgm().zjt() > 0)
         {
-            FourthSection.zgm().zjr(channelIndex).aaxu().aatw(e.Node.Checked);
+            FourthSection.zgm().zjr(channelIndex).GetStyle().aatw(e.Node.Checked);
         }
     }
 

@@ -2899,12 +2899,11 @@ partial class ComponentForm
         this.gasCombo11.FormattingEnabled = true;
         this.gasCombo11.Items.AddRange(new object[] {
             "0",
-            "0.5",
             "1",
-            "1.5",
             "2",
-            "2.5",
-            "3"});
+            "3",
+            "4",
+            "5"});
         this.gasCombo11.Name = "gasCombo11";
         this.gasCombo11.Size = new System.Drawing.Size(120, 21);
         this.gasCombo11.Validated += new System.EventHandler(this.OnTextValueChanged);
@@ -3246,7 +3245,11 @@ partial class ComponentForm
             "1",
             "2",
             "3",
-            "4"});
+            "4",
+            "5",
+            "6",
+            "7",
+            "8"});
         this.rangeCombo2.Name = "rangeCombo2";
         this.rangeCombo2.Size = new System.Drawing.Size(120, 21);
         this.rangeCombo2.SelectedIndexChanged += new System.EventHandler(this.OnSecondaryIndexChanged);
@@ -3260,7 +3263,11 @@ partial class ComponentForm
             "1",
             "2",
             "3",
-            "4"});
+            "4",
+            "5",
+            "6",
+            "7",
+            "8"});
         this.rangeCombo1.Name = "rangeCombo1";
         this.rangeCombo1.Size = new System.Drawing.Size(120, 21);
         this.rangeCombo1.SelectedIndexChanged += new System.EventHandler(this.OnPrimaryIndexChanged);
@@ -3555,7 +3562,7 @@ partial class ComponentForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        this.ClientSize = new System.Drawing.Size(1200, 880);
+        this.ClientSize = new System.Drawing.Size(1050, 770);
         this.Controls.Add(this.infoLayout1);
         this.Controls.Add(this.statusStrip);
         this.Controls.Add(this.mainMenu);

@@ -21,7 +21,8 @@ namespace ObbeRen.Properties
         }
 
         // A serial port name (COM1, /dev/ttyS0) or tcp://HOST:PORT for a controller reached over TCP.
-        [UserScopedSetting]
+        // Application-scoped: Mono reads those from the program's .config file, user-scoped ones not.
+        [ApplicationScopedSetting]
         [DefaultSettingValue("")]
         public string PortName
         {
