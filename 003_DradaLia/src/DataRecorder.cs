@@ -19,7 +19,7 @@ public sealed class DataRecorder
     /// <summary>
     /// Adds the mean of the two trims (%) to the model at index, kept within minimum..maximum.
     /// </summary>
-    public void UpdateSystemState(int index, double first, double second, int minimum, int maximum)
+    public void UpdateSystemState(int index, double first, double second, double minimum, double maximum)
     {
         lock (sync)
         {

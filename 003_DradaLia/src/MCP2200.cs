@@ -77,6 +77,36 @@ abstract class MCP2200<T> where T : unmanaged
         }
         R_Rep_Out();
     }
+
+    // Nested, so that these names do not clash with global or System.Windows.Forms names.
+    protected static class Limit
+    {
+        // The report size; an output report leaves out the report id and the command echo.
+        public const int REPORT_SIZE = 16;
+        public const byte DEFAULT_GP = 0x00;
+        // Output report that writes one value: header, index, 0, value.
+        public static readonly byte[] CommandHeader1 = { 0xA1, 0x01 };
+        // Output report that configures the GP pins: header, pins A, pins B.
+        public static readonly byte[] ConfigureHeader = { 0xA1, 0x10 };
+    }
+
+    protected static class Message
+    {
+        public const string EXECEPT_ARGS = "Value out of range: {0}";
+        public const string ERROR_INVALID_ARGUMENT = "Invalid argument";
+    }
+
+    protected static class TempLimit
+    {
+        // Corrections are stored with +100 in one byte, so -100 is the lowest value.
+        public const int MINUS_TEMP_MIN = -100;
+
+        // The highest correction; with extended true the whole byte range (up to 155) is allowed.
+        public static int GetMinusTempMax(bool extended)
+        {
+            return extended ? 155 : 100;
+        }
+    }
 }
 
 /// <summary>
@@ -89,33 +119,4 @@ unsafe struct ValueType_V1
     [FieldOffset(0)] public fixed byte ADState[11];
     [FieldOffset(0)] public fixed byte ADState_LE[5];
     [FieldOffset(5)] public fixed byte ADState_BE[6];
-}
-
-static class Limit
-{
-    // The report size; an output report leaves out the report id and the command echo.
-    public const int REPORT_SIZE = 16;
-    public const byte DEFAULT_GP = 0x00;
-    // Output report that writes one value: header, index, 0, value.
-    public static readonly byte[] CommandHeader1 = { 0xA1, 0x01 };
-    // Output report that configures the GP pins: header, pins A, pins B.
-    public static readonly byte[] ConfigureHeader = { 0xA1, 0x10 };
-}
-
-static class Message
-{
-    public const string EXECEPT_ARGS = "Value out of range: {0}";
-    public const string ERROR_INVALID_ARGUMENT = "Invalid argument";
-}
-
-static class TempLimit
-{
-    // Corrections are stored with +100 in one byte, so -100 is the lowest value.
-    public const int MINUS_TEMP_MIN = -100;
-
-    // The highest correction; with extended true the whole byte range (up to 155) is allowed.
-    public static int GetMinusTempMax(bool extended)
-    {
-        return extended ? 155 : 100;
-    }
 }
