@@ -258,7 +258,7 @@ public sealed class ConnectionMode : DeviceBlock
     public void SetEnrichmentMode(int value) { Set(S.EnrichmentMode, (ushort)value); }
     public bool IsManualMode() { return B(S.ManualMode); }
     public bool IsRunActive() { return B(S.RunActive); }
-    public int GetIdleGearCorrection() { return I(S.IdleGearCorrection); }
+    public bool GetIdleGearCorrection() { return B(S.IdleGearCorrection); }
     public bool IsExtendedRange() { return B(S.ExtendedRange); }
     public bool IsExtended() { return IsExtendedRange(); }
     public void SetClearRmDelta(bool value) { Set(S.ClearRmDelta, value); }
@@ -344,10 +344,13 @@ public sealed class ConnectionMode : DeviceBlock
     /// <summary>With no fuel state reported, the controller is sent to petrol, its safe state.</summary>
     public void xaa() { SwitchToPetrol(); }
 
+    /// <summary>Has the controller stop the engine side for the component tests.</summary>
     public void PrepareDiagnostics() { Command(ControllerCommand.PrepareDiagnostics); }
+    // The tests return their length in the controller's steps.
     public void RunGasInjectorTest(byte index) { Command(ControllerCommand.InjectorTest, index); }
     public int RunBuzzerTest() { return Command(ControllerCommand.BuzzerTest)[0]; }
     public int RunLedTest() { return Command(ControllerCommand.LedTest)[0]; }
+    public int RunValveTest() { return Command(ControllerCommand.ValveTest)[0]; }
 
     /// <summary>Sends the output mode and every output's state, with output set to state.</summary>
     public void SetOutputState(byte mode, byte[] values, int output, EmulatorState state)

@@ -83,5 +83,5 @@ public static class ControllerCommand
 {
     public const byte SwitchToPetrol = 1, SwitchToGas = 2, SwitchToAuto = 3, ClearErrors = 4, InjectorTest = 5,
         BuzzerTest = 6, LedTest = 7, PrepareDiagnostics = 8, ApplySettings = 9, SetOutputs = 10, AddConnection = 11,
-        ResetAdaptation = 12, SendParameters = 13;
+        ResetAdaptation = 12, SendParameters = 13, ValveTest = 14;
 }

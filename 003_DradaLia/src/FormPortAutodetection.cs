@@ -22,8 +22,8 @@ public sealed class FormPortAutodetection : Form
         this.layout = layout;
         FormBorderStyle = FormBorderStyle.FixedDialog;
         StartPosition = FormStartPosition.CenterParent;
-        MinimizeBox = false;
-        MaximizeBox = false;
+        // Only Cancel ends the search, so the form outlives the probing thread.
+        ControlBox = false;
         ShowInTaskbar = false;
         ClientSize = new Size(320, 96);
         portLabel.SetBounds(12, 10, 296, 20);

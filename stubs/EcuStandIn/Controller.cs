@@ -22,6 +22,8 @@ namespace EcuStandIn
         private readonly Dictionary<byte, byte[]> blocks = new Dictionary<byte, byte[]>();
         private readonly DateTime started = DateTime.UtcNow;
         private byte fuelMode = Auto;
+        // The component tests stop the engine (ignition off) until the next fuel switch.
+        private bool engineRunning = true;
         private byte outputMode;
         private readonly byte[] outputs = new byte[Channels];
         private double petrolSeconds = 5400, gasSeconds = 16200;
@@ -175,7 +177,7 @@ namespace EcuStandIn
         private void CountRunTime()
         {
             DateTime now = DateTime.UtcNow;
-            byte state = FuelState();
+            byte state = engineRunning ? FuelState() : (byte)0;
             if (state == Petrol)
                 petrolSeconds += (now - counted).TotalSeconds;
             else if (state == Gas)
@@ -215,14 +217,15 @@ namespace EcuStandIn
             double t = Seconds();
             byte[] live = new byte[52 + Channels * 10];
             double wave = (1d + Math.Sin(t / 4d)) / 2d;
-            int rpm = (int)(800d + 2400d * wave);
+            int rpm = engineRunning ? (int)(800d + 2400d * wave) : 0;
             byte state = FuelState();
             bool anyError = blocks[ErrorBlock][0] > 0;
-            live[0] = (byte)(1 | (anyError ? 2 : 0) | (rpm < 1000 ? 16 : 0) | (state == Gas ? 128 : 0));
+            live[0] = (byte)((engineRunning ? 1 : 64) | (anyError ? 2 : 0) | (engineRunning && rpm < 1000 ? 16 : 0)
+                | (state == Gas ? 128 : 0));
             live[1] = state;
             live[2] = outputMode;
             Put(live, 4, (ushort)rpm);
-            Put(live, 6, (ushort)(rpm + 10 * Math.Sin(t)));
+            Put(live, 6, (ushort)(engineRunning ? rpm + 10 * Math.Sin(t) : 0));
             Put(live, 8, (ushort)Math.Max(0d, 450d - t / 10d));
             float gasPressure = (float)(1.2d + 0.1d * Math.Sin(t)), manifold = (float)(0.3d + 0.5d * wave);
             float[] values = { gasPressure, manifold, gasPressure - manifold, ReducerTemperature(),
@@ -234,7 +237,7 @@ namespace EcuStandIn
             for (int channel = 0; channel < Channels; channel++)
             {
                 int offset = 52 + channel * 10;
-                float petrolTime = channel < ChannelCount() ? (float)(2.5d + 6d * wave + 0.1d * channel) : 0f;
+                float petrolTime = engineRunning && channel < ChannelCount() ? (float)(2.5d + 6d * wave + 0.1d * channel) : 0f;
                 Put(live, offset, petrolTime);
                 Put(live, offset + 4, state == Gas ? petrolTime * 1.25f : 0f);
                 live[offset + 8] = (byte)(channel < ChannelCount() ? 2 : 0);
@@ -278,16 +281,24 @@ namespace EcuStandIn
                 case 3:
                     CountRunTime();
                     fuelMode = id;
+                    engineRunning = true;
                     return new byte[0];
                 case 4:
                     Array.Clear(blocks[ErrorBlock], 0, blocks[ErrorBlock].Length);
                     return new byte[0];
+                // Component tests only with the engine stopped; buzzer, LED and valve tests
+                // answer their length in steps.
                 case 5:
-                    return payload.Length == 2 && payload[1] < ChannelCount() ? new byte[0] : null;
+                    return !engineRunning && payload.Length == 2 && payload[1] < ChannelCount() ? new byte[0] : null;
                 case 6:
+                    return engineRunning ? null : new byte[] { 5 };
                 case 7:
-                    return new byte[] { 1 };
+                    return engineRunning ? null : new byte[] { 13 };
+                case 14:
+                    return engineRunning ? null : new byte[] { 4 };
                 case 8:
+                    engineRunning = false;
+                    return new byte[0];
                 case 9:
                 case 12:
                 case 13:

@@ -181,6 +181,30 @@ namespace Tests.Link
         }
 
         [Fact]
+        public void ComponentTestsRunOnlyWithTheEngineStopped()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                ConnectionMode mode = Attached<ConnectionMode>(standIn);
+                EmulatorControl live = Attached<EmulatorControl>(standIn);
+                Assert.Throws<IOException>(() => mode.RunLedTest());
+
+                mode.PrepareDiagnostics();
+                live.aank();
+                Assert.True(live.IsIgnitionOff());
+                Assert.Equal(0, live.GetRpm(0));
+                Assert.Equal(13, mode.RunLedTest());
+                Assert.Equal(5, mode.RunBuzzerTest());
+                mode.RunGasInjectorTest(3);
+                Assert.Throws<IOException>(() => mode.RunGasInjectorTest(4));
+
+                mode.SwitchToAuto();
+                live.aank();
+                Assert.False(live.IsIgnitionOff());
+            }
+        }
+
+        [Fact]
         public void GasLevelFollowsTheThresholds()
         {
             using (StandIn standIn = new StandIn())
