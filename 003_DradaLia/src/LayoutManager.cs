@@ -28,6 +28,8 @@ public sealed class LayoutManager : IDisposable
     public LayoutManager()
     {
         Timeout = 1000;
+        // The saved port is the current one until another is chosen, so it is tried first.
+        connection.SetPortName(Settings.Default.PortName);
     }
 
     /// <summary>Milliseconds an answer may take before the request fails.</summary>
