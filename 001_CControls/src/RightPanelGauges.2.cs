@@ -6,7 +6,6 @@ using DevExpress.XtraGauges.Base;
 using DevExpress.XtraGauges.Core.Base;
 using DevExpress.XtraGauges.Core.Drawing;
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Primitive;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraGauges.Win.Gauges.Digital;
 using DevExpress.XtraGauges.Win.Gauges.Linear;

@@ -9,7 +9,6 @@ namespace CControls
   using DevExpress.XtraGauges.Win.Gauges.Linear;
   using DevExpress.XtraGauges.Core.Model;
   using DevExpress.XtraGauges.Core.Drawing;
-  using DevExpress.XtraGauges.Core.Primitive;
 
   public partial class RightPanelGauges : UserControl
   {

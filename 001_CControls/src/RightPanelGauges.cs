@@ -2,11 +2,9 @@ using System.Windows.Forms;
 using CControls.Enums;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraGauges.Core.Drawing;
-using DevExpress.XtraGauges.Win.Core;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Core.Base;
 using CControls.EventHandlers;
-using CControls.EventArgs;
 using System.Threading;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
 
@@ -142,7 +140,6 @@ namespace CControls
         private DevExpress.XtraGauges.Win.Gauges.Linear.LinearScaleStateIndicatorComponent linearScaleStateIndicatorComponent26;
         private DevExpress.XtraGauges.Win.Gauges.Digital.DigitalGauge digitalGaugeLambda1;
         private DevExpress.XtraGauges.Win.Gauges.Digital.DigitalBackgroundLayerComponent digitalBackgroundLayerComponent2;
-        private GasFuelLevel gasFuelLevel;
         private PetrolStateChangedEventHandler petrolStateChangedHandler;
 
         /// <summary>
