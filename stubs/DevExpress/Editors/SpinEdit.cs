@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.SpinEdit (DevExpress WinForms): a numeric editor with a text
 // box and up/down buttons, holding a decimal kept within Properties.MinValue..MaxValue.
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -74,23 +75,38 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateEditText()
         {
+            UserEdit = false;
             ChangingText = true;
             Text = properties.Mask.EditMask == null ? value.ToString(CultureInfo.CurrentCulture)
                 : value.ToString(properties.Mask.EditMask, CultureInfo.CurrentCulture);
             ChangingText = false;
-            UserEdit = false;
         }
 
         /// <summary>Takes what the user typed; text that is no number brings back the value.</summary>
         protected override void ValidateEditText()
         {
-            if (UserEdit)
-            {
-                decimal typed;
-                if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed))
-                    Value = typed;
+            if (!UserEdit)
+                return;
+            UserEdit = false;
+            decimal typed;
+            if (decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out typed))
+                Value = typed;
+            else
                 UpdateEditText();
-            }
+        }
+
+        /// <summary>Shows the value in the display format set after it.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            UpdateEditText();
+        }
+
+        /// <summary>Leaving the editor takes the typed text before Validated is raised.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            ValidateEditText();
+            base.OnValidating(e);
         }
 
         protected override void OnTextBoxKeyDown(object source, KeyEventArgs e)
