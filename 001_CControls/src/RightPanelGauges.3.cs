@@ -87,7 +87,7 @@ namespace CControls
       this.linearScaleStateIndicatorComponent37.IndicatorScale = this.linearScaleComponentLambda2;
       this.linearScaleStateIndicatorComponent37.Name = "Indicator11";
       this.linearScaleStateIndicatorComponent37.Size = new System.Drawing.SizeF(130F, 15F);
-      ScaleIndicatorState_ForLambda2_2.IntervalLength = 26F;
+      ScaleIndicatorState_ForLambda2_2.IntervalLength = 16F;
       ScaleIndicatorState_ForLambda2_2.Name = "Colored";
       ScaleIndicatorState_ForLambda2_2.ShapeType = DevExpress.XtraGauges.Core.Model.StateIndicatorShapeType.Default_10;
       ScaleIndicatorState_ForLambda2_2.StartValue = 11F;
