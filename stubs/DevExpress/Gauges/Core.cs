@@ -55,9 +55,13 @@ namespace DevExpress.XtraGauges.Base
             if (string.IsNullOrEmpty(text))
                 return;
             PointF[] point = { center };
-            float[] m = g.Transform.Elements;
-            g.Transform.TransformPoints(point);
-            float scale = (float)Math.Sqrt(Math.Abs(m[0] * m[3] - m[1] * m[2]));
+            float scale;
+            using (Matrix transform = g.Transform)
+            {
+                float[] m = transform.Elements;
+                transform.TransformPoints(point);
+                scale = (float)Math.Sqrt(Math.Abs(m[0] * m[3] - m[1] * m[2]));
+            }
             GraphicsState state = g.Save();
             g.ResetTransform();
             using (Font scaled = new Font(font.FontFamily, Math.Max(1F, font.Size * scale), font.Style, font.Unit))
