@@ -57,9 +57,19 @@ namespace CControlsExample
             var column = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true };
             column.Controls.AddRange(new Control[] { injectors, vehicle, toGas, toPetrol, installation });
 
-            // Coordinator: RightPanelGauges (branch issue3g) and EnrichmentControl (helper "enrich")
-            // go into this free cell at the top right.
+            var gauges = new RightPanelGauges { Width = 280, Height = 640 };
+            gauges.RpmAnalogGaugeValue = 2400;
+            gauges.RpmDigitalGaugeValue = "2400";
+            gauges.PressureAnalogGaugeValue = 1.2f;
+            gauges.PressureDigitalGaugeValue = "1,20";
+            gauges.Lambda2ScaleValue = 14;
+
+            var enrichment = new EnrichmentControl { Width = 620, Height = 640 };
+            enrichment.FillStandardEnrichmentValues(12, new float[] { 2, 3, 4, 5, 6, 7, 8, 9, 10, 12, 14, 16 },
+                new sbyte[] { 0, 1, 2, 3, 4, 5, 5, 4, 3, 2, 1, 0 });
+
             var spot = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            spot.Controls.AddRange(new Control[] { gauges, enrichment });
 
             var layout = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 2 };
             layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 960));
@@ -71,10 +81,10 @@ namespace CControlsExample
             layout.Controls.Add(advanced, 0, 1);
             layout.SetColumnSpan(advanced, 2);
 
-            foreach (Control control in new Control[] { advanced, injectors, toGas, toPetrol, installation, vehicle })
+            foreach (Control control in new Control[] { advanced, injectors, toGas, toPetrol, installation, vehicle, gauges, enrichment })
                 PrintEvents(control);
 
-            var window = new Form { Text = "CControls", Width = 1270, Height = 990 };
+            var window = new Form { Text = "CControls", Width = 1900, Height = 1000 };
             window.Controls.Add(layout);
             return window;
         }
