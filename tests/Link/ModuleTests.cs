@@ -212,9 +212,9 @@ namespace Tests.Link
                 EmulatorControl live = Attached<EmulatorControl>(standIn);
                 live.aank();
                 // The stand-in's level starts near 450.
-                Assert.Equal(CControls.Enums.GasFuelLevel.Level4, live.aapv(0, 100, 200, 300, 400));
-                Assert.Equal(CControls.Enums.GasFuelLevel.Level2, live.aapv(0, 100, 200, 500, 600));
-                Assert.Equal(CControls.Enums.GasFuelLevel.Reserve, live.aapv(1, 100, 200, 300, 400));
+                Assert.Equal(global::CControls.Enums.GasFuelLevel.Level4, live.aapv(0, 100, 200, 300, 400));
+                Assert.Equal(global::CControls.Enums.GasFuelLevel.Level2, live.aapv(0, 100, 200, 500, 600));
+                Assert.Equal(global::CControls.Enums.GasFuelLevel.Reserve, live.aapv(1, 100, 200, 300, 400));
             }
         }
 
