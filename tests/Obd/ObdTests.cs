@@ -104,5 +104,73 @@ namespace Tests.Obd
             Assert.True(supported);
             Assert.InRange(rpm, 700, 2300);
         }
+
+        [Fact]
+        public void PollingEndsWhenTheCarStopsAnswering()
+        {
+            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            Assert.Equal(ConnectionState.Read, session.xps());
+            // The car leaves the link (as when the ignition goes off).
+            standIn.Layout.Request(AutoadaptationSession.CloseProtocol, new byte[0]);
+            Assert.Equal(ConnectionState.Offline, session.xps());
+            Assert.False(session.aavu());
+        }
+
+        [Fact]
+        public void ASavedSelectionComesBackWithoutWhatTheCarLacks()
+        {
+            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            session.xpv(ParameterId.Counter);
+            session.xpv(ParameterId.FourthValue);
+            session.Save();
+            session.xpd();
+            Assert.Empty(session.xpi());
+            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            Assert.True(session.xpm(ParameterId.Counter));
+            Assert.Equal(new List<ParameterId> { ParameterId.Counter }, session.xpi());
+        }
+
+        [Fact]
+        public void AnAutoadaptationRunReadsTheTrimsOfTheSelectedBank()
+        {
+            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            Assert.Equal(0, session.xpz());
+            session.xpv(ParameterId.FirstValue);
+            Assert.Equal(1, session.xpz());
+            bool valid;
+            double longTerm = session.getDegradedTails_C2_x_r(out valid);
+            Assert.True(valid);
+            Assert.Equal(4.6875, longTerm, 4);
+            Assert.True(session.xph());
+            session.Finish();
+            Assert.False(session.xph());
+            // The car has no second bank.
+            session.getLinearCombination_x_r(out valid);
+            Assert.False(valid);
+        }
+
+        [Fact]
+        public void TheFreezeFrameDialogShowsTheFrameOfTheSelectedCode()
+        {
+            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            int rows = 0;
+            using (FormFreezeFrame form = new FormFreezeFrame(0))
+            {
+                form.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => session.xpj());
+                form.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => session.aavv() == ConnectionState.Connected);
+                form.Shown += (sender, e) => { rows = ((ListView)form.Controls[0]).Items.Count; form.Close(); };
+                form.ShowDialog();
+            }
+            Assert.Equal(6, rows);
+            // Without a car the dialog closes by itself.
+            session.xpd();
+            using (FormFreezeFrame form = new FormFreezeFrame(0))
+            {
+                form.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => session.xpj());
+                form.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => session.aavv() == ConnectionState.Connected);
+                form.ShowDialog();
+                Assert.False(form.Visible);
+            }
+        }
     }
 }
