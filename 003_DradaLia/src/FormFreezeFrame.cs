@@ -27,8 +27,8 @@ public sealed class FormFreezeFrame : Form
         valueList.Dock = DockStyle.Fill;
         valueList.View = View.Details;
         valueList.FullRowSelect = true;
-        valueList.Columns.Add("Value", 240);
-        valueList.Columns.Add(string.Empty, 100);
+        valueList.Columns.Add("Parameter", 240);
+        valueList.Columns.Add("Value", 100);
         Controls.Add(valueList);
         refreshTimer.Interval = 2000;
         refreshTimer.Tick += (sender, e) => Reload();
