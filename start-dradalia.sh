@@ -9,7 +9,7 @@ BIN=003_DradaLia/bin/Debug/net48
 [ -f $BIN/DradaLia.exe ] || dotnet build DradaLia.sln -nologo -v q
 mono stubs/EcuStandIn/bin/Debug/net48/EcuStandIn.exe "$PORT" &
 STANDIN=$!
-trap 'kill $STANDIN' EXIT
+trap 'kill $STANDIN' EXIT INT TERM
 sed -i "/name=\"PortName\"/,/<\/setting>/ s|<value.*|<value>tcp://127.0.0.1:$PORT</value>|" $BIN/DradaLia.exe.config
 sleep 1
 DISPLAY=${DISPLAY:-:99} mono $BIN/DradaLia.exe

@@ -1782,7 +1782,7 @@ partial class ComponentForm
         this.rangeCombo.Size = new System.Drawing.Size(120, 21);
         this.rangeCombo.Location = new System.Drawing.Point(60, 18);
         this.rangeCombo.Anchor = System.Windows.Forms.AnchorStyles.Left;
-        this.rangeCombo.SelectedIndexChanged += new System.EventHandler(this.EnableAllSections);
+        this.rangeCombo.SelectionChangeCommitted += new System.EventHandler(this.EnableAllSections);
         // 
         // unitLabel
         // 
@@ -2668,7 +2668,7 @@ partial class ComponentForm
             "Yes"});
         this.pressureCombo2.Name = "pressureCombo2";
         this.pressureCombo2.Size = new System.Drawing.Size(120, 21);
-        this.pressureCombo2.SelectedIndexChanged += new System.EventHandler(this.OnSelectionCodeChanged);
+        this.pressureCombo2.SelectionChangeCommitted += new System.EventHandler(this.OnSelectionCodeChanged);
         // 
         // spinValue6
         // 
@@ -2721,7 +2721,7 @@ partial class ComponentForm
             "Yes"});
         this.pressureCombo1.Name = "pressureCombo1";
         this.pressureCombo1.Size = new System.Drawing.Size(120, 21);
-        this.pressureCombo1.SelectedIndexChanged += new System.EventHandler(this.OnSpinBEnabledToggled);
+        this.pressureCombo1.SelectionChangeCommitted += new System.EventHandler(this.OnSpinBEnabledToggled);
         // 
         // spinValue4
         // 
@@ -2744,7 +2744,7 @@ partial class ComponentForm
             "Yes"});
         this.pressureCombo3.Name = "pressureCombo3";
         this.pressureCombo3.Size = new System.Drawing.Size(120, 21);
-        this.pressureCombo3.SelectedIndexChanged += new System.EventHandler(this.OnSpinAEnabledToggled);
+        this.pressureCombo3.SelectionChangeCommitted += new System.EventHandler(this.OnSpinAEnabledToggled);
         // 
         // gasGroup
         // 
@@ -2845,7 +2845,7 @@ partial class ComponentForm
             "1"});
         this.reducerModeComboBox.Name = "reducerModeComboBox";
         this.reducerModeComboBox.Size = new System.Drawing.Size(120, 21);
-        this.reducerModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnCategorySelectionChanged);
+        this.reducerModeComboBox.SelectionChangeCommitted += new System.EventHandler(this.OnCategorySelectionChanged);
         // 
         // spinValue3
         // 
@@ -2890,7 +2890,7 @@ partial class ComponentForm
             "Yes"});
         this.gasCombo12.Name = "gasCombo12";
         this.gasCombo12.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo12.SelectedIndexChanged += new System.EventHandler(this.OnToggleChanged);
+        this.gasCombo12.SelectionChangeCommitted += new System.EventHandler(this.OnToggleChanged);
         // 
         // gasCombo11
         // 
@@ -2928,7 +2928,7 @@ partial class ComponentForm
             "3"});
         this.gasCombo10.Name = "gasCombo10";
         this.gasCombo10.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo10.SelectedIndexChanged += new System.EventHandler(this.OnCategoryIndexChanged);
+        this.gasCombo10.SelectionChangeCommitted += new System.EventHandler(this.OnCategoryIndexChanged);
         // 
         // rangeGroup
         // 
@@ -3092,7 +3092,7 @@ partial class ComponentForm
             "3"});
         this.gasCombo8.Name = "gasCombo8";
         this.gasCombo8.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo8.SelectedIndexChanged += new System.EventHandler(this.OnLambda2SelectionChanged);
+        this.gasCombo8.SelectionChangeCommitted += new System.EventHandler(this.OnLambda2SelectionChanged);
         // 
         // gasCombo9
         // 
@@ -3106,7 +3106,7 @@ partial class ComponentForm
             "3"});
         this.gasCombo9.Name = "gasCombo9";
         this.gasCombo9.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo9.SelectedIndexChanged += new System.EventHandler(this.OnLambda1SelectionChanged);
+        this.gasCombo9.SelectionChangeCommitted += new System.EventHandler(this.OnLambda1SelectionChanged);
         // 
         // gasCombo7
         // 
@@ -3118,7 +3118,7 @@ partial class ComponentForm
             "Yes"});
         this.gasCombo7.Name = "gasCombo7";
         this.gasCombo7.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo7.SelectedIndexChanged += new System.EventHandler(this.OnSelectionSixChanged);
+        this.gasCombo7.SelectionChangeCommitted += new System.EventHandler(this.OnSelectionSixChanged);
         // 
         // gasCombo6
         // 
@@ -3132,7 +3132,7 @@ partial class ComponentForm
             "4"});
         this.gasCombo6.Name = "gasCombo6";
         this.gasCombo6.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo6.SelectedIndexChanged += new System.EventHandler(this.OnIndexSelectionChanged);
+        this.gasCombo6.SelectionChangeCommitted += new System.EventHandler(this.OnIndexSelectionChanged);
         // 
         // gasCombo5
         // 
@@ -3155,7 +3155,7 @@ partial class ComponentForm
             "Yes"});
         this.gasCombo4.Name = "gasCombo4";
         this.gasCombo4.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo4.SelectedIndexChanged += new System.EventHandler(this.OnPetrolControlChanged);
+        this.gasCombo4.SelectionChangeCommitted += new System.EventHandler(this.OnPetrolControlChanged);
         // 
         // gasButton1
         // 
@@ -3177,7 +3177,7 @@ partial class ComponentForm
             "4"});
         this.gasCombo3.Name = "gasCombo3";
         this.gasCombo3.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo3.SelectedIndexChanged += new System.EventHandler(this.OnThirdSelectionChanged);
+        this.gasCombo3.SelectionChangeCommitted += new System.EventHandler(this.OnThirdSelectionChanged);
         // 
         // gasButton2
         // 
@@ -3199,7 +3199,7 @@ partial class ComponentForm
             "4"});
         this.gasCombo2.Name = "gasCombo2";
         this.gasCombo2.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo2.SelectedIndexChanged += new System.EventHandler(this.OnGearSelectionChanged);
+        this.gasCombo2.SelectionChangeCommitted += new System.EventHandler(this.OnGearSelectionChanged);
         // 
         // gasCombo1
         // 
@@ -3211,7 +3211,7 @@ partial class ComponentForm
             "Yes"});
         this.gasCombo1.Name = "gasCombo1";
         this.gasCombo1.Size = new System.Drawing.Size(120, 21);
-        this.gasCombo1.SelectedIndexChanged += new System.EventHandler(this.OnFlagSelectionChanged);
+        this.gasCombo1.SelectionChangeCommitted += new System.EventHandler(this.OnFlagSelectionChanged);
         // 
         // footerSpin6
         // 
@@ -3234,7 +3234,7 @@ partial class ComponentForm
             "On"});
         this.gasSelector.Name = "gasSelector";
         this.gasSelector.Size = new System.Drawing.Size(120, 21);
-        this.gasSelector.SelectedIndexChanged += new System.EventHandler(this.OnModeChanged);
+        this.gasSelector.SelectionChangeCommitted += new System.EventHandler(this.OnModeChanged);
         // 
         // rangeCombo2
         // 
@@ -3252,7 +3252,7 @@ partial class ComponentForm
             "8"});
         this.rangeCombo2.Name = "rangeCombo2";
         this.rangeCombo2.Size = new System.Drawing.Size(120, 21);
-        this.rangeCombo2.SelectedIndexChanged += new System.EventHandler(this.OnSecondaryIndexChanged);
+        this.rangeCombo2.SelectionChangeCommitted += new System.EventHandler(this.OnSecondaryIndexChanged);
         // 
         // rangeCombo1
         // 
@@ -3270,7 +3270,7 @@ partial class ComponentForm
             "8"});
         this.rangeCombo1.Name = "rangeCombo1";
         this.rangeCombo1.Size = new System.Drawing.Size(120, 21);
-        this.rangeCombo1.SelectedIndexChanged += new System.EventHandler(this.OnPrimaryIndexChanged);
+        this.rangeCombo1.SelectionChangeCommitted += new System.EventHandler(this.OnPrimaryIndexChanged);
         // 
         // helpMenu
         // 
