@@ -1,0 +1,294 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Tests.Link;
+using Xunit;
+
+namespace Tests.MainWindow
+{
+    // The main window against the controller's stand-in. The window names its thread, which can
+    // be done once per thread, so each window lives on a thread of its own.
+    public class MainWindowTests
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static T Field<T>(ComponentForm form, string name)
+        {
+            return (T)typeof(ComponentForm).GetField(name, Private).GetValue(form);
+        }
+
+        private static void Call(ComponentForm form, string name)
+        {
+            typeof(ComponentForm).GetMethod(name, Private).Invoke(form, null);
+        }
+
+        private static void OnOwnThread(Action body)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    body();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        private static void Pump(int milliseconds, Func<bool> done = null)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds && (done == null || !done()))
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        // Shows the window on the stand-in's port: its Load finds the controller and runs the
+        // start-up sequence, the modal dialogs included, before Show returns.
+        private static ComponentForm Started(StandIn standIn)
+        {
+            ComponentForm form = new ComponentForm();
+            Field<LayoutManager>(form, "layout").GetConnection().SetPortName(standIn.PortName);
+            form.Show();
+            return form;
+        }
+
+        private static ConnectionMode Configuration(StandIn standIn)
+        {
+            ConnectionMode mode = ModuleTests.Attached<ConnectionMode>(standIn);
+            mode.ReadConfiguration();
+            return mode;
+        }
+
+        [Fact]
+        public void StartupFillsTheSettingsWithTheControllersValues()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                ConnectionMode mode = Configuration(standIn);
+                mode.SetSecondaryRange(5);
+                mode.SetLambda1Type(2);
+                mode.SetUnsignedValue(4321);
+                mode.SetStepValue(2.5f);
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = Started(standIn))
+                    {
+                        Assert.Equal(5, Field<ComboBox>(form, "rangeCombo2").SelectedIndex);
+                        Assert.Equal(2, Field<ComboBox>(form, "gasCombo9").SelectedIndex);
+                        Assert.Equal(4321m, Field<SpinEdit>(form, "spinValue2").Value);
+                        Assert.Equal(2.5m, Field<SpinEdit>(form, "footerSpin6").Value);
+                        Assert.Equal(4, Field<global::CControls.AdvancedSettingsControl>(form, "advancedSettings").InjectorsCounter);
+                        form.Close();
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void EditingASettingWritesItToTheController()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = Started(standIn))
+                    {
+                        Field<SpinEdit>(form, "spinValue2").Value = 777;
+                        form.Close();
+                    }
+                });
+                Assert.Equal(777, Configuration(standIn).GetUnsignedValue());
+            }
+        }
+
+        // Issue 12 item 4: after the default configuration is loaded, the nested start-up does the
+        // whole sequence; the outer one must not do it again (it would log the connection twice).
+        [Fact]
+        public void AnInvalidConfigurationLoadsTheDefaultFileAndStartsUpOnce()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                string defaultFile = Application.StartupPath + ResourceKeys.Get(-1144419027);
+                ConfigFileWriter writer = new ConfigFileWriter();
+                writer.SetModuleData(ModuleId.General, Configuration(standIn).Store());
+                OptionsPanel history = ModuleTests.Attached<OptionsPanel>(standIn);
+                history.ReadConnections();
+                writer.SetModuleData(ModuleId.History, history.Store());
+                MappingTable times = ModuleTests.Attached<MappingTable>(standIn);
+                times.Reset();
+                writer.SetModuleData(ModuleId.TimeValues, times.Store());
+                InjectorMap curve = ModuleTests.Attached<InjectorMap>(standIn);
+                curve.Reset();
+                writer.SetModuleData(ModuleId.YValues, curve.Store());
+                AdvancedTable map = ModuleTests.Attached<AdvancedTable>(standIn);
+                map.Reload();
+                writer.SetModuleData(ModuleId.Enrichment, map.Store());
+                ValueStore temperatures = ModuleTests.Attached<ValueStore>(standIn);
+                temperatures.Initialize();
+                writer.SetModuleData(ModuleId.Data, temperatures.Store());
+                ReducerCorrectionData reducer = ModuleTests.Attached<ReducerCorrectionData>(standIn);
+                reducer.ReadValues();
+                writer.SetModuleData(ModuleId.ReducerCorrection, reducer.Store());
+                InputPanel input = ModuleTests.Attached<InputPanel>(standIn);
+                input.ReadValues();
+                writer.SetModuleData(ModuleId.Input, input.Store());
+                ConfigStore samples = ModuleTests.Attached<ConfigStore>(standIn);
+                for (int i = 0; i < samples.GetCount(); i++)
+                    samples.CommitNext();
+                writer.SetModuleData(ModuleId.Samples, samples.Store());
+                writer.Save(defaultFile);
+
+                byte[] broken = standIn.Layout.ReadBlock(DeviceBlock.ConfigurationBlock);
+                broken[0] = 0;
+                standIn.Layout.WriteBlock(DeviceBlock.ConfigurationBlock, broken);
+                try
+                {
+                    OnOwnThread(() =>
+                    {
+                        // Answers the question to load the default file with Yes and closes the
+                        // settings dialog that follows the load.
+                        System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer();
+                        answer.Interval = 100;
+                        answer.Tick += (sender, e) =>
+                        {
+                            List<Form> forms = new List<Form>();
+                            foreach (Form open in Application.OpenForms)
+                                forms.Add(open);
+                            foreach (Form open in forms)
+                            {
+                                if (open is SettingsDialog)
+                                    open.DialogResult = DialogResult.OK;
+                                else if (open.GetType().Name == "MessageBoxForm")
+                                    open.DialogResult = DialogResult.Yes;
+                            }
+                        };
+                        answer.Start();
+                        using (ComponentForm form = Started(standIn))
+                        {
+                            answer.Stop();
+                            form.Close();
+                        }
+                    });
+                }
+                finally
+                {
+                    File.Delete(defaultFile);
+                }
+                history.ReadConnections();
+                Assert.Single(history.GetConnections());
+                Assert.True(Configuration(standIn).IsConfigurationValid());
+            }
+        }
+
+        // Issue 12 item 5: the third and fourth charts scroll when their own X reaches their
+        // window's end, whatever the first chart's X is.
+        [Fact]
+        public void EachStripChartScrollsOnItsOwnTime()
+        {
+            OnOwnThread(() =>
+            {
+                using (ComponentForm form = new ComponentForm())
+                {
+                    AxisScale first = Field<AxisScale>(form, "FirstSection");
+                    AxisScale[] others = { Field<AxisScale>(form, "ThirdSection"), Field<AxisScale>(form, "FourthSection") };
+                    float[] ends = new float[others.Length];
+                    Field<BackgroundTask>(form, "calcWorker").RunWorkerAsync();
+                    Pump(500);
+                    for (int i = 0; i < others.Length; i++)
+                    {
+                        lock (others[i])
+                        {
+                            ends[i] = others[i].GetCurrentX() + 0.5f;
+                            others[i].GetBounds().SetEnd(ends[i]);
+                        }
+                    }
+                    // The first chart keeps starting over, so its X stays below the others' ends.
+                    for (int i = 0; i < 15; i++)
+                    {
+                        lock (first)
+                            first.Reset();
+                        Pump(100);
+                    }
+                    Field<BackgroundTask>(form, "calcWorker").RequestCancel();
+                    Pump(300);
+                    Assert.True(others[0].GetBounds().GetEnd() > ends[0], "the third chart did not scroll");
+                    Assert.True(others[1].GetBounds().GetEnd() > ends[1], "the fourth chart did not scroll");
+                }
+            });
+        }
+
+        private static List<PointF> Points(TrackedPointSeries series)
+        {
+            List<PointF> points = new List<PointF>();
+            lock (series.GetSyncRoot())
+            {
+                for (int i = 0; i < series.GetCount(); i++)
+                    points.Add(series.GetPoint(i));
+            }
+            return points;
+        }
+
+        // Starts a sample run the way the enrichment view does and lets it reload the pages once:
+        // the stand-in's samples do not change, so the cloud must stay as it was first loaded.
+        private static void SampleRunKeepsItsCloud(string start, string worker, Func<ComponentForm, TrackedPointSeries> cloud)
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = new ComponentForm())
+                    {
+                        LayoutManager layout = Field<LayoutManager>(form, "layout");
+                        layout.GetConnection().SetPortName(standIn.PortName);
+                        layout.Open();
+                        typeof(ComponentForm).GetField("IsReady", Private).SetValue(form, true);
+                        typeof(ComponentForm).GetMethod(start, Private).Invoke(form, new object[] { false, false });
+                        Pump(3000, () => cloud(form) != null && cloud(form).GetCount() == 32);
+                        List<PointF> loaded = Points(cloud(form));
+                        // The first reload of every page comes on the tenth pass, about 1 s on.
+                        Pump(2500);
+                        List<PointF> reloaded = Points(cloud(form));
+                        Field<BackgroundTask>(form, worker).RequestCancel();
+                        Pump(300);
+                        Assert.Equal(32, loaded.Count);
+                        Assert.Equal(loaded, reloaded);
+                    }
+                });
+            }
+        }
+
+        // Issue 12 item 6, ComponentForm.2.cs: a page's points start after those of all earlier pages.
+        [Fact]
+        public void StandardRunReloadsEachPageInPlace()
+        {
+            SampleRunKeepsItsCloud("ConfirmAndSwitchToStandard", "StandardRunState",
+                form => Field<ChartArea>(form, "ZoneBPlot").GetSeries().Find(ResourceKeys.Get(-1144417822)));
+        }
+
+        // Issue 12 item 6, ComponentForm.9.cs: the same for the delta run's product cloud.
+        [Fact]
+        public void DeltaRunReloadsEachGroupInPlace()
+        {
+            SampleRunKeepsItsCloud("ConfirmAndStopRun", "DeltaRunState",
+                form => Field<ChartArea>(form, "UpperBandPlot").GetGraphicsPath().GetCurveAddRef(ResourceKeys.GetString(-1144417822)));
+        }
+    }
+}
