@@ -1,12 +1,5 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Core.Drawing;
-using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Win.Base;
-using DevExpress.XtraGauges.Win.Gauges.Circular;
-using DevExpress.XtraGauges.Win.Gauges.Digital;
-using DevExpress.XtraGauges.Win.Gauges.Linear;
 
 public sealed partial class ComponentForm : System.Windows.Forms.Form
 {

@@ -7,11 +7,6 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Management;
 using System.Configuration.Install;
-using DevExpress.XtraGauges.Win.Gauges.Linear;
-using DevExpress.XtraGauges.Core.Drawing;
-using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraEditors;
 using CControls;
 using ObbeRen.Forms;
 
