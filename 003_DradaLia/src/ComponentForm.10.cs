@@ -93,10 +93,16 @@ public sealed partial class ComponentForm : Form
         }
     }
 
+    /// <summary>
+    /// Keeps the language for the next start, if the thread could take it (see ApplyLanguage).
+    /// </summary>
     private void StoreLanguage(string culture)
     {
-        ObbeRen.Properties.Settings.Default.Language = culture;
-        ObbeRen.Properties.Settings.Default.Save();
+        if (Thread.CurrentThread.CurrentUICulture.Name == culture)
+        {
+            ObbeRen.Properties.Settings.Default.Language = culture;
+            ObbeRen.Properties.Settings.Default.Save();
+        }
     }
 
     private uint GetDeviceSerialNumber()

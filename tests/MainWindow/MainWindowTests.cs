@@ -211,7 +211,8 @@ namespace Tests.MainWindow
                     AxisScale[] others = { Field<AxisScale>(form, "ThirdSection"), Field<AxisScale>(form, "FourthSection") };
                     float[] ends = new float[others.Length];
                     Field<BackgroundTask>(form, "calcWorker").RunWorkerAsync();
-                    Pump(500);
+                    // Sampling has begun once the third chart's traces hold points.
+                    Pump(5000, () => others[0].zgm().zjt() > 0 && others[0].zgm().zjr(0).GetCount() > 1);
                     for (int i = 0; i < others.Length; i++)
                     {
                         lock (others[i])
@@ -221,7 +222,7 @@ namespace Tests.MainWindow
                         }
                     }
                     // The first chart keeps starting over, so its X stays below the others' ends.
-                    for (int i = 0; i < 15; i++)
+                    for (int i = 0; i < 20; i++)
                     {
                         lock (first)
                             first.Reset();
