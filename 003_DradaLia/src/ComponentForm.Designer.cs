@@ -980,7 +980,7 @@ partial class ComponentForm
         this.flagCheck8.Name = "flagCheck8";
         this.flagCheck8.Text = "PID 1B";
         this.flagCheck8.UseVisualStyleBackColor = true;
-        this.flagCheck8.CheckedChanged += new System.EventHandler(this.OnActiveFlag27Changed);
+        this.flagCheck8.Click += new System.EventHandler(this.OnActiveFlag27Changed);
         // 
         // channelSevenSecondBox
         // 
@@ -1002,7 +1002,7 @@ partial class ComponentForm
         this.flagCheck7.Name = "flagCheck7";
         this.flagCheck7.Text = "PID 1A";
         this.flagCheck7.UseVisualStyleBackColor = true;
-        this.flagCheck7.CheckedChanged += new System.EventHandler(this.OnActiveFlag26Changed);
+        this.flagCheck7.Click += new System.EventHandler(this.OnActiveFlag26Changed);
         // 
         // channelSixSecondBox
         // 
@@ -1024,7 +1024,7 @@ partial class ComponentForm
         this.flagCheck6.Name = "flagCheck6";
         this.flagCheck6.Text = "PID 19";
         this.flagCheck6.UseVisualStyleBackColor = true;
-        this.flagCheck6.CheckedChanged += new System.EventHandler(this.OnActiveFlag25Changed);
+        this.flagCheck6.Click += new System.EventHandler(this.OnActiveFlag25Changed);
         // 
         // channelFiveSecondBox
         // 
@@ -1046,7 +1046,7 @@ partial class ComponentForm
         this.flagCheck5.Name = "flagCheck5";
         this.flagCheck5.Text = "PID 18";
         this.flagCheck5.UseVisualStyleBackColor = true;
-        this.flagCheck5.CheckedChanged += new System.EventHandler(this.OnOption24Changed);
+        this.flagCheck5.Click += new System.EventHandler(this.OnOption24Changed);
         // 
         // channelFourSecondBox
         // 
@@ -1068,7 +1068,7 @@ partial class ComponentForm
         this.flagCheck4.Name = "flagCheck4";
         this.flagCheck4.Text = "PID 17";
         this.flagCheck4.UseVisualStyleBackColor = true;
-        this.flagCheck4.CheckedChanged += new System.EventHandler(this.OnOption23Changed);
+        this.flagCheck4.Click += new System.EventHandler(this.OnOption23Changed);
         // 
         // channelThreeSecondBox
         // 
@@ -1090,7 +1090,7 @@ partial class ComponentForm
         this.flagCheck3.Name = "flagCheck3";
         this.flagCheck3.Text = "PID 16";
         this.flagCheck3.UseVisualStyleBackColor = true;
-        this.flagCheck3.CheckedChanged += new System.EventHandler(this.OnOption22Changed);
+        this.flagCheck3.Click += new System.EventHandler(this.OnOption22Changed);
         // 
         // channelTwoSecondBox
         // 
@@ -1112,7 +1112,7 @@ partial class ComponentForm
         this.flagCheck2.Name = "flagCheck2";
         this.flagCheck2.Text = "PID 15";
         this.flagCheck2.UseVisualStyleBackColor = true;
-        this.flagCheck2.CheckedChanged += new System.EventHandler(this.OnOption21Changed);
+        this.flagCheck2.Click += new System.EventHandler(this.OnOption21Changed);
         // 
         // channelOneSecondBox
         // 
@@ -1134,7 +1134,7 @@ partial class ComponentForm
         this.flagCheck1.Name = "flagCheck1";
         this.flagCheck1.Text = "PID 14";
         this.flagCheck1.UseVisualStyleBackColor = true;
-        this.flagCheck1.CheckedChanged += new System.EventHandler(this.OnOption20Changed);
+        this.flagCheck1.Click += new System.EventHandler(this.OnOption20Changed);
         // 
         // detailLayout
         // 
@@ -1198,7 +1198,7 @@ partial class ComponentForm
         this.infoCheck4.Name = "infoCheck4";
         this.infoCheck4.Text = "PID 09";
         this.infoCheck4.UseVisualStyleBackColor = true;
-        this.infoCheck4.CheckedChanged += new System.EventHandler(this.OnOption9Changed);
+        this.infoCheck4.Click += new System.EventHandler(this.OnOption9Changed);
         // 
         // infoBox17
         // 
@@ -1213,7 +1213,7 @@ partial class ComponentForm
         this.infoCheck3.Name = "infoCheck3";
         this.infoCheck3.Text = "PID 08";
         this.infoCheck3.UseVisualStyleBackColor = true;
-        this.infoCheck3.CheckedChanged += new System.EventHandler(this.OnOption8Changed);
+        this.infoCheck3.Click += new System.EventHandler(this.OnOption8Changed);
         // 
         // infoBox18
         // 
@@ -1228,7 +1228,7 @@ partial class ComponentForm
         this.infoCheck2.Name = "infoCheck2";
         this.infoCheck2.Text = "PID 07";
         this.infoCheck2.UseVisualStyleBackColor = true;
-        this.infoCheck2.CheckedChanged += new System.EventHandler(this.OnOption7Changed);
+        this.infoCheck2.Click += new System.EventHandler(this.OnOption7Changed);
         // 
         // infoBox16
         // 
@@ -1243,7 +1243,7 @@ partial class ComponentForm
         this.infoCheck1.Name = "infoCheck1";
         this.infoCheck1.Text = "PID 06";
         this.infoCheck1.UseVisualStyleBackColor = true;
-        this.infoCheck1.CheckedChanged += new System.EventHandler(this.OnOption6Changed);
+        this.infoCheck1.Click += new System.EventHandler(this.OnOption6Changed);
         // 
         // groupTwoLayout
         // 
@@ -1297,7 +1297,7 @@ partial class ComponentForm
         this.flagCheck20.Name = "flagCheck20";
         this.flagCheck20.Text = "PID 12";
         this.flagCheck20.UseVisualStyleBackColor = true;
-        this.flagCheck20.CheckedChanged += new System.EventHandler(this.OnOption18Changed);
+        this.flagCheck20.Click += new System.EventHandler(this.OnOption18Changed);
         // 
         // gainBox
         // 
@@ -1312,7 +1312,7 @@ partial class ComponentForm
         this.flagCheck19.Name = "flagCheck19";
         this.flagCheck19.Text = "PID 11";
         this.flagCheck19.UseVisualStyleBackColor = true;
-        this.flagCheck19.CheckedChanged += new System.EventHandler(this.OnOption17Changed);
+        this.flagCheck19.Click += new System.EventHandler(this.OnOption17Changed);
         // 
         // infoBox12
         // 
@@ -1327,7 +1327,7 @@ partial class ComponentForm
         this.flagCheck18.Name = "flagCheck18";
         this.flagCheck18.Text = "PID 10";
         this.flagCheck18.UseVisualStyleBackColor = true;
-        this.flagCheck18.CheckedChanged += new System.EventHandler(this.OnOption16Changed);
+        this.flagCheck18.Click += new System.EventHandler(this.OnOption16Changed);
         // 
         // infoBox11
         // 
@@ -1342,7 +1342,7 @@ partial class ComponentForm
         this.flagCheck17.Name = "flagCheck17";
         this.flagCheck17.Text = "PID 0F";
         this.flagCheck17.UseVisualStyleBackColor = true;
-        this.flagCheck17.CheckedChanged += new System.EventHandler(this.OnOption15Changed);
+        this.flagCheck17.Click += new System.EventHandler(this.OnOption15Changed);
         // 
         // infoBox10
         // 
@@ -1357,7 +1357,7 @@ partial class ComponentForm
         this.flagCheck16.Name = "flagCheck16";
         this.flagCheck16.Text = "PID 0E";
         this.flagCheck16.UseVisualStyleBackColor = true;
-        this.flagCheck16.CheckedChanged += new System.EventHandler(this.OnOption14Changed);
+        this.flagCheck16.Click += new System.EventHandler(this.OnOption14Changed);
         // 
         // indexBox
         // 
@@ -1372,7 +1372,7 @@ partial class ComponentForm
         this.flagCheck15.Name = "flagCheck15";
         this.flagCheck15.Text = "PID 0D";
         this.flagCheck15.UseVisualStyleBackColor = true;
-        this.flagCheck15.CheckedChanged += new System.EventHandler(this.OnOption13Changed);
+        this.flagCheck15.Click += new System.EventHandler(this.OnOption13Changed);
         // 
         // counterBox
         // 
@@ -1387,7 +1387,7 @@ partial class ComponentForm
         this.flagCheck14.Name = "flagCheck14";
         this.flagCheck14.Text = "PID 0C";
         this.flagCheck14.UseVisualStyleBackColor = true;
-        this.flagCheck14.CheckedChanged += new System.EventHandler(this.OnOption12Changed);
+        this.flagCheck14.Click += new System.EventHandler(this.OnOption12Changed);
         // 
         // codeBox
         // 
@@ -1402,7 +1402,7 @@ partial class ComponentForm
         this.flagCheck13.Name = "flagCheck13";
         this.flagCheck13.Text = "PID 0B";
         this.flagCheck13.UseVisualStyleBackColor = true;
-        this.flagCheck13.CheckedChanged += new System.EventHandler(this.OnOption11Changed);
+        this.flagCheck13.Click += new System.EventHandler(this.OnOption11Changed);
         // 
         // countBox
         // 
@@ -1417,7 +1417,7 @@ partial class ComponentForm
         this.flagCheck12.Name = "flagCheck12";
         this.flagCheck12.Text = "PID 0A";
         this.flagCheck12.UseVisualStyleBackColor = true;
-        this.flagCheck12.CheckedChanged += new System.EventHandler(this.OnOption10Changed);
+        this.flagCheck12.Click += new System.EventHandler(this.OnOption10Changed);
         // 
         // infoBox1
         // 
@@ -1432,7 +1432,7 @@ partial class ComponentForm
         this.flagCheck11.Name = "flagCheck11";
         this.flagCheck11.Text = "PID 05";
         this.flagCheck11.UseVisualStyleBackColor = true;
-        this.flagCheck11.CheckedChanged += new System.EventHandler(this.OnOption5Changed);
+        this.flagCheck11.Click += new System.EventHandler(this.OnOption5Changed);
         // 
         // decimalValueBox
         // 
@@ -1447,7 +1447,7 @@ partial class ComponentForm
         this.flagCheck10.Name = "flagCheck10";
         this.flagCheck10.Text = "PID 04";
         this.flagCheck10.UseVisualStyleBackColor = true;
-        this.flagCheck10.CheckedChanged += new System.EventHandler(this.OnOption4Changed);
+        this.flagCheck10.Click += new System.EventHandler(this.OnOption4Changed);
         // 
         // infoBox3
         // 
@@ -1476,7 +1476,7 @@ partial class ComponentForm
         this.flagCheck9.Name = "flagCheck9";
         this.flagCheck9.Text = "PID 03";
         this.flagCheck9.UseVisualStyleBackColor = true;
-        this.flagCheck9.CheckedChanged += new System.EventHandler(this.OnOption3Changed);
+        this.flagCheck9.Click += new System.EventHandler(this.OnOption3Changed);
         // 
         // groupOneLayout
         // 
