@@ -119,6 +119,29 @@ namespace Tests.MainWindow
             }
         }
 
+        // Ticking an OBD value box starts reading that PID (the box's handler ticks and unticks
+        // boxes itself, so it must answer the click, not every change of the box).
+        [Fact]
+        public void TickingAnObdValueShowsItsReadings()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = Started(standIn))
+                    {
+                        TextBox rpm = Field<TextBox>(form, "counterBox");
+                        // As a user's click: the box ticks itself, then raises Click.
+                        typeof(Control).GetMethod("OnClick", Private).Invoke(Field<CheckBox>(form, "flagCheck14"), new object[] { EventArgs.Empty });
+                        int value = 0;
+                        Pump(3000, () => int.TryParse(rpm.Text, out value) && value > 0);
+                        Assert.True(value > 0, "no engine speed: " + rpm.Text);
+                        form.Close();
+                    }
+                });
+            }
+        }
+
         // Issue 12 item 4: after the default configuration is loaded, the nested start-up does the
         // whole sequence; the outer one must not do it again (it would log the connection twice).
         [Fact]
