@@ -119,10 +119,12 @@ namespace Tests.MainWindow
             }
         }
 
-        // Ticking an OBD value box starts reading that PID (the box's handler ticks and unticks
-        // boxes itself, so it must answer the click, not every change of the box).
+        // Ticking an OBD value box has the session read that PID (the box's handler ticks and
+        // unticks boxes itself, so it must answer the click, not every change of the box). The
+        // reading is taken from the session: Mono posts worker progress to the process's first
+        // window thread, so the box itself is not filled on this test's thread.
         [Fact]
-        public void TickingAnObdValueShowsItsReadings()
+        public void TickingAnObdValueReadsIt()
         {
             using (StandIn standIn = new StandIn())
             {
@@ -130,12 +132,13 @@ namespace Tests.MainWindow
                 {
                     using (ComponentForm form = Started(standIn))
                     {
-                        TextBox rpm = Field<TextBox>(form, "counterBox");
                         // As a user's click: the box ticks itself, then raises Click.
                         typeof(Control).GetMethod("OnClick", Private).Invoke(Field<CheckBox>(form, "flagCheck14"), new object[] { EventArgs.Empty });
-                        int value = 0;
-                        Pump(3000, () => int.TryParse(rpm.Text, out value) && value > 0);
-                        Assert.True(value > 0, "no engine speed: " + rpm.Text);
+                        AutoadaptationSession session = Field<AutoadaptationSession>(form, "Statistics");
+                        bool read = false;
+                        int rpm = 0;
+                        Pump(3000, () => (rpm = session.xqq(out read)) > 0 && read);
+                        Assert.True(read && rpm > 0, "no engine speed read");
                         form.Close();
                     }
                 });
