@@ -1767,7 +1767,6 @@ partial class ComponentForm
         // 
         // rangeCombo
         // 
-        this.rangeCombo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
         this.rangeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.rangeCombo.FormattingEnabled = true;
         this.rangeCombo.Items.AddRange(new object[] {
@@ -1781,7 +1780,6 @@ partial class ComponentForm
         this.rangeCombo.Name = "rangeCombo";
         this.rangeCombo.Size = new System.Drawing.Size(120, 21);
         this.rangeCombo.Location = new System.Drawing.Point(60, 18);
-        this.rangeCombo.Anchor = System.Windows.Forms.AnchorStyles.Left;
         this.rangeCombo.SelectionChangeCommitted += new System.EventHandler(this.EnableAllSections);
         // 
         // unitLabel
