@@ -75,7 +75,7 @@ public sealed partial class ComponentForm : Form
 
     /// <summary>
     /// Takes the culture for this thread, like the constructor does, and ticks its menu entry. A
-    /// name that is no culture leaves the current one.
+    /// name that is no culture leaves the current one, also for the chart worker (cultureName).
     /// </summary>
     private void ApplyLanguage(string culture)
     {
@@ -86,6 +86,7 @@ public sealed partial class ComponentForm : Form
         }
         catch (ArgumentException)
         {
+            cultureName = Thread.CurrentThread.CurrentUICulture.Name;
         }
         foreach (ToolStripMenuItem item in viewMenu.DropDownItems)
         {

@@ -262,6 +262,26 @@ namespace Tests.MainWindow
             });
         }
 
+        // The language entries name their cultures by hidden keys, which are no cultures: picking
+        // one must leave a culture the chart worker can take.
+        [Fact]
+        public void PickingALanguageKeepsTheChartsSampling()
+        {
+            OnOwnThread(() =>
+            {
+                using (ComponentForm form = new ComponentForm())
+                {
+                    Field<ToolStripMenuItem>(form, "menuEntry5").PerformClick();
+                    AxisScale third = Field<AxisScale>(form, "ThirdSection");
+                    Field<BackgroundTask>(form, "calcWorker").RunWorkerAsync();
+                    Pump(3000, () => third.zgm().zjt() > 0 && third.zgm().zjr(0).GetCount() > 1);
+                    Assert.True(Field<BackgroundTask>(form, "calcWorker").GetIsBusy(), "the chart worker stopped");
+                    Field<BackgroundTask>(form, "calcWorker").RequestCancel();
+                    Pump(300);
+                }
+            });
+        }
+
         private static List<PointF> Points(TrackedPointSeries series)
         {
             List<PointF> points = new List<PointF>();
