@@ -10,8 +10,8 @@ public abstract class DeviceBlock
 {
     // Block numbers, the same in the controller's stand-in.
     public const byte ConfigurationBlock = 0x01, ParameterBlock = 0x02, TimeBlock = 0x03, CurveBlock = 0x04,
-        MapBlock = 0x05, TemperatureBlock = 0x06, InputBlock = 0x07, ReducerBlock = 0x08, ConnectionBlock = 0x09,
-        StatisticsBlock = 0x0A, ErrorBlock = 0x0B, SampleInfoBlock = 0x0C, PrimarySampleBlock = 0x20,
+        MapBlock = 0x05, InputBlock = 0x07, ReducerBlock = 0x08, ConnectionBlock = 0x09,
+        StatisticsBlock = 0x0A, ErrorBlock = 0x0B, PrimarySampleBlock = 0x20,
         SecondarySampleBlock = 0x40;
 
     protected LayoutManager link;

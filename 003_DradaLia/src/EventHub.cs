@@ -1,8 +1,7 @@
 using System;
 
 /// <summary>
-/// Where any part of the program asks the application to exit or to restart. The main window adds
-/// its handlers; a request calls every handler added so far, in the order they were added.
+/// Where the main window adds its handlers for the application's exit and restart requests.
 /// </summary>
 internal sealed class EventHub
 {
@@ -17,19 +16,5 @@ internal sealed class EventHub
     public void AddRestartRequested(EventHandler handler)
     {
         restartRequested += handler;
-    }
-
-    public void RequestExit(object sender)
-    {
-        EventHandler handler = exitRequested;
-        if (handler != null)
-            handler(sender, EventArgs.Empty);
-    }
-
-    public void RequestRestart(object sender)
-    {
-        EventHandler handler = restartRequested;
-        if (handler != null)
-            handler(sender, EventArgs.Empty);
     }
 }

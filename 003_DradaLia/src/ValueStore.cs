@@ -1,5 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection.Emit;
+using System.Management;
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+using DevExpress.XtraGauges.Core.Base;
+using DevExpress.XtraGauges.Win;
+using DevExpress.XtraGauges.Core.Model;
+using DevExpress.XtraGauges.Win.Gauges.Linear;
+using DevExpress.XtraGauges.Core.Drawing;
+
+using System.Configuration.Install;
 
 /// <summary>
 /// Keeps five plain bytes in ADState_LE and six temperatures in ADState_BE, each temperature stored

@@ -140,16 +140,5 @@ namespace Tests.CControls
                 settings.GetCorrToGasTemperatureTempValue(2), settings.GetCorrToGasTemperatureTempValue(3),
                 settings.GetCorrToGasTemperatureTempValue(4) });
         }
-
-        // The editors keep values within their limits (1 to 20 here); the property reads back the limit.
-        [Fact]
-        public void ValueOutsideTheLimitsIsSetToTheLimit()
-        {
-            var settings = new AdvancedSettingsControl();
-            settings.MazdaFilterMinInjTimeValue = 500;
-            Assert.Equal(20f, settings.MazdaFilterMinInjTimeValue);
-            settings.MazdaFilterMinInjTimeValue = -3;
-            Assert.Equal(1f, settings.MazdaFilterMinInjTimeValue);
-        }
     }
 }

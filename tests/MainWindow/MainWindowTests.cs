@@ -31,6 +31,10 @@ namespace Tests.MainWindow
 
         private static void OnOwnThread(Action body)
         {
+            // Mono's WinForms posts every worker completion to the thread that first made its
+            // synchronization context. That must be the test runner's thread, which lives on, not
+            // a window thread that ends with its test.
+            GC.KeepAlive(new WindowsFormsSynchronizationContext());
             Exception error = null;
             Thread thread = new Thread(() =>
             {

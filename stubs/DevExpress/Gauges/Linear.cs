@@ -70,8 +70,6 @@ namespace DevExpress.XtraGauges.Win.Gauges.Linear
             set { this.value = value; Invalidate(); }
         }
 
-        public float MinValue { get; set; }
-
         public float MaxValue { get; set; } = 100F;
 
         public PointF2D StartPoint { get; set; } = new PointF2D(62.5F, 255F);

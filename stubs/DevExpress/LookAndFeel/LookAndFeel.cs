@@ -21,10 +21,6 @@ namespace DevExpress.LookAndFeel
 
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel()
-        {
-        }
-
         public DefaultLookAndFeel(IContainer container)
         {
             container.Add(this);

@@ -33,11 +33,6 @@ namespace DevExpress.XtraTab
             this.pages = pages;
         }
 
-        public void Add(XtraTabPage page)
-        {
-            pages.Add(page);
-        }
-
         public void AddRange(XtraTabPage[] pages)
         {
             this.pages.AddRange(pages);

@@ -31,30 +31,8 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
     }
 
-    /// <summary>Shows hints for the controls attached to it.</summary>
+    /// <summary>Only declared by the main window, which shows its hints with a plain ToolTip.</summary>
     public class ToolTipController : Component
     {
-        private readonly ToolTip toolTip = new ToolTip();
-
-        public ToolTipController()
-        {
-        }
-
-        public ToolTipController(IContainer container)
-        {
-            container.Add(this);
-        }
-
-        public void SetToolTip(Control control, string text)
-        {
-            toolTip.SetToolTip(control, text);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-                toolTip.Dispose();
-            base.Dispose(disposing);
-        }
     }
 }
