@@ -21,6 +21,8 @@ namespace EcuStandIn
         private readonly object sync = new object();
         private readonly Dictionary<byte, byte[]> blocks = new Dictionary<byte, byte[]>();
         private readonly DateTime started = DateTime.UtcNow;
+        // When the learned adaptation was last cleared: the injectors then learn again (idle, adapting, adapted).
+        private DateTime adaptationReset = DateTime.MinValue;
         private byte fuelMode = Auto;
         // The component tests stop the engine (ignition off) until the next fuel switch.
         private bool engineRunning = true;
@@ -240,7 +242,8 @@ namespace EcuStandIn
                 float petrolTime = engineRunning && channel < ChannelCount() ? (float)(2.5d + 6d * wave + 0.1d * channel) : 0f;
                 Put(live, offset, petrolTime);
                 Put(live, offset + 4, state == Gas ? petrolTime * 1.25f : 0f);
-                live[offset + 8] = (byte)(channel < ChannelCount() ? 2 : 0);
+                double learning = (DateTime.UtcNow - adaptationReset).TotalSeconds;
+                live[offset + 8] = (byte)(channel < ChannelCount() ? (learning < 5d ? 0 : learning < 15d ? 1 : 2) : 0);
                 live[offset + 9] = outputs[channel];
             }
             return live;
@@ -299,8 +302,11 @@ namespace EcuStandIn
                 case 8:
                     engineRunning = false;
                     return new byte[0];
-                case 9:
                 case 12:
+                    adaptationReset = DateTime.UtcNow;
+                    return new byte[0];
+                // The settings and parameters are already in their blocks; the controller takes them as they are.
+                case 9:
                 case 13:
                     return new byte[0];
                 case 10:

@@ -177,6 +177,11 @@ namespace Tests.Link
                 Assert.Equal(EmulatorState.Off, live.GetOutputState(0));
                 Assert.True(live.aaol());
                 Assert.Equal(1.25f, live.GetLevelY(), 3);
+
+                // Clearing the learned adaptation sets the injectors learning again.
+                mode.Reset();
+                live.aank();
+                Assert.Equal(EmulatorState.Idle, live.aapx(0));
             }
         }
 
