@@ -52,7 +52,6 @@ namespace Tests.Charts
             ChartRenderer renderer = Renderer(model);
             renderer.Render();
             Image image = renderer.GetImage();
-            image.Save("/tmp/charts-two-series.png");
 
             Assert.Equal(Color.Red.ToArgb(), Pixel(image, 40, 80));
             Assert.Equal(Color.Red.ToArgb(), Pixel(image, 160, 20));
@@ -189,7 +188,6 @@ namespace Tests.Charts
             section.GetTraces().GetSeries("rpm").Add(new PointF(10f, 2f));
             section.Render();
             Image image = section.GetImage();
-            image.Save("/tmp/charts-section.png");
 
             Assert.Equal(Color.Green.ToArgb(), Pixel(image, 50, 25));
             Assert.Equal(Color.White.ToArgb(), Pixel(image, 50, 10));
