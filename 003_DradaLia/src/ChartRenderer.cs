@@ -140,7 +140,9 @@ internal static class ChartDrawing {
 /// <summary>
 /// Draws a ChartModel and the areas attached to it into a bitmap the size of its area: back
 /// colours, grid, axes, labels and titles, then the model's series and each area's series, every
-/// area in its own bounds. Users lock the renderer itself around changes and image reads.
+/// area in its own bounds. Users lock the renderer itself around changes and image reads; drawing
+/// and the area list take that lock too, as some callers lay the chart out on the UI thread while a
+/// worker draws it (two threads drawing into one bitmap corrupt the native heap).
 /// </summary>
 public class ChartRenderer {
 	private const string LabelFormat = "0.##";
@@ -155,24 +157,32 @@ public class ChartRenderer {
 
 	/// <summary>Detaches every area; the model stays.</summary>
 	public void Reset() {
-		areas.Clear();
-		fullRedraw = true;
+		lock (this) {
+			areas.Clear();
+			fullRedraw = true;
+		}
 	}
 
 	public void SetModel(ChartModel value) {
-		this.model = value;
-		fullRedraw = true;
+		lock (this) {
+			this.model = value;
+			fullRedraw = true;
+		}
 	}
 
 	/// <summary>Areas are drawn in the order they were added, over the model.</summary>
 	public void AddCurveToChart(string name, ChartArea chartArea) {
-		areas.Add(new KeyValuePair<string, ChartArea>(name, chartArea));
-		refresh = true;
+		lock (this) {
+			areas.Add(new KeyValuePair<string, ChartArea>(name, chartArea));
+			refresh = true;
+		}
 	}
 
 	public void RemoveCurveFromChart(string name) {
-		areas.RemoveAll(a => a.Key == name);
-		refresh = true;
+		lock (this) {
+			areas.RemoveAll(a => a.Key == name);
+			refresh = true;
+		}
 	}
 
 	/// <summary>0 while only the model is drawn; otherwise the number of attached areas.</summary>
@@ -217,18 +227,20 @@ public class ChartRenderer {
 	}
 
 	public void Render() {
-		bool relayout = fullRedraw || !image.Fits(area.Size);
-		using (Graphics g = image.Begin(area.Size)) {
-			if (model == null) {
-				g.Clear(Color.White);
-			} else {
-				Size size = ChartImage.Clamp(area.Size);
-				if (relayout) Layout(g, size);
-				Draw(g);
+		lock (this) {
+			bool relayout = fullRedraw || !image.Fits(area.Size);
+			using (Graphics g = image.Begin(area.Size)) {
+				if (model == null) {
+					g.Clear(Color.White);
+				} else {
+					Size size = ChartImage.Clamp(area.Size);
+					if (relayout) Layout(g, size);
+					Draw(g);
+				}
 			}
+			fullRedraw = false;
+			refresh = false;
 		}
-		fullRedraw = false;
-		refresh = false;
 	}
 
 	private List<float> XTicks(AxisBounds bounds) {

@@ -1,0 +1,56 @@
+using System;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using Xunit;
+
+namespace Tests.Charts
+{
+    public class ChartLockTests
+    {
+        // ComponentForm.9.cs: switching to another enrichment run lays the chart out
+        // (BindStandardSeries) without the renderer's lock, while the sample run still running
+        // draws under it (ComponentForm.2.cs); the layout must wait for that drawing.
+        [Fact]
+        public void LayingTheChartOutWaitsForTheRunDrawingIt()
+        {
+            Exception error = null;
+            Thread window = new Thread(() =>
+            {
+                try
+                {
+                    using (ComponentForm form = new ComponentForm())
+                    {
+                        ChartRenderer renderer = (ChartRenderer)typeof(ComponentForm).GetField("Renderer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                        bool laidOut = false, laidOutWhileDrawing = true;
+                        ManualResetEvent drawing = new ManualResetEvent(false);
+                        Thread run = new Thread(() =>
+                        {
+                            lock (renderer)
+                            {
+                                drawing.Set();
+                                Thread.Sleep(1000);
+                                laidOutWhileDrawing = Volatile.Read(ref laidOut);
+                            }
+                        });
+                        run.Start();
+                        drawing.WaitOne();
+                        typeof(ComponentForm).GetMethod("BindStandardSeries", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                        Volatile.Write(ref laidOut, true);
+                        run.Join();
+                        Assert.False(laidOutWhileDrawing);
+                    }
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            window.SetApartmentState(ApartmentState.STA);
+            window.Start();
+            window.Join();
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+    }
+}
