@@ -1,6 +1,4 @@
-using System;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using Xunit;
 
@@ -14,43 +12,30 @@ namespace Tests.Charts
         [Fact]
         public void LayingTheChartOutWaitsForTheRunDrawingIt()
         {
-            Exception error = null;
-            Thread window = new Thread(() =>
+            MainWindow.MainWindowTests.OnOwnThread(() =>
             {
-                try
+                using (ComponentForm form = new ComponentForm())
                 {
-                    using (ComponentForm form = new ComponentForm())
+                    ChartRenderer renderer = (ChartRenderer)typeof(ComponentForm).GetField("Renderer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    bool laidOut = false, laidOutWhileDrawing = true;
+                    ManualResetEvent drawing = new ManualResetEvent(false);
+                    Thread run = new Thread(() =>
                     {
-                        ChartRenderer renderer = (ChartRenderer)typeof(ComponentForm).GetField("Renderer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                        bool laidOut = false, laidOutWhileDrawing = true;
-                        ManualResetEvent drawing = new ManualResetEvent(false);
-                        Thread run = new Thread(() =>
+                        lock (renderer)
                         {
-                            lock (renderer)
-                            {
-                                drawing.Set();
-                                Thread.Sleep(1000);
-                                laidOutWhileDrawing = Volatile.Read(ref laidOut);
-                            }
-                        });
-                        run.Start();
-                        drawing.WaitOne();
-                        typeof(ComponentForm).GetMethod("BindStandardSeries", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                        Volatile.Write(ref laidOut, true);
-                        run.Join();
-                        Assert.False(laidOutWhileDrawing);
-                    }
-                }
-                catch (Exception e)
-                {
-                    error = e;
+                            drawing.Set();
+                            Thread.Sleep(1000);
+                            laidOutWhileDrawing = Volatile.Read(ref laidOut);
+                        }
+                    });
+                    run.Start();
+                    drawing.WaitOne();
+                    typeof(ComponentForm).GetMethod("BindStandardSeries", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                    Volatile.Write(ref laidOut, true);
+                    run.Join();
+                    Assert.False(laidOutWhileDrawing);
                 }
             });
-            window.SetApartmentState(ApartmentState.STA);
-            window.Start();
-            window.Join();
-            if (error != null)
-                ExceptionDispatchInfo.Capture(error).Throw();
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Tests.MainWindow
             typeof(ComponentForm).GetMethod(name, Private).Invoke(form, null);
         }
 
-        private static void OnOwnThread(Action body)
+        internal static void OnOwnThread(Action body)
         {
             // Mono's WinForms posts every worker completion to the thread that first made its
             // synchronization context. That must be the test runner's thread, which lives on, not
