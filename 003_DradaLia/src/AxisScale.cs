@@ -15,10 +15,6 @@ public class Legend {
 		entries.Add(new KeyValuePair<string, PointStyle>(text, style));
 	}
 
-	public bool GetVisible() {
-		return this.visible;
-	}
-
 	public void SetVisible(bool value) {
 		this.visible = value;
 	}

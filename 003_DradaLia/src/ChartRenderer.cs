@@ -216,8 +216,10 @@ public class ChartRenderer {
 
 	/// <summary>Lays the chart out again and draws it.</summary>
 	public void UpdateLayout() {
-		fullRedraw = true;
-		Render();
+		lock (this) {
+			fullRedraw = true;
+			Render();
+		}
 	}
 
 	/// <summary>The chart as last drawn; draws first when anything asked for it since.</summary>
