@@ -79,8 +79,10 @@ public sealed class ConfigFileReader
             {
                 ModuleId id = (ModuleId)reader.ReadUInt16();
                 int length = reader.ReadInt32();
+                if (length < 0)
+                    throw new InvalidOperationException("Damaged configuration file: " + path);
                 byte[] data = reader.ReadBytes(length);
-                if (length < 0 || data.Length != length)
+                if (data.Length != length)
                     throw new InvalidOperationException("Damaged configuration file: " + path);
                 modules[id] = data;
             }
