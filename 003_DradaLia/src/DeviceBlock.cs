@@ -44,7 +44,7 @@ public abstract class DeviceBlock
 
     protected void Read()
     {
-        data = ReadBlock(block, data.Length);
+        data = ReadBlock(block, data);
     }
 
     protected void Write()
@@ -52,12 +52,20 @@ public abstract class DeviceBlock
         link.WriteBlock(block, data);
     }
 
-    protected byte[] ReadBlock(byte number, int size)
+    // Returns the block's bytes. When the link cannot read them (a lost link shows in
+    // LayoutManager.zqy and zqu) or they have another length, returns held, what it last held.
+    protected byte[] ReadBlock(byte number, byte[] held)
     {
-        byte[] answer = link.ReadBlock(number);
-        if (answer.Length != size)
-            throw new IOException("Block " + number + " has " + answer.Length + " bytes, not " + size);
-        return answer;
+        try
+        {
+            byte[] answer = link.ReadBlock(number);
+            if (answer.Length == held.Length)
+                return answer;
+        }
+        catch (IOException)
+        {
+        }
+        return held;
     }
 
     // Sends a controller command [id, args...] and returns its answer.

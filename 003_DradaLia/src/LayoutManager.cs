@@ -164,12 +164,22 @@ public sealed class LayoutManager : IDisposable
         return Request(0x10, new byte[] { block });
     }
 
+    /// <summary>
+    /// Writes a block. A write the link cannot carry out reaches no controller and ends nothing:
+    /// zqy and zqu tell that the link failed or is closed.
+    /// </summary>
     public void WriteBlock(byte block, byte[] data)
     {
         byte[] payload = new byte[data.Length + 1];
         payload[0] = block;
         Array.Copy(data, 0, payload, 1, data.Length);
-        Request(0x11, payload);
+        try
+        {
+            Request(0x11, payload);
+        }
+        catch (IOException)
+        {
+        }
     }
 
     // Returns the answer frame, or null for bytes that are no valid frame.

@@ -117,6 +117,41 @@ namespace Tests.Link
             silent.Stop();
         }
 
+        // Issue 15: a controller that stops answering fails the request, not the program; a read
+        // leaves the block with what it last held and the link says that it failed.
+        [Fact]
+        public void ALinkThatStopsAnsweringLeavesTheBlocksAsTheyWere()
+        {
+            TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            using (StandIn standIn = new StandIn())
+            using (LayoutManager layout = new LayoutManager())
+            {
+                ExportPanel statistics = ModuleTests.Attached<ExportPanel>(standIn);
+                statistics.UpdateStatistics();
+                TimeSpan first, second;
+                statistics.GetRunTimes(out first, out second);
+                Assert.NotEqual(TimeSpan.Zero, first);
+
+                layout.Timeout = 300;
+                layout.GetConnection().SetPortName("tcp://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port);
+                layout.Open();
+                statistics.Attach(layout);
+                statistics.UpdateStatistics();
+                TimeSpan firstAfter, secondAfter;
+                statistics.GetRunTimes(out firstAfter, out secondAfter);
+                Assert.Equal(first, firstAfter);
+                Assert.Equal(second, secondAfter);
+                Assert.True(layout.zqy());
+
+                ConnectionMode mode = new ConnectionMode();
+                mode.Attach(layout);
+                mode.SetFlag(true);
+                Assert.True(mode.GetFlag());
+            }
+            silent.Stop();
+        }
+
         private static DialogResult Detect(LayoutManager layout, ConnectionMode mode, bool allPorts)
         {
             using (FormPortAutodetection detection = new FormPortAutodetection(layout))

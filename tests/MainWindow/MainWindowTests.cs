@@ -24,9 +24,9 @@ namespace Tests.MainWindow
             return (T)typeof(ComponentForm).GetField(name, Private).GetValue(form);
         }
 
-        private static void Call(ComponentForm form, string name)
+        private static void Call(ComponentForm form, string name, params object[] args)
         {
-            typeof(ComponentForm).GetMethod(name, Private).Invoke(form, null);
+            typeof(ComponentForm).GetMethod(name, Private).Invoke(form, args);
         }
 
         internal static void OnOwnThread(Action body)
@@ -120,6 +120,41 @@ namespace Tests.MainWindow
                     }
                 });
                 Assert.Equal(777, Configuration(standIn).GetUnsignedValue());
+            }
+        }
+
+        // Issue 15: with the port closed an edit reaches no controller and ends nothing; choosing
+        // the port again in the Port menu reconnects, and the next edit reaches the controller.
+        [Fact]
+        public void AnEditWithNoControllerIsKeptOutUntilThePortIsChosenAgain()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                // The Port menu lists the saved port, as the start command sets it.
+                string saved = ObbeRen.Properties.Settings.Default.PortName;
+                ObbeRen.Properties.Settings.Default.PortName = standIn.PortName;
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = Started(standIn))
+                    {
+                        Field<ToolStripMenuItem>(form, "pressureMenu").PerformClick();
+                        ComboBox flag = Field<ComboBox>(form, "gasCombo1");
+                        flag.SelectedIndex = 1;
+                        Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
+                        Assert.Equal(1, flag.SelectedIndex);
+                        Assert.False(Configuration(standIn).GetFlag());
+
+                        ToolStripItemCollection ports = Field<ToolStripMenuItem>(form, "toolsMenu").DropDownItems;
+                        Assert.Equal(standIn.PortName, ports[ports.Count - 1].Text);
+                        ports[ports.Count - 1].PerformClick();
+                        Assert.Equal(0, flag.SelectedIndex);
+                        flag.SelectedIndex = 1;
+                        Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
+                        form.Close();
+                    }
+                });
+                ObbeRen.Properties.Settings.Default.PortName = saved;
+                Assert.True(Configuration(standIn).GetFlag());
             }
         }
 
