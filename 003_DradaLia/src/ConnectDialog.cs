@@ -54,7 +54,9 @@ public sealed class ConnectDialog : Form
         cancelButton.Click += (sender, e) => { cancelled = true; cancelButton.Enabled = false; };
         Controls.Add(statusLabel);
         Controls.Add(cancelButton);
-        Shown += (sender, e) => new Thread(Search) { IsBackground = true }.Start();
+        // The search begins after the messages already queued for the window have run (Mono raises
+        // Shown at once), so the end of a poll cancelled just before, which disconnects, comes first.
+        Shown += (sender, e) => BeginInvoke(new MethodInvoker(() => new Thread(Search) { IsBackground = true }.Start()));
         // Closed while searching: the search ends first, then closes the dialog.
         FormClosing += (sender, e) => { if (searching) { cancelled = true; e.Cancel = true; } };
     }

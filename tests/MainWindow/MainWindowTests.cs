@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -181,6 +182,37 @@ namespace Tests.MainWindow
                         form.Close();
                     }
                 });
+            }
+        }
+
+        // Issue 16: connecting again while the car is connected ends connected. This window, the
+        // only one to do so, runs on the runner's thread: the cancelled poll's completion comes
+        // there, to the window's own thread, as in the program.
+        [Fact]
+        public void ConnectingAgainWhileConnectedEndsConnected()
+        {
+            using (StandIn standIn = new StandIn())
+            using (ComponentForm form = Started(standIn))
+            {
+                AutoadaptationSession session = Field<AutoadaptationSession>(form, "Statistics");
+                Pump(1000);
+                Assert.True(session.IsActive());
+                // A lost connection's message box is closed, so a failure ends the test.
+                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 300 };
+                answer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
+                        if (open.GetType().Name == "MessageBoxForm")
+                            open.Close();
+                };
+                answer.Start();
+                Field<ToolStripMenuItem>(form, "linearMenu").PerformClick();
+                Pump(1000);
+                answer.Stop();
+                Assert.True(session.IsActive(), "the car is not connected");
+                Assert.Equal(ProtocolType.CAN_500_11, session.xpw());
+                Assert.Equal("VF1SMPLCAR0000001", Field<TextBox>(form, "infoBox4").Text);
+                form.Close();
             }
         }
 
