@@ -155,6 +155,7 @@ namespace CControls
 			this.buttonCalculateEnrichment.Enabled = false;
 			this.buttonCalculateEnrichment.Name = "buttonCalculateEnrichment";
 			this.buttonCalculateEnrichment.Text = "Calculate enrichment";
+			this.buttonCalculateEnrichment.Click += new System.EventHandler(this.buttonCalculateEnrichment_Click);
 			// 
 			// checkBoxIdleGearCorrection
 			// 

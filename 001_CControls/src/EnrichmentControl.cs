@@ -57,6 +57,9 @@ namespace CControls
 		[Description("Raised when the user picks an enrichment category; a cancelled change returns the selector."), Category("General")]
 		public event EnrichmentCategoryChangedEventHandler EnrichmentCategoryChanged;
 
+		[Description("Raised when the calculate enrichment button is clicked."), Category("General")]
+		public event EventHandler CalculateEnrichmentButtonClick;
+
 		#endregion
 
 		#region Properties
@@ -380,6 +383,12 @@ namespace CControls
 			OnEnrichmentCategoryChanged(args);
 			if (args.Cancelled)
 				SelectCategoryEntry(previous);
+		}
+
+		private void buttonCalculateEnrichment_Click(object sender, EventArgs e)
+		{
+			if (CalculateEnrichmentButtonClick != null)
+				CalculateEnrichmentButtonClick(this, e);
 		}
 
 		private void buttonSetValue_Click(object sender, EventArgs e)

@@ -203,6 +203,19 @@ public sealed partial class ComponentForm : Form
         ApplyEnrichmentRange(e.Value, e.Add, e.StartIndex, e.Count);
     }
 
+    /// <summary>
+    /// Takes the proposed curve into the standard enrichment: curve point i gets result[i + 1],
+    /// rounded. With no result (a run has cleared it since) the click does nothing.
+    /// </summary>
+    private void OnCalculateEnrichmentClick(object sender, EventArgs e)
+    {
+        double[] result = EnrichmentPoints.GetResult();
+        if (result == null)
+            return;
+        for (int i = 0; i < InjectorMap.Count; i++)
+            ApplyEnrichmentRange((int)Math.Round(result[i + 1]), false, i, 1);
+    }
+
     private void OnAdvancedEnrichmentValueChanged(object sender, AdvancedEnrichmentValueChangedEventArgs e)
     {
         ApplyEnrichmentValues(e.Value, e.Add, e.Indexes);
@@ -210,7 +223,8 @@ public sealed partial class ComponentForm : Form
 
     /// <summary>
     /// The OBD type starts the OBD enrichment run and is refused when it cannot start; the two
-    /// statistics types start their runs; the others stop any run and are stored.
+    /// statistics types start their runs; the others stop any run, are stored and show their
+    /// category.
     /// </summary>
     private void OnEnrichmentTypeChanged(object sender, EnrichmentTypeChangedEventArgs e)
     {
@@ -230,7 +244,7 @@ public sealed partial class ComponentForm : Form
             ResetEnrichment(false);
             TurnOffDeltaMode(true, false);
             TurnOffStandardMode(true, false);
-            SetEnrichmentType(e.Type, false, true, false);
+            SetEnrichmentType(e.Type, true, true, false);
             break;
         }
     }

@@ -2037,6 +2037,7 @@ partial class ComponentForm
         this.enrichmentControl.EnrichmentCategoryChanged += new CControls.EventHandlers.EnrichmentCategoryChangedEventHandler(this.OnEnrichmentCategoryChanged);
         this.enrichmentControl.StandardEnrichmentValueChanged += new CControls.EventHandlers.StandardEnrichmentValueChangedEventHandler(this.OnStandardEnrichmentValueChanged);
         this.enrichmentControl.AdvancedEnrichmentValueChanged += new CControls.EventHandlers.AdvancedEnrichmentValueChangedEventHandler(this.OnAdvancedEnrichmentValueChanged);
+        this.enrichmentControl.CalculateEnrichmentButtonClick += new System.EventHandler(this.OnCalculateEnrichmentClick);
         // 
         // advancedSettings
         // 

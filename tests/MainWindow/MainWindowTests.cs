@@ -216,6 +216,67 @@ namespace Tests.MainWindow
             }
         }
 
+        // Issue 17 item 1: Calculate enrichment takes the proposed curve (point i is result[i + 1],
+        // rounded and clamped) into the table and the controller.
+        [Fact]
+        public void CalculateEnrichmentTakesTheProposedCurve()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                int[] expected = new int[InjectorMap.Count];
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = Started(standIn))
+                    {
+                        CommandChannel points = Field<CommandChannel>(form, "EnrichmentPoints");
+                        points.GetFirstPoints().AddRange(new[] { new PointF(2, 1), new PointF(10, 1) });
+                        points.GetSecondPoints().AddRange(new[] { new PointF(2, 0.2f), new PointF(10, 1) });
+                        points.Calculate(Field<MappingTable>(form, "TimeValues").GetValues(), Field<InjectorMap>(form, "YValues").GetValues());
+                        double[] result = points.GetResult();
+                        for (int i = 0; i < expected.Length; i++)
+                            expected[i] = Math.Max(AppInfo.MinEnrichment, Math.Min(AppInfo.GetMaxEnrichment(), (int)Math.Round(result[i + 1])));
+                        Assert.Contains(AppInfo.GetMaxEnrichment(), expected);
+
+                        global::CControls.EnrichmentControl control = Field<global::CControls.EnrichmentControl>(form, "enrichmentControl");
+                        Button calculate = (Button)typeof(global::CControls.EnrichmentControl).GetField("buttonCalculateEnrichment", Private).GetValue(control);
+                        typeof(Control).GetMethod("OnClick", Private).Invoke(calculate, new object[] { EventArgs.Empty });
+                        DataGridView table = (DataGridView)typeof(global::CControls.EnrichmentControl).GetField("dataGridViewStandard", Private).GetValue(control);
+                        for (int i = 0; i < expected.Length; i++)
+                            Assert.Equal(expected[i], Convert.ToInt32(table[i, 0].Value));
+                        form.Close();
+                    }
+                });
+                InjectorMap curve = ModuleTests.Attached<InjectorMap>(standIn);
+                curve.Reset();
+                for (int i = 0; i < expected.Length; i++)
+                    Assert.Equal(expected[i], curve.GetValue(i));
+            }
+        }
+
+        // Issue 17 item 2: the Auto ECU type, chosen in the manual category, shows the auto one.
+        [Fact]
+        public void AutoEcuFromTheManualCategoryShowsTheAutoCategory()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = Started(standIn))
+                    {
+                        global::CControls.EnrichmentControl control = Field<global::CControls.EnrichmentControl>(form, "enrichmentControl");
+                        ComboBox category = (ComboBox)typeof(global::CControls.EnrichmentControl).GetField("comboBoxCategory", Private).GetValue(control);
+                        category.SelectedIndex = control.ManualCategoryIndex;
+                        Assert.Equal(global::CControls.Enums.EnrichmentCategory.Manual, control.Category);
+                        ((RadioButton)typeof(global::CControls.EnrichmentControl).GetField("radioButtonAutoECU", Private).GetValue(control)).Checked = true;
+                        Assert.Equal(global::CControls.Enums.EnrichmentCategory.Auto, control.Category);
+                        Assert.Equal(control.AutoCategoryIndex, category.SelectedIndex);
+                        form.Close();
+                    }
+                });
+                Assert.Equal(1, Configuration(standIn).GetEnrichmentMode());
+            }
+        }
+
         // Issue 12 item 4: after the default configuration is loaded, the nested start-up does the
         // whole sequence; the outer one must not do it again (it would log the connection twice).
         [Fact]
