@@ -150,11 +150,14 @@ public sealed partial class ComponentForm : Form
 			this.advancedSettings.CorrToGasTemperatureActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418565));
 		}
 		// Five temperature points are paired with six correction values; the loop bounds must
-		// match the editor's counts.
+		// match the editor's counts. Setting a point pushes the points above it until they are set
+		// too, so what the refresh sets is shown, not stored.
+		this.advancedSettings.CorrToGasTemperatureTempValueValidate -= this.OnCorrToGasTemperatureTempValidate;
 		for (int i = 0; i < 5; i++)
 		{
 			this.advancedSettings.SetCorrToGasTemperatureTempValue(i, (float)this.dataArea.GetByte(i));
 		}
+		this.advancedSettings.CorrToGasTemperatureTempValueValidate += this.OnCorrToGasTemperatureTempValidate;
 		for (int i = 0; i < 6; i++)
 		{
 			this.advancedSettings.SetCorrToGasTemperatureCorrectionValue(i, (float)this.dataArea.GetInt(i));

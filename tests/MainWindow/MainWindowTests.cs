@@ -277,6 +277,41 @@ namespace Tests.MainWindow
             }
         }
 
+        // Issue 18: start-up shows the stored gas-temperature points and stores nothing back; a
+        // user's edit of a point still reaches the controller.
+        [Fact]
+        public void StartupShowsTheGasTemperaturePointsAsStored()
+        {
+            using (StandIn standIn = new StandIn())
+            {
+                ValueStore store = ModuleTests.Attached<ValueStore>(standIn);
+                store.Initialize();
+                int[] stored = new int[5];
+                for (int i = 0; i < stored.Length; i++)
+                    stored[i] = store.GetByte(i);
+                Assert.Equal(new[] { 10, 20, 30, 40, 50 }, stored);
+                OnOwnThread(() =>
+                {
+                    using (ComponentForm form = Started(standIn))
+                    {
+                        global::CControls.AdvancedSettingsControl settings = Field<global::CControls.AdvancedSettingsControl>(form, "advancedSettings");
+                        SpinEdit[] points = new SpinEdit[stored.Length];
+                        for (int i = 0; i < points.Length; i++)
+                        {
+                            points[i] = (SpinEdit)typeof(global::CControls.AdvancedSettingsControl)
+                                .GetField("spinEditAdvCorrToGasTemperatureTemp" + i, Private).GetValue(settings);
+                            Assert.Equal(stored[i], (int)points[i].Value);
+                        }
+                        points[4].Value = stored[4] = 55;
+                        form.Close();
+                    }
+                });
+                store.Initialize();
+                for (int i = 0; i < stored.Length; i++)
+                    Assert.Equal(stored[i], store.GetByte(i));
+            }
+        }
+
         // Issue 12 item 4: after the default configuration is loaded, the nested start-up does the
         // whole sequence; the outer one must not do it again (it would log the connection twice).
         [Fact]
