@@ -65,6 +65,19 @@ namespace Tests.MainWindow
             }
         }
 
+        // Every 100 ms hands each open form to answer, so that a modal dialog does not stop a test.
+        private static System.Windows.Forms.Timer Answering(Action<Form> answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
+                    answer(open);
+            };
+            timer.Start();
+            return timer;
+        }
+
         // Shows the window on the stand-in's port: its Load finds the controller and runs the
         // start-up sequence, the modal dialogs included, before Show returns.
         private static ComponentForm Started(StandIn standIn)
@@ -134,27 +147,33 @@ namespace Tests.MainWindow
                 // The Port menu lists the saved port, as the start command sets it.
                 string saved = ObbeRen.Properties.Settings.Default.PortName;
                 ObbeRen.Properties.Settings.Default.PortName = standIn.PortName;
-                OnOwnThread(() =>
+                try
                 {
-                    using (ComponentForm form = Started(standIn))
+                    OnOwnThread(() =>
                     {
-                        Field<ToolStripMenuItem>(form, "pressureMenu").PerformClick();
-                        ComboBox flag = Field<ComboBox>(form, "gasCombo1");
-                        flag.SelectedIndex = 1;
-                        Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
-                        Assert.Equal(1, flag.SelectedIndex);
-                        Assert.False(Configuration(standIn).GetFlag());
+                        using (ComponentForm form = Started(standIn))
+                        {
+                            Field<ToolStripMenuItem>(form, "pressureMenu").PerformClick();
+                            ComboBox flag = Field<ComboBox>(form, "gasCombo1");
+                            flag.SelectedIndex = 1;
+                            Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
+                            Assert.Equal(1, flag.SelectedIndex);
+                            Assert.False(Configuration(standIn).GetFlag());
 
-                        ToolStripItemCollection ports = Field<ToolStripMenuItem>(form, "toolsMenu").DropDownItems;
-                        Assert.Equal(standIn.PortName, ports[ports.Count - 1].Text);
-                        ports[ports.Count - 1].PerformClick();
-                        Assert.Equal(0, flag.SelectedIndex);
-                        flag.SelectedIndex = 1;
-                        Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
-                        form.Close();
-                    }
-                });
-                ObbeRen.Properties.Settings.Default.PortName = saved;
+                            ToolStripItemCollection ports = Field<ToolStripMenuItem>(form, "toolsMenu").DropDownItems;
+                            Assert.Equal(standIn.PortName, ports[ports.Count - 1].Text);
+                            ports[ports.Count - 1].PerformClick();
+                            Assert.Equal(0, flag.SelectedIndex);
+                            flag.SelectedIndex = 1;
+                            Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
+                            form.Close();
+                        }
+                    });
+                }
+                finally
+                {
+                    ObbeRen.Properties.Settings.Default.PortName = saved;
+                }
                 Assert.True(Configuration(standIn).GetFlag());
             }
         }
@@ -198,14 +217,11 @@ namespace Tests.MainWindow
                 Pump(1000);
                 Assert.True(session.IsActive());
                 // A lost connection's message box is closed, so a failure ends the test.
-                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 300 };
-                answer.Tick += (sender, e) =>
+                System.Windows.Forms.Timer answer = Answering(open =>
                 {
-                    foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
-                        if (open.GetType().Name == "MessageBoxForm")
-                            open.Close();
-                };
-                answer.Start();
+                    if (open.GetType().Name == "MessageBoxForm")
+                        open.Close();
+                });
                 Field<ToolStripMenuItem>(form, "linearMenu").PerformClick();
                 Pump(1000);
                 answer.Stop();
@@ -358,22 +374,13 @@ namespace Tests.MainWindow
                     {
                         // Answers the question to load the default file with Yes and closes the
                         // settings dialog that follows the load.
-                        System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer();
-                        answer.Interval = 100;
-                        answer.Tick += (sender, e) =>
+                        System.Windows.Forms.Timer answer = Answering(open =>
                         {
-                            List<Form> forms = new List<Form>();
-                            foreach (Form open in Application.OpenForms)
-                                forms.Add(open);
-                            foreach (Form open in forms)
-                            {
-                                if (open is SettingsDialog)
-                                    open.DialogResult = DialogResult.OK;
-                                else if (open.GetType().Name == "MessageBoxForm")
-                                    open.DialogResult = DialogResult.Yes;
-                            }
-                        };
-                        answer.Start();
+                            if (open is SettingsDialog)
+                                open.DialogResult = DialogResult.OK;
+                            else if (open.GetType().Name == "MessageBoxForm")
+                                open.DialogResult = DialogResult.Yes;
+                        });
                         using (ComponentForm form = Started(standIn))
                         {
                             answer.Stop();
