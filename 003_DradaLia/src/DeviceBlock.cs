@@ -68,13 +68,14 @@ public abstract class DeviceBlock
         return held;
     }
 
-    // Sends a controller command [id, args...] and returns its answer.
+    // Sends a controller command [id, args...] and returns its answer, or null when the link
+    // cannot carry it out (LayoutManager.TryRequest).
     protected byte[] Command(byte id, params byte[] args)
     {
         byte[] payload = new byte[args.Length + 1];
         payload[0] = id;
         Array.Copy(args, 0, payload, 1, args.Length);
-        return link.Request(0x50, payload);
+        return link.TryRequest(0x50, payload);
     }
 
     protected ushort GetUShort(int offset) { return BitConverter.ToUInt16(data, offset); }

@@ -159,27 +159,35 @@ public sealed class LayoutManager : IDisposable
         }
     }
 
+    /// <summary>
+    /// Sends one request and returns the answer's payload. A request the link cannot carry out
+    /// reaches no controller, ends nothing and returns null: zqy and zqu tell that the link failed
+    /// or is closed.
+    /// </summary>
+    public byte[] TryRequest(byte command, byte[] payload)
+    {
+        try
+        {
+            return Request(command, payload);
+        }
+        catch (IOException)
+        {
+            return null;
+        }
+    }
+
     public byte[] ReadBlock(byte block)
     {
         return Request(0x10, new byte[] { block });
     }
 
-    /// <summary>
-    /// Writes a block. A write the link cannot carry out reaches no controller and ends nothing:
-    /// zqy and zqu tell that the link failed or is closed.
-    /// </summary>
+    /// <summary>Writes a block, as TryRequest does.</summary>
     public void WriteBlock(byte block, byte[] data)
     {
         byte[] payload = new byte[data.Length + 1];
         payload[0] = block;
         Array.Copy(data, 0, payload, 1, data.Length);
-        try
-        {
-            Request(0x11, payload);
-        }
-        catch (IOException)
-        {
-        }
+        TryRequest(0x11, payload);
     }
 
     // Returns the answer frame, or null for bytes that are no valid frame.

@@ -38,13 +38,18 @@ abstract class MCP2200<T> where T : unmanaged
 
     public void W_Rep_Out(byte[] report)
     {
-        link.Request(ReportCommand, report);
+        link.TryRequest(ReportCommand, report);
     }
 
-    /// <summary>Reads the input report and unpacks it into Value.</summary>
+    /// <summary>
+    /// Reads the input report and unpacks it into Value. When the link cannot carry out the read
+    /// (LayoutManager.TryRequest), returns null and leaves Value as it was.
+    /// </summary>
     public byte[] R_Rep_Out()
     {
-        byte[] sbuf = link.Request(ReportCommand, new byte[0]);
+        byte[] sbuf = link.TryRequest(ReportCommand, new byte[0]);
+        if (sbuf == null)
+            return null;
         if (sbuf.Length != Limit.REPORT_SIZE)
             throw new IOException(string.Format(Message.EXECEPT_ARGS, sbuf.Length));
         FillBufferReversed(sbuf);

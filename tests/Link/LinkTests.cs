@@ -117,8 +117,9 @@ namespace Tests.Link
             silent.Stop();
         }
 
-        // Issue 15: a controller that stops answering fails the request, not the program; a read
-        // leaves the block with what it last held and the link says that it failed.
+        // Issues 15 and 21: a controller that stops answering fails the request, not the program;
+        // a read leaves the block or report values with what they last held and the link says
+        // that it failed.
         [Fact]
         public void ALinkThatStopsAnsweringLeavesTheBlocksAsTheyWere()
         {
@@ -148,6 +149,13 @@ namespace Tests.Link
                 mode.Attach(layout);
                 mode.SetFlag(true);
                 Assert.True(mode.GetFlag());
+
+                ValueStore store = ModuleTests.Attached<ValueStore>(standIn);
+                store.Initialize();
+                int held = store.GetInt(0);
+                store.Attach(layout);
+                store.SetInt(0, held + 1);
+                Assert.Equal(held + 1, store.GetInt(0));
             }
             silent.Stop();
         }

@@ -137,13 +137,17 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 15: with the port closed an edit reaches no controller and ends nothing; choosing
-        // the port again in the Port menu reconnects, and the next edit reaches the controller.
+        // Issues 15 and 21: with the port closed an edit or a command (Space) reaches no controller
+        // and ends nothing; choosing the port again in the Port menu reconnects, and the next edit
+        // and command reach the controller.
         [Fact]
-        public void AnEditWithNoControllerIsKeptOutUntilThePortIsChosenAgain()
+        public void AnEditOrCommandWithNoControllerIsKeptOutUntilThePortIsChosenAgain()
         {
             using (StandIn standIn = new StandIn())
             {
+                // On gas, Space switches to petrol.
+                ModuleTests.Attached<ConnectionMode>(standIn).SwitchToGas();
+                EmulatorControl live = ModuleTests.Attached<EmulatorControl>(standIn);
                 // The Port menu lists the saved port, as the start command sets it.
                 string saved = ObbeRen.Properties.Settings.Default.PortName;
                 ObbeRen.Properties.Settings.Default.PortName = standIn.PortName;
@@ -159,6 +163,7 @@ namespace Tests.MainWindow
                             Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
                             Assert.Equal(1, flag.SelectedIndex);
                             Assert.False(Configuration(standIn).GetFlag());
+                            PressSpace(form);
 
                             ToolStripItemCollection ports = Field<ToolStripMenuItem>(form, "toolsMenu").DropDownItems;
                             Assert.Equal(standIn.PortName, ports[ports.Count - 1].Text);
@@ -166,6 +171,9 @@ namespace Tests.MainWindow
                             Assert.Equal(0, flag.SelectedIndex);
                             flag.SelectedIndex = 1;
                             Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
+                            live.aank();
+                            Assert.False(live.IsPetrolMode());
+                            PressSpace(form);
                             form.Close();
                         }
                     });
@@ -175,7 +183,15 @@ namespace Tests.MainWindow
                     ObbeRen.Properties.Settings.Default.PortName = saved;
                 }
                 Assert.True(Configuration(standIn).GetFlag());
+                live.aank();
+                Assert.True(live.IsPetrolMode());
             }
+        }
+
+        private static void PressSpace(ComponentForm form)
+        {
+            Message key = Message.Create(form.Handle, 0x100, (IntPtr)Keys.Space, IntPtr.Zero);
+            Call(form, "ProcessCmdKey", key, Keys.Space);
         }
 
         // Ticking an OBD value box has the session read that PID (the box's handler ticks and
