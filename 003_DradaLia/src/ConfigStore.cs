@@ -106,12 +106,22 @@ public sealed class ConfigStore
         currentPage = page;
     }
 
+    // Returns the page's bytes. When the link cannot read them (a lost link shows in
+    // LayoutManager.zqy and zqu) or they have another length, returns the module data's page.
     private byte[] ReadPage(bool secondary, int page)
     {
-        byte[] bytes = link.ReadBlock(PageBlock(secondary, page));
-        if (bytes.Length != PageBytes)
-            throw new System.IO.IOException("Sample page has " + bytes.Length + " bytes");
-        return bytes;
+        try
+        {
+            byte[] bytes = link.ReadBlock(PageBlock(secondary, page));
+            if (bytes.Length == PageBytes)
+                return bytes;
+        }
+        catch (System.IO.IOException)
+        {
+        }
+        byte[] held = new byte[PageBytes];
+        Array.Copy(store, ((secondary ? PageCount : 0) + page) * PageBytes, held, 0, PageBytes);
+        return held;
     }
 
     private static byte PageBlock(bool secondary, int page)

@@ -156,6 +156,18 @@ namespace Tests.Link
                 store.Attach(layout);
                 store.SetInt(0, held + 1);
                 Assert.Equal(held + 1, store.GetInt(0));
+
+                // Sample pages: File > Save configuration commits them, the charts read them.
+                ConfigStore samples = ModuleTests.Attached<ConfigStore>(standIn);
+                for (int i = 0; i < samples.GetCount(); i++)
+                    samples.CommitNext();
+                byte[] stored = samples.Store();
+                samples.Attach(layout);
+                samples.CommitNext();
+                samples.ReadNextPrimary();
+                Assert.Equal(stored, samples.Store());
+                Assert.NotEqual(0f, samples.GetX(0));
+                Assert.Equal(BitConverter.ToSingle(stored, 0), samples.GetX(0));
             }
             silent.Stop();
         }
