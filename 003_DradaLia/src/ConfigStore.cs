@@ -106,22 +106,13 @@ public sealed class ConfigStore
         currentPage = page;
     }
 
-    // Returns the page's bytes. When the link cannot read them (a lost link shows in
-    // LayoutManager.zqy and zqu) or they have another length, returns the module data's page.
+    // Returns the page's bytes, or the module data's page when the link cannot read them
+    // (LayoutManager.ReadBlock).
     private byte[] ReadPage(bool secondary, int page)
     {
-        try
-        {
-            byte[] bytes = link.ReadBlock(PageBlock(secondary, page));
-            if (bytes.Length == PageBytes)
-                return bytes;
-        }
-        catch (System.IO.IOException)
-        {
-        }
         byte[] held = new byte[PageBytes];
         Array.Copy(store, ((secondary ? PageCount : 0) + page) * PageBytes, held, 0, PageBytes);
-        return held;
+        return link.ReadBlock(PageBlock(secondary, page), held);
     }
 
     private static byte PageBlock(bool secondary, int page)

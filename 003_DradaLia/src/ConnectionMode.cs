@@ -295,7 +295,7 @@ public sealed class ConnectionMode : DeviceBlock
 
     public void ReadParameters()
     {
-        parameters = ReadBlock(ParameterBlock, parameters);
+        parameters = link.ReadBlock(ParameterBlock, parameters);
     }
 
     public float[] GetCalibrationParameters()

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 
 /// <summary>
 /// A data module's copy of one numbered parameter block of the controller, read and written
@@ -44,28 +43,12 @@ public abstract class DeviceBlock
 
     protected void Read()
     {
-        data = ReadBlock(block, data);
+        data = link.ReadBlock(block, data);
     }
 
     protected void Write()
     {
         link.WriteBlock(block, data);
-    }
-
-    // Returns the block's bytes. When the link cannot read them (a lost link shows in
-    // LayoutManager.zqy and zqu) or they have another length, returns held, what it last held.
-    protected byte[] ReadBlock(byte number, byte[] held)
-    {
-        try
-        {
-            byte[] answer = link.ReadBlock(number);
-            if (answer.Length == held.Length)
-                return answer;
-        }
-        catch (IOException)
-        {
-        }
-        return held;
     }
 
     // Sends a controller command [id, args...] and returns its answer, or null when the link

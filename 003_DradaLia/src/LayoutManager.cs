@@ -181,6 +181,24 @@ public sealed class LayoutManager : IDisposable
         return Request(0x10, new byte[] { block });
     }
 
+    /// <summary>
+    /// Returns the block's bytes. When the link cannot read them (a lost link shows in zqy and
+    /// zqu) or they have another length, returns held, what the caller last held.
+    /// </summary>
+    public byte[] ReadBlock(byte block, byte[] held)
+    {
+        try
+        {
+            byte[] answer = ReadBlock(block);
+            if (answer.Length == held.Length)
+                return answer;
+        }
+        catch (IOException)
+        {
+        }
+        return held;
+    }
+
     /// <summary>Writes a block, as TryRequest does.</summary>
     public void WriteBlock(byte block, byte[] data)
     {
