@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
@@ -35,7 +34,7 @@ public sealed class AutoadaptationSession
     /// <summary>Opens the controller's OBD module; false when it does not answer.</summary>
     public bool xpr()
     {
-        byte[] info = Send(ModuleInfo, new byte[0]);
+        byte[] info = link.TryRequest(ModuleInfo, new byte[0]);
         if (info == null || info.Length < 3)
             return false;
         lock (sync)
@@ -56,7 +55,7 @@ public sealed class AutoadaptationSession
     /// <summary>Asks the car to talk on the protocol; true when it answers on it.</summary>
     public bool xpt(ProtocolType candidate)
     {
-        if (Send(OpenProtocol, new byte[] { (byte)candidate }) == null)
+        if (link.TryRequest(OpenProtocol, new byte[] { (byte)candidate }) == null)
             return false;
         lock (sync)
             protocol = candidate;
@@ -117,7 +116,7 @@ public sealed class AutoadaptationSession
     /// <summary>Gives up the car's protocol (a failed or cancelled connection).</summary>
     public void xpu()
     {
-        Send(CloseProtocol, new byte[0]);
+        link.TryRequest(CloseProtocol, new byte[0]);
         lock (sync)
         {
             protocol = ProtocolType.None;
@@ -140,7 +139,7 @@ public sealed class AutoadaptationSession
             selection = new List<ParameterId>();
             readings = new Dictionary<ParameterId, byte[]>();
         }
-        Send(CloseProtocol, new byte[0]);
+        link.TryRequest(CloseProtocol, new byte[0]);
     }
 
     public void xpd() { Disconnect(); }
@@ -586,21 +585,9 @@ public sealed class AutoadaptationSession
     // gives none.
     private byte[] Car(params byte[] request)
     {
-        byte[] answer = Send(CarRequest, request);
+        byte[] answer = link.TryRequest(CarRequest, request);
         if (answer == null || answer.Length == 0 || answer[0] != (request[0] | 0x40))
             return null;
         return answer;
-    }
-
-    private byte[] Send(byte command, byte[] payload)
-    {
-        try
-        {
-            return link.Request(command, payload);
-        }
-        catch (IOException)
-        {
-            return null;
-        }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using CControls.Enums;
 
 /// <summary>
@@ -24,15 +23,9 @@ public sealed class EmulatorControl
     /// <summary>Reads the live values. A lost link shows in LayoutManager.zqy, not here.</summary>
     public void aank()
     {
-        try
-        {
-            byte[] answer = link.Request(LiveCommand, new byte[0]);
-            if (answer.Length == Size)
-                live = answer;
-        }
-        catch (IOException)
-        {
-        }
+        byte[] answer = link.TryRequest(LiveCommand, new byte[0]);
+        if (answer != null && answer.Length == Size)
+            live = answer;
     }
 
     private bool Flag(int bit) { return (live[0] & (1 << bit)) != 0; }
