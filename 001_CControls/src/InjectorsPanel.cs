@@ -162,9 +162,11 @@ namespace CControls {
                 if (offStateText == value)
                     return;
 
+				string oldText = offStateText;
 				offStateText = value;
 				foreach (Button btn in stateButtons)
-					btn.Text = offStateText;
+					if (btn.Text == oldText)
+						btn.Text = offStateText;
 			}
 		}
 
@@ -178,9 +180,11 @@ namespace CControls {
                 if (petrolStateText == value)
                     return;
 
+				string oldText = petrolStateText;
 				petrolStateText = value;
 				foreach (Button btn in stateButtons)
-					btn.Text = petrolStateText;
+					if (btn.Text == oldText)
+						btn.Text = petrolStateText;
 			}
 		}
 
@@ -194,9 +198,11 @@ namespace CControls {
                 if (gasStateText == value)
                     return;
 
+				string oldText = gasStateText;
 				gasStateText = value;
 				foreach (Button btn in stateButtons)
-					btn.Text = gasStateText;
+					if (btn.Text == oldText)
+						btn.Text = gasStateText;
 			}
 		}
 
@@ -212,7 +218,8 @@ namespace CControls {
 
 				offStateColor = value;
 				foreach (Button btn in stateButtons)
-					btn.ForeColor = offStateColor;
+					if (btn.Text == offStateText)
+						btn.ForeColor = offStateColor;
 			}
 		}
 
@@ -228,7 +235,8 @@ namespace CControls {
 
 				petrolStateColor = value;
 				foreach (Button btn in stateButtons)
-					btn.ForeColor = petrolStateColor;
+					if (btn.Text == petrolStateText)
+						btn.ForeColor = petrolStateColor;
 			}
 		}
 
@@ -244,7 +252,8 @@ namespace CControls {
 
 				gasStateColor = value;
 				foreach (Button btn in stateButtons)
-					btn.ForeColor = gasStateColor;
+					if (btn.Text == gasStateText)
+						btn.ForeColor = gasStateColor;
 			}
 		}
 
@@ -291,17 +300,20 @@ namespace CControls {
 
             // Converts the 1-based number to a list index, e.g. injector 1 becomes index 0.
             injectorNumber--;
-            // Only the button text changes; its colour stays as last set by the colour properties.
+            // The button text and colour both follow the new state.
             // A State value outside these three cases leaves the button untouched.
             switch (newState) {
                 case State.Off:
                     stateButtons[injectorNumber].Text = offStateText;
+                    stateButtons[injectorNumber].ForeColor = offStateColor;
                     break;
                 case State.Petrol:
                     stateButtons[injectorNumber].Text = petrolStateText;
+                    stateButtons[injectorNumber].ForeColor = petrolStateColor;
                     break;
                 case State.Gas:
                     stateButtons[injectorNumber].Text = gasStateText;
+                    stateButtons[injectorNumber].ForeColor = gasStateColor;
                     break;
             }
         }

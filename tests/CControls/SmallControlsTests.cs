@@ -18,7 +18,11 @@ namespace Tests.CControls
             panel.ChangeInjectorState(2, State.Gas);
             Assert.Equal(3.456f.ToString("F2"), User.Find<TextBox>(panel, "textBoxPetrolInjTime1").Text);
             Assert.Equal(4f.ToString("F2"), User.Find<TextBox>(panel, "textBoxGasInjTime1").Text);
+            panel.PetrolStateText = "P";
+            panel.OffStateText = "-";
             Assert.Equal("GAS", User.Find<Button>(panel, "buttonSwitchInjector1").Text);
+            Assert.Equal(panel.GasStateColor, User.Find<Button>(panel, "buttonSwitchInjector1").ForeColor);
+            Assert.Equal("-", User.Find<Button>(panel, "buttonSwitchInjector0").Text);
         }
 
         [Fact]
