@@ -448,9 +448,9 @@ public sealed partial class ComponentForm : System.Windows.Forms.Form
 		// OverflowException outside the short range.
 		short value = System.Convert.ToInt16(spinValue1.Value);
 		DisplayOptionsState.SetSpinValue(value);
-		// Negative values store threshold 0. Otherwise the value minus one is stored, so 10 stores
-		// 9.
-		if (value < 0)
+		// Values of 0 or below store threshold 0. Otherwise the value minus one is stored, so 10
+		// stores 9.
+		if (value <= 0)
 		{
 			DisplayOptionsState.SetThreshold3(0);
 		}
@@ -500,9 +500,13 @@ public sealed partial class ComponentForm : System.Windows.Forms.Form
 
 	private void OnTextValueChanged(object sender, System.EventArgs e)
 	{
-		// The free text is parsed with the current culture and throws FormatException if it is not
-		// numeric.
-		DisplayOptionsState.SetComboValue((float)System.Convert.ToDouble(gasCombo11.Text));
+		// The free text is parsed with the current culture; text that is not numeric is ignored.
+		double parsed;
+		if (!double.TryParse(gasCombo11.Text, out parsed))
+		{
+			return;
+		}
+		DisplayOptionsState.SetComboValue((float)parsed);
 	}
 
 	private void OnToggleChanged(object sender, System.EventArgs e)

@@ -130,10 +130,15 @@ namespace Tests.MainWindow
                     using (ComponentForm form = Started(standIn))
                     {
                         Field<SpinEdit>(form, "spinValue2").Value = 777;
+                        Field<SpinEdit>(form, "spinValue1").Value = 3;
+                        Field<SpinEdit>(form, "spinValue1").Value = 0;
+                        Field<ComboBox>(form, "gasCombo11").Text = "x";
+                        Call(form, "OnTextValueChanged", null, EventArgs.Empty);
                         form.Close();
                     }
                 });
                 Assert.Equal(777, Configuration(standIn).GetUnsignedValue());
+                Assert.Equal(0, Configuration(standIn).GetThreshold3());
             }
         }
 
