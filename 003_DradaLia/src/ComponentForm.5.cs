@@ -215,6 +215,12 @@ public sealed partial class ComponentForm : Form
         else
         {
             // Restoring splits the height evenly over RowCount; four rows give 25% each.
+            if (SectionLayout.RowCount > hosts.Count)
+            {
+                SectionLayout.RowStyles.RemoveAt(SectionLayout.RowStyles.Count - 1);
+                SectionLayout.RowCount -= 1;
+            }
+
             float equalShare = 100f / (float)SectionLayout.RowCount;
             for (int row = 0; row < SectionLayout.RowCount; row++)
             {

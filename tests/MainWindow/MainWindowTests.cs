@@ -457,6 +457,26 @@ namespace Tests.MainWindow
             });
         }
 
+        // With all four charts collapsed a filler row stands above them; maximising a chart and
+        // restoring it gives the four charts a quarter each.
+        [Fact]
+        public void RestoringAChartMaximisedFromAllCollapsedSharesTheHeight()
+        {
+            OnOwnThread(() =>
+            {
+                using (ComponentForm form = new ComponentForm())
+                {
+                    foreach (string section in new[] { "First", "Second", "Third", "Fourth" })
+                        Call(form, section + "CollapseButton_Click", null, EventArgs.Empty);
+                    Call(form, "FirstExpandButton_Click", null, EventArgs.Empty);
+                    Call(form, "FirstExpandButton_Click", null, EventArgs.Empty);
+                    TableLayoutPanel layout = Field<TableLayoutPanel>(form, "SectionLayout");
+                    Assert.Equal(4, layout.RowCount);
+                    Assert.Equal(25f, layout.RowStyles[3].Height);
+                }
+            });
+        }
+
         // The language entries name their cultures by hidden keys, which are no cultures: picking
         // one must leave a culture the chart worker can take.
         [Fact]
