@@ -171,63 +171,75 @@ public sealed partial class ComponentForm : Form
             }
             // All three pressure series are added at the same X before Advance, so they stay
             // aligned point for point.
-            firstX = this.FirstSection.GetCurrentX();
-            // Fp.
-            this.FirstSection.GetTraces().GetSeries(AppInfo.FpTrace1Name).Add(new PointF(firstX, this.ViewState.GetFpValue1()));
-            this.FirstSection.GetTraces().GetSeries(AppInfo.FpTrace2Name).Add(new PointF(firstX, this.ViewState.GetFpValue2()));
-            this.FirstSection.GetTraces().GetSeries(AppInfo.FpTrace3Name).Add(new PointF(firstX, this.ViewState.GetFpValue3()));
-            // When the current X reaches the right edge, both ends move by the shift step, so the
-            // window width stays the same. For example, 0..50 with a shift step of 5 becomes
-            // 5..55.
-            if (firstX >= this.FirstSection.GetBounds().GetEnd())
+            lock (this.FirstSection)
             {
-                this.FirstSection.GetBounds().SetEnd(this.FirstSection.GetBounds().GetEnd() + this.FirstSection.GetShiftStep());
-                this.FirstSection.GetBounds().SetStart(this.FirstSection.GetBounds().GetStart() + this.FirstSection.GetShiftStep());
+                firstX = this.FirstSection.GetCurrentX();
+                // Fp.
+                this.FirstSection.GetTraces().GetSeries(AppInfo.FpTrace1Name).Add(new PointF(firstX, this.ViewState.GetFpValue1()));
+                this.FirstSection.GetTraces().GetSeries(AppInfo.FpTrace2Name).Add(new PointF(firstX, this.ViewState.GetFpValue2()));
+                this.FirstSection.GetTraces().GetSeries(AppInfo.FpTrace3Name).Add(new PointF(firstX, this.ViewState.GetFpValue3()));
+                // When the current X reaches the right edge, both ends move by the shift step, so the
+                // window width stays the same. For example, 0..50 with a shift step of 5 becomes
+                // 5..55.
+                if (firstX >= this.FirstSection.GetBounds().GetEnd())
+                {
+                    this.FirstSection.GetBounds().SetEnd(this.FirstSection.GetBounds().GetEnd() + this.FirstSection.GetShiftStep());
+                    this.FirstSection.GetBounds().SetStart(this.FirstSection.GetBounds().GetStart() + this.FirstSection.GetShiftStep());
+                }
             }
             // The RPM source is read again every iteration, so changing it in the display options
             // takes effect on the next sample.
-            rpm = this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource()); secondX = this.SecondSection.GetCurrentX();
-            this.SecondSection.GetTraces().GetSeries(AppInfo.RpmTraceName).Add(new PointF(secondX, rpm));
-            if (secondX >= this.SecondSection.GetBounds().GetEnd())
+            lock (this.SecondSection)
             {
-                this.SecondSection.GetBounds().SetEnd(this.SecondSection.GetBounds().GetEnd() + this.SecondSection.GetShiftStep());
-                this.SecondSection.GetBounds().SetStart(this.SecondSection.GetBounds().GetStart() + this.SecondSection.GetShiftStep());
+                rpm = this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource()); secondX = this.SecondSection.GetCurrentX();
+                this.SecondSection.GetTraces().GetSeries(AppInfo.RpmTraceName).Add(new PointF(secondX, rpm));
+                if (secondX >= this.SecondSection.GetBounds().GetEnd())
+                {
+                    this.SecondSection.GetBounds().SetEnd(this.SecondSection.GetBounds().GetEnd() + this.SecondSection.GetShiftStep());
+                    this.SecondSection.GetBounds().SetStart(this.SecondSection.GetBounds().GetStart() + this.SecondSection.GetShiftStep());
+                }
             }
 
-            thirdX = this.ThirdSection.GetCurrentX();
-            // Temp liq.
-            this.ThirdSection.GetTraces().GetSeries(AppInfo.LiquidTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetLiquidTemperature()));
-            // Temp ext.
-            this.ThirdSection.GetTraces().GetSeries(AppInfo.ExternalTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetExternalTemperature()));
-            if (thirdX >= this.ThirdSection.GetBounds().GetEnd())
+            lock (this.ThirdSection)
             {
-                this.ThirdSection.GetBounds().SetEnd(this.ThirdSection.GetBounds().GetEnd() + this.ThirdSection.GetShiftStep());
-                this.ThirdSection.GetBounds().SetStart(this.ThirdSection.GetBounds().GetStart() + this.ThirdSection.GetShiftStep());
+                thirdX = this.ThirdSection.GetCurrentX();
+                // Temp liq.
+                this.ThirdSection.GetTraces().GetSeries(AppInfo.LiquidTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetLiquidTemperature()));
+                // Temp ext.
+                this.ThirdSection.GetTraces().GetSeries(AppInfo.ExternalTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetExternalTemperature()));
+                if (thirdX >= this.ThirdSection.GetBounds().GetEnd())
+                {
+                    this.ThirdSection.GetBounds().SetEnd(this.ThirdSection.GetBounds().GetEnd() + this.ThirdSection.GetShiftStep());
+                    this.ThirdSection.GetBounds().SetStart(this.ThirdSection.GetBounds().GetStart() + this.ThirdSection.GetShiftStep());
+                }
             }
 
-            fourthX = this.FourthSection.GetCurrentX();
-            // pw1..12 & i1..12.
-            for (int channel = 0; channel < this.DisplayOptionsState.GetChannelCount(); channel++)
+            lock (this.FourthSection)
             {
-                // The false flag feeds the pulse-width trace and the true flag feeds the injection
-                // trace. Swapping them would exchange the two lines and their legend colours.
-                channelValue = this.ViewState.GetChannelValue(channel, false);
-                this.FourthSection.GetTraces().GetSeries(AppInfo.PulseWidthTracePrefix + (channel + 1).ToString()).Add(new PointF(fourthX, channelValue));
-                channelValue = this.ViewState.GetChannelValue(channel, true);
-                this.FourthSection.GetTraces().GetSeries(AppInfo.InjectionTracePrefix + (channel + 1).ToString()).Add(new PointF(fourthX, channelValue));
-            }
-            if (fourthX >= this.FourthSection.GetBounds().GetEnd())
-            {
-                this.FourthSection.GetBounds().SetEnd(this.FourthSection.GetBounds().GetEnd() + this.FourthSection.GetShiftStep());
-                this.FourthSection.GetBounds().SetStart(this.FourthSection.GetBounds().GetStart() + this.FourthSection.GetShiftStep());
+                fourthX = this.FourthSection.GetCurrentX();
+                // pw1..12 & i1..12.
+                for (int channel = 0; channel < this.DisplayOptionsState.GetChannelCount(); channel++)
+                {
+                    // The false flag feeds the pulse-width trace and the true flag feeds the injection
+                    // trace. Swapping them would exchange the two lines and their legend colours.
+                    channelValue = this.ViewState.GetChannelValue(channel, false);
+                    this.FourthSection.GetTraces().GetSeries(AppInfo.PulseWidthTracePrefix + (channel + 1).ToString()).Add(new PointF(fourthX, channelValue));
+                    channelValue = this.ViewState.GetChannelValue(channel, true);
+                    this.FourthSection.GetTraces().GetSeries(AppInfo.InjectionTracePrefix + (channel + 1).ToString()).Add(new PointF(fourthX, channelValue));
+                }
+                if (fourthX >= this.FourthSection.GetBounds().GetEnd())
+                {
+                    this.FourthSection.GetBounds().SetEnd(this.FourthSection.GetBounds().GetEnd() + this.FourthSection.GetShiftStep());
+                    this.FourthSection.GetBounds().SetStart(this.FourthSection.GetBounds().GetStart() + this.FourthSection.GetShiftStep());
+                }
             }
 
             // Advance is called only after every series of a chart has its point at the current X,
             // so all traces in that chart share the same X per sample.
-            this.FirstSection.Advance();
-            this.SecondSection.Advance();
-            this.ThirdSection.Advance();
-            this.FourthSection.Advance();
+            lock (this.FirstSection) { this.FirstSection.Advance(); }
+            lock (this.SecondSection) { this.SecondSection.Advance(); }
+            lock (this.ThirdSection) { this.ThirdSection.Advance(); }
+            lock (this.FourthSection) { this.FourthSection.Advance(); }
 
             // Render runs under the section's lock. OnProgressChanged takes the same lock to read
             // the image and to reset bounds, so the UI thread never takes a half-drawn image or
