@@ -113,6 +113,10 @@ public sealed class TrackedPointSeries {
 
 	public void SetPoint(int index, PointF point) {
 		this.points[index] = point;
+		if (tracking) {
+			RecalculateMax();
+			RecalculateMin();
+		}
 	}
 
 	public int GetCount() {
@@ -125,6 +129,10 @@ public sealed class TrackedPointSeries {
 
 	public void SetPoints(List<PointF> newPoints) {
 		this.points = new List<PointF>(newPoints);
+		if (tracking) {
+			RecalculateMax();
+			RecalculateMin();
+		}
 	}
 
 	public PointStyle GetStyle() {
