@@ -117,7 +117,7 @@ namespace Tests.Link
             silent.Stop();
         }
 
-        // Issues 15 and 21: a controller that stops answering fails the request, not the program;
+        // A controller that stops answering fails the request, not the program;
         // a read leaves the block or report values with what they last held and the link says
         // that it failed.
         [Fact]

@@ -142,7 +142,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issues 15 and 21: with the port closed an edit or a command (Space) reaches no controller
+        // With the port closed an edit or a command (Space) reaches no controller
         // and ends nothing; choosing the port again in the Port menu reconnects, and the next edit
         // and command reach the controller.
         [Fact]
@@ -225,7 +225,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 16: connecting again while the car is connected ends connected. This window, the
+        // Connecting again while the car is connected ends connected. This window, the
         // only one to do so, runs on the runner's thread: the cancelled poll's completion comes
         // there, to the window's own thread, as in the program.
         [Fact]
@@ -253,7 +253,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 17 item 1: Calculate enrichment takes the proposed curve (point i is result[i + 1],
+        // Calculate enrichment takes the proposed curve (point i is result[i + 1],
         // rounded and clamped) into the table and the controller.
         [Fact]
         public void CalculateEnrichmentTakesTheProposedCurve()
@@ -290,7 +290,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 17 item 2: the Auto ECU type, chosen in the manual category, shows the auto one.
+        // The Auto ECU type, chosen in the manual category, shows the auto one.
         [Fact]
         public void AutoEcuFromTheManualCategoryShowsTheAutoCategory()
         {
@@ -314,7 +314,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 18: start-up shows the stored gas-temperature points and stores nothing back; a
+        // Start-up shows the stored gas-temperature points and stores nothing back; a
         // user's edit of a point still reaches the controller.
         [Fact]
         public void StartupShowsTheGasTemperaturePointsAsStored()
@@ -349,7 +349,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 12 item 4: after the default configuration is loaded, the nested start-up does the
+        // After the default configuration is loaded, the nested start-up does the
         // whole sequence; the outer one must not do it again (it would log the connection twice).
         [Fact]
         public void AnInvalidConfigurationLoadsTheDefaultFileAndStartsUpOnce()
@@ -419,7 +419,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 12 item 5: the third and fourth charts scroll when their own X reaches their
+        // The third and fourth charts scroll when their own X reaches their
         // window's end, whatever the first chart's X is.
         [Fact]
         public void EachStripChartScrollsOnItsOwnTime()
@@ -537,7 +537,7 @@ namespace Tests.MainWindow
             }
         }
 
-        // Issue 12 item 6, ComponentForm.2.cs: a page's points start after those of all earlier pages.
+        // The standard run: a page's points start after those of all earlier pages.
         [Fact]
         public void StandardRunReloadsEachPageInPlace()
         {
@@ -545,7 +545,7 @@ namespace Tests.MainWindow
                 form => Field<ChartArea>(form, "ZoneBPlot").GetSeries().Find(ResourceKeys.Get(-1144417822)));
         }
 
-        // Issue 12 item 6, ComponentForm.9.cs: the same for the delta run's product cloud.
+        // The same for the delta run's product cloud.
         [Fact]
         public void DeltaRunReloadsEachGroupInPlace()
         {
