@@ -13,7 +13,7 @@ namespace Tests.App
     {
         private readonly List<string> calls = new List<string>();
 
-        // Wired as the main window wires it (ComponentForm.6.cs OpenDiagnostics): ignition off,
+        // Wired as the main window wires it (ComponentForm.SamplingFaultsAndObdParameters.cs OpenDiagnostics): ignition off,
         // engine stopped, and each controller test records its name. A return of 0 keeps the
         // paced tests short.
         private FormDiagnostics Open(int injectors)

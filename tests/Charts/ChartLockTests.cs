@@ -6,9 +6,9 @@ namespace Tests.Charts
 {
     public class ChartLockTests
     {
-        // ComponentForm.9.cs: switching to another enrichment run lays the chart out
+        // ComponentForm.EnrichmentRuns.cs: switching to another enrichment run lays the chart out
         // (BindStandardSeries) without the renderer's lock, while the sample run still running
-        // draws under it (ComponentForm.2.cs); the layout must wait for that drawing.
+        // draws under it (ComponentForm.Constructor.cs); the layout must wait for that drawing.
         [Fact]
         public void LayingTheChartOutWaitsForTheRunDrawingIt()
         {

@@ -513,7 +513,8 @@ namespace CControls
 
         /// <summary>
         /// This event and InjectorsLubricationRepeatingTimeValueValidated are declared here and
-        /// raised from AdvancedSettingsControl.5.cs through their _Event… fields.
+        /// raised from AdvancedSettingsControl.LubricationAndPressureSensorEnrichment.cs through
+        /// their _Event… fields.
         /// </summary>
         [Description("Wywoluje sie gdy nastapi zmiana wartosci czasu pracy wtryskiwacza benzynowego")]
         [Category("InjectorsLubrication")]
