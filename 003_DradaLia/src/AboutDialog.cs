@@ -33,7 +33,7 @@ public sealed class AboutDialog : Form {
 		// resources.
 		titleLabel.Text = AppInfo.xtc;
 		versionLabel.Text = Application.ProductVersion;
-		infoLabel.Text = AppInfo.xtu();
+		infoLabel.Text = AppInfo.GetInformationalVersion();
 
 		homepageLinkLabel.Text = homepageUrl;
 		supportLinkLabel.Text = supportUrl;

@@ -20,7 +20,7 @@ internal static class AppInfo
     /// <summary>
     /// The build's informational version (version and source revision) for the about dialog.
     /// </summary>
-    public static string xtu()
+    public static string GetInformationalVersion()
     {
         return ((AssemblyInformationalVersionAttribute)assembly.GetCustomAttributes(typeof(AssemblyInformationalVersionAttribute), false)[0]).InformationalVersion;
     }

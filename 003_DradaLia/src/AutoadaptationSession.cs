@@ -32,7 +32,7 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>Opens the controller's OBD module; false when it does not answer.</summary>
-    public bool xpr()
+    public bool OpenModule()
     {
         byte[] info = link.TryRequest(ModuleInfo, new byte[0]);
         if (info == null || info.Length < 3)
@@ -46,14 +46,14 @@ public sealed class AutoadaptationSession
     }
 
     // The OBD module's type and version.
-    public int xpg() { return moduleInfo[0]; }
+    public int GetModuleType() { return moduleInfo[0]; }
 
-    public int xpe() { return moduleInfo[1]; }
+    public int GetModuleVersion() { return moduleInfo[1]; }
 
-    public int xpf() { return moduleInfo[2]; }
+    public int GetModuleRevision() { return moduleInfo[2]; }
 
     /// <summary>Asks the car to talk on the protocol; true when it answers on it.</summary>
-    public bool xpt(ProtocolType candidate)
+    public bool TryProtocol(ProtocolType candidate)
     {
         if (link.TryRequest(OpenProtocol, new byte[] { (byte)candidate }) == null)
             return false;
@@ -66,7 +66,7 @@ public sealed class AutoadaptationSession
     /// Reads which PIDs the car supports. The session is then connected, reads again, and starts
     /// with the selection saved from the last one, less what this car does not support.
     /// </summary>
-    public bool xqe()
+    public bool ReadSupportedParameters()
     {
         byte[] answer = Car(0x01, 0x00);
         if (answer == null || answer.Length < 6)
@@ -86,7 +86,7 @@ public sealed class AutoadaptationSession
     /// One step of the session: while connected and polling it checks that the car still answers
     /// and gives Read; a car that no longer answers leaves the session Offline.
     /// </summary>
-    public ConnectionState xps()
+    public ConnectionState Step()
     {
         lock (sync)
         {
@@ -103,18 +103,18 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>The protocol the car talks, None when none was found.</summary>
-    public ProtocolType xpw()
+    public ProtocolType GetProtocol()
     {
         return protocol;
     }
 
     public bool ProtocolDetected()
     {
-        return xpw() != ProtocolType.None;
+        return GetProtocol() != ProtocolType.None;
     }
 
     /// <summary>Gives up the car's protocol (a failed or cancelled connection).</summary>
-    public void xpu()
+    public void ReleaseProtocol()
     {
         link.TryRequest(CloseProtocol, new byte[0]);
         lock (sync)
@@ -142,7 +142,6 @@ public sealed class AutoadaptationSession
         link.TryRequest(CloseProtocol, new byte[0]);
     }
 
-    public void xpd() { Disconnect(); }
 
     public void StopPolling()
     {
@@ -150,7 +149,6 @@ public sealed class AutoadaptationSession
             polling = false;
     }
 
-    public void xpq() { StopPolling(); }
 
     /// <summary>Drops the readings of the last cycle.</summary>
     public void Flush()
@@ -171,7 +169,6 @@ public sealed class AutoadaptationSession
         return state;
     }
 
-    public ConnectionState aavv() { return GetState(); }
 
     public bool IsActive()
     {
@@ -184,7 +181,6 @@ public sealed class AutoadaptationSession
         return IsActive();
     }
 
-    public bool aavu() { return CanChangeParameters(); }
 
     /// <summary>
     /// Asks the user before a connected session is given up for another protocol.
@@ -198,14 +194,14 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>True when the connected car supports the category.</summary>
-    public bool xpl(ParameterId id)
+    public bool IsParameterSupported(ParameterId id)
     {
         lock (sync)
             return IsSupported(id);
     }
 
     /// <summary>True when the category is supported and already selected.</summary>
-    public bool xpm(ParameterId id)
+    public bool IsParameterSelected(ParameterId id)
     {
         lock (sync)
             return IsSupported(id) && selection.Contains(id);
@@ -220,7 +216,6 @@ public sealed class AutoadaptationSession
         }
     }
 
-    public void xpv(ParameterId id) { EnableParameter(id); }
 
     public void DisableParameter(ParameterId id)
     {
@@ -231,7 +226,6 @@ public sealed class AutoadaptationSession
         }
     }
 
-    public void xpx(ParameterId id) { DisableParameter(id); }
 
     public void SelectOnly(ParameterId id)
     {
@@ -250,7 +244,7 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>Clears the car's trouble codes and freeze frames on the next cycle.</summary>
-    public void xpy()
+    public void ClearCodes()
     {
         SelectOnly(ParameterId.ReadyState);
         Apply();
@@ -262,13 +256,12 @@ public sealed class AutoadaptationSession
             return new List<ParameterId>(selection);
     }
 
-    public List<ParameterId> xpi() { return GetParameters(); }
 
     /// <summary>
     /// One read cycle: the selected live PIDs the car supports are read (a refused one has no
     /// reading), and a requested clear of the codes is done.
     /// </summary>
-    public void xqc()
+    public void ReadCycle()
     {
         List<ParameterId> ids = GetParameters();
         foreach (ParameterId id in ids)
@@ -279,7 +272,7 @@ public sealed class AutoadaptationSession
                     cleared = true;
                 continue;
             }
-            if (id == ParameterId.FaultCodes || !xpl(id))
+            if (id == ParameterId.FaultCodes || !IsParameterSupported(id))
                 continue;
             byte[] answer = Car(0x01, (byte)id);
             lock (sync)
@@ -293,13 +286,13 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>True once a requested clear of the codes is done.</summary>
-    public bool xqg()
+    public bool AreCodesCleared()
     {
         return cleared;
     }
 
     /// <summary>The VIN (service 09, PID 02).</summary>
-    public string xrg(out bool ok)
+    public string ReadVin(out bool ok)
     {
         byte[] answer = Car(0x09, 0x02);
         ok = answer != null && answer.Length > 3;
@@ -307,7 +300,7 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>The stored trouble codes (service 03), such as P0171.</summary>
-    public string[] xrf(out bool ok)
+    public string[] ReadTroubleCodes(out bool ok)
     {
         byte[] answer = Car(0x03);
         ok = answer != null;
@@ -321,13 +314,13 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>
-    /// Per stored code (in the order of xrf) its freeze frame as name and value pairs; null for a
-    /// code the car keeps no frame for.
+    /// Per stored code (in the order of ReadTroubleCodes) its freeze frame as name and value pairs;
+    /// null for a code the car keeps no frame for.
     /// </summary>
-    public List<KeyValuePair<string, string>>[] xpj()
+    public List<KeyValuePair<string, string>>[] ReadFreezeFrames()
     {
         bool ok;
-        string[] codes = xrf(out ok);
+        string[] codes = ReadTroubleCodes(out ok);
         List<KeyValuePair<string, string>>[] frames = new List<KeyValuePair<string, string>>[codes.Length];
         byte[] cause = Car(0x02, 0x02, 0x00);
         if (cause == null || cause.Length < 5)
@@ -359,7 +352,7 @@ public sealed class AutoadaptationSession
     // Readers of the last cycle's values; supported is false when the cycle has none.
 
     /// <summary>Fuel system status of system 1 (first) or 2.</summary>
-    public string xqh(out bool supported, bool first)
+    public string GetFuelSystemStatus(out bool supported, bool first)
     {
         byte[] answer = Reading(ParameterId.Identification, out supported);
         if (!supported)
@@ -376,36 +369,36 @@ public sealed class AutoadaptationSession
         return string.Empty;
     }
 
-    public float xqi(out bool supported) { return Value(ParameterId.DecimalValue, out supported); }
+    public float GetDecimalValue(out bool supported) { return Value(ParameterId.DecimalValue, out supported); }
 
-    public int xqj(out bool supported) { return (int)Value(ParameterId.InfoValue, out supported); }
+    public int GetInfoValue(out bool supported) { return (int)Value(ParameterId.InfoValue, out supported); }
 
-    public float xqk(out bool supported) { return Value(ParameterId.FirstValue, out supported); }
+    public float GetFirstValue(out bool supported) { return Value(ParameterId.FirstValue, out supported); }
 
-    public float xql(out bool supported) { return Value(ParameterId.SecondValue, out supported); }
+    public float GetSecondValue(out bool supported) { return Value(ParameterId.SecondValue, out supported); }
 
-    public float xqm(out bool supported) { return Value(ParameterId.ThirdValue, out supported); }
+    public float GetThirdValue(out bool supported) { return Value(ParameterId.ThirdValue, out supported); }
 
-    public float xqn(out bool supported) { return Value(ParameterId.FourthValue, out supported); }
+    public float GetFourthValue(out bool supported) { return Value(ParameterId.FourthValue, out supported); }
 
-    public int xqo(out bool supported) { return (int)Value(ParameterId.Count, out supported); }
+    public int GetCountValue(out bool supported) { return (int)Value(ParameterId.Count, out supported); }
 
-    public int xqp(out bool supported) { return (int)Value(ParameterId.Code, out supported); }
+    public int GetCodeValue(out bool supported) { return (int)Value(ParameterId.Code, out supported); }
 
-    public int xqq(out bool supported) { return (int)Value(ParameterId.Counter, out supported); }
+    public int GetCounterValue(out bool supported) { return (int)Value(ParameterId.Counter, out supported); }
 
-    public int xqr(out bool supported) { return (int)Value(ParameterId.Index, out supported); }
+    public int GetIndexValue(out bool supported) { return (int)Value(ParameterId.Index, out supported); }
 
-    public float xqs(out bool supported) { return Value(ParameterId.Ratio, out supported); }
+    public float GetRatioValue(out bool supported) { return Value(ParameterId.Ratio, out supported); }
 
-    public int xqt(out bool supported) { return (int)Value(ParameterId.Status, out supported); }
+    public int GetStatusValue(out bool supported) { return (int)Value(ParameterId.Status, out supported); }
 
-    public float xqu(out bool supported) { return Value(ParameterId.Level, out supported); }
+    public float GetLevelValue(out bool supported) { return Value(ParameterId.Level, out supported); }
 
-    public float xqv(out bool supported) { return Value(ParameterId.Gain, out supported); }
+    public float GetGainValue(out bool supported) { return Value(ParameterId.Gain, out supported); }
 
     /// <summary>Secondary air status.</summary>
-    public string xqw(out bool supported)
+    public string GetSecondaryAirStatus(out bool supported)
     {
         byte[] answer = Reading(ParameterId.Description, out supported);
         if (!supported)
@@ -422,27 +415,27 @@ public sealed class AutoadaptationSession
     }
 
     // Oxygen sensors: first the voltage (V), second the trim (%).
-    public bool xqx(out float first, out float second) { return Sensor(ParameterId.ChannelOne, out first, out second); }
+    public bool ReadOxygenSensor1(out float first, out float second) { return Sensor(ParameterId.ChannelOne, out first, out second); }
 
-    public bool xqy(out float first, out float second) { return Sensor(ParameterId.ChannelThree, out first, out second); }
+    public bool ReadOxygenSensor3(out float first, out float second) { return Sensor(ParameterId.ChannelThree, out first, out second); }
 
-    public bool xqz(out float first, out float second) { return Sensor(ParameterId.ChannelFive, out first, out second); }
+    public bool ReadOxygenSensor5(out float first, out float second) { return Sensor(ParameterId.ChannelFive, out first, out second); }
 
-    public bool xra(out float first, out float second) { return Sensor(ParameterId.ChannelSeven, out first, out second); }
+    public bool ReadOxygenSensor7(out float first, out float second) { return Sensor(ParameterId.ChannelSeven, out first, out second); }
 
-    public bool xrb(out float first, out float second) { return Sensor(ParameterId.ChannelTwo, out first, out second); }
+    public bool ReadOxygenSensor2(out float first, out float second) { return Sensor(ParameterId.ChannelTwo, out first, out second); }
 
-    public bool xrc(out float first, out float second) { return Sensor(ParameterId.ChannelFour, out first, out second); }
+    public bool ReadOxygenSensor4(out float first, out float second) { return Sensor(ParameterId.ChannelFour, out first, out second); }
 
-    public bool xrd(out float first, out float second) { return Sensor(ParameterId.ChannelSix, out first, out second); }
+    public bool ReadOxygenSensor6(out float first, out float second) { return Sensor(ParameterId.ChannelSix, out first, out second); }
 
-    public bool xre(out float first, out float second) { return Sensor(ParameterId.ChannelEight, out first, out second); }
+    public bool ReadOxygenSensor8(out float first, out float second) { return Sensor(ParameterId.ChannelEight, out first, out second); }
 
     /// <summary>
     /// Number of banks whose fuel trims are selected and supported: the autoadaptation run's type
     /// (1: one bank, 2: both).
     /// </summary>
-    public int xpz()
+    public int GetSelectedTrimBanks()
     {
         int banks = 0;
         if (TrimSelected(ParameterId.FirstValue, ParameterId.SecondValue))
@@ -453,7 +446,7 @@ public sealed class AutoadaptationSession
     }
 
     /// <summary>True while an autoadaptation run reads the fuel trims itself.</summary>
-    public bool xph()
+    public bool IsAdapting()
     {
         return adapting;
     }

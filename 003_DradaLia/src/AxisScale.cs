@@ -19,7 +19,6 @@ public class Legend {
 		this.visible = value;
 	}
 
-	public void xwz(bool value) { SetVisible(value); }
 
 	/// <summary>A box in the top left corner of the plot: a line in each colour and its text.</summary>
 	internal void Draw(Graphics g, Font font, RectangleF plot) {
@@ -79,7 +78,7 @@ public class AxisScale {
 		this.area = value;
 	}
 
-	public Rectangle zty() {
+	public Rectangle GetArea() {
 		return this.area;
 	}
 
@@ -137,7 +136,7 @@ public class AxisScale {
 		this.legend = value;
 	}
 
-	public Legend zvq() {
+	public Legend GetLegend() {
 		return this.legend;
 	}
 
@@ -181,20 +180,20 @@ public class AxisScale {
 	}
 
 	/// <summary>Whether the section is shown at its full height (false: collapsed to its buttons).</summary>
-	public bool xoa() {
+	public bool IsExpanded() {
 		return this.expanded;
 	}
 
-	public void xob(bool value) {
+	public void SetExpanded(bool value) {
 		this.expanded = value;
 	}
 
 	/// <summary>Whether the section fills the whole strip chart.</summary>
-	public bool xoj() {
+	public bool IsMaximized() {
 		return this.maximized;
 	}
 
-	public void xok(bool value) {
+	public void SetMaximized(bool value) {
 		this.maximized = value;
 	}
 
@@ -226,9 +225,5 @@ public class AxisScale {
 		}
 	}
 
-	public void ztz(Rectangle value) { SetBounds(value); }
 	public void SetUnit(string value) { SetValueFormat(value); }
-	public void xnz(bool value) { SetActive(value); }
-	public SeriesCollection zgm() { return GetTraces(); }
-	public ChartGrid zvm() { return GetGrid(); }
 }

@@ -24,7 +24,7 @@ public class SeriesCollection {
 		lock (series) return series[index];
 	}
 
-	public int zjt() {
+	public int GetCount() {
 		lock (series) return series.Count;
 	}
 
@@ -32,7 +32,6 @@ public class SeriesCollection {
 		lock (series) return series.ToArray();
 	}
 
-	public void zjy() { Clear(); }
 	public void ClearAllGraphicsCurve() { Clear(); }
 	public void AddNewCurve(TrackedPointSeries item) { Add(item); }
 	public void AddSeries(TrackedPointSeries item) { Add(item); }
@@ -40,7 +39,6 @@ public class SeriesCollection {
 	public TrackedPointSeries GetCurveAddRef(string name) { return Find(name); }
 	public TrackedPointSeries GetSeries(string name) { return Find(name); }
 	public TrackedPointSeries GetCurveAt(int index) { return GetAt(index); }
-	public TrackedPointSeries zjr(int index) { return GetAt(index); }
 }
 
 /// <summary>
@@ -66,5 +64,4 @@ public class ChartArea {
 	public AxisBounds GetFnOption() { return GetBounds(); }
 	public void SetFnOption(AxisBounds value) { SetBounds(value); }
 	public SeriesCollection GetGraphicsPath() { return GetSeries(); }
-	public SeriesCollection zgm() { return GetSeries(); }
 }

@@ -12,7 +12,6 @@ public class ChartGrid {
 		this.visible = value;
 	}
 
-	public void xvc(bool value) { SetVisible(value); }
 }
 
 /// <summary>

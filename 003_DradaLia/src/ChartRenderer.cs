@@ -317,10 +317,4 @@ public class ChartRenderer {
 	public void SetChartState(bool value) { SetFullRedraw(value); }
 	public void ClearGaugeCurves() { Reset(); }
 	public void SetBaseChart(ChartModel value) { SetModel(value); }
-	public void zlo() { Reset(); }
-	public void zlh(ChartModel value) { SetModel(value); }
-	public void zlj(string name, ChartArea chartArea) { AddCurveToChart(name, chartArea); }
-	public void zlf(Rectangle value) { SetArea(value); }
-	public void zlp() { UpdateLayout(); }
-	public void zll(string name) { RemoveCurveFromChart(name); }
 }

@@ -12,18 +12,18 @@ public sealed partial class ComponentForm : Form
 {
 	private void OnActiveFlag25Changed(object sender, EventArgs e)
 	{
-		// The stored flag changes only when aavu() is true; otherwise the check box change is not
+		// The stored flag changes only when CanChangeParameters() is true; otherwise the check box change is not
 		// recorded.
-		if (this.Statistics.aavu())
+		if (this.Statistics.CanChangeParameters())
 		{
 			CheckBox checkBox = (CheckBox)sender;
 			if (checkBox.Checked)
 			{
-				this.Statistics.xpv(ParameterId.ActiveFlag25);
+				this.Statistics.EnableParameter(ParameterId.ActiveFlag25);
 			}
 			else
 			{
-				this.Statistics.xpx(ParameterId.ActiveFlag25);
+				this.Statistics.DisableParameter(ParameterId.ActiveFlag25);
 			}
 			this.EnableAllChannels();
 			this.RefreshLambdaVisibility(checkBox, true);
@@ -31,16 +31,16 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnActiveFlag26Changed(object sender, EventArgs e)
 	{
-		if (this.Statistics.aavu())
+		if (this.Statistics.CanChangeParameters())
 		{
 			CheckBox checkBox = (CheckBox)sender;
 			if (checkBox.Checked)
 			{
-				this.Statistics.xpv(ParameterId.ActiveFlag26);
+				this.Statistics.EnableParameter(ParameterId.ActiveFlag26);
 			}
 			else
 			{
-				this.Statistics.xpx(ParameterId.ActiveFlag26);
+				this.Statistics.DisableParameter(ParameterId.ActiveFlag26);
 			}
 			this.EnableAllChannels();
 			this.RefreshLambdaVisibility(checkBox, true);
@@ -48,16 +48,16 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnActiveFlag27Changed(object sender, EventArgs e)
 	{
-		if (this.Statistics.aavu())
+		if (this.Statistics.CanChangeParameters())
 		{
 			CheckBox checkBox = (CheckBox)sender;
 			if (checkBox.Checked)
 			{
-				this.Statistics.xpv(ParameterId.ActiveFlag27);
+				this.Statistics.EnableParameter(ParameterId.ActiveFlag27);
 			}
 			else
 			{
-				this.Statistics.xpx(ParameterId.ActiveFlag27);
+				this.Statistics.DisableParameter(ParameterId.ActiveFlag27);
 			}
 			this.EnableAllChannels();
 			this.RefreshLambdaVisibility(checkBox, true);
@@ -83,21 +83,21 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnFrameListCleared(object sender, EventArgs e)
 	{
-		// The list is emptied even when aavu() is false; the stored frames are cleared only when
+		// The list is emptied even when CanChangeParameters() is false; the stored frames are cleared only when
 		// it is true.
 		this.faultList.Items.Clear();
-		if (this.Statistics.aavu())
+		if (this.Statistics.CanChangeParameters())
 		{
 			this.clearFramesButton.Enabled = false;
 			this.calibrateButton.Enabled = false;
 			this.resetButton.Enabled = false;
-			this.Statistics.xpy();
+			this.Statistics.ClearCodes();
 			this.EnableAllChannels();
 		}
 	}
 	private void ShowSelectedFreezeFrame(object sender, EventArgs e)
 	{
-		if (this.Statistics.aavv() == ConnectionState.Connected)
+		if (this.Statistics.GetState() == ConnectionState.Connected)
 		{
 			if (this.faultList.SelectedItems.Count == 0)
 			{
@@ -110,8 +110,8 @@ public sealed partial class ComponentForm : Form
 			formFreezeFrame.Owner = this;
 			// Passed as delegates so the dialog re-reads frames and connection state while it is
 			// open.
-			formFreezeFrame.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => this.Statistics.xpj());
-			formFreezeFrame.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => this.Statistics.aavv() == ConnectionState.Connected);
+			formFreezeFrame.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => this.Statistics.ReadFreezeFrames());
+			formFreezeFrame.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => this.Statistics.GetState() == ConnectionState.Connected);
 			formFreezeFrame.ShowDialog();
 			// A form shown with ShowDialog is hidden, not disposed, when it closes, so it is
 			// released here.
@@ -140,7 +140,7 @@ public sealed partial class ComponentForm : Form
 	{
 		// The label text follows the stored flag, using the same resource pair as the toggle
 		// handlers.
-		this.advancedSettings.CorrToGasTemperatureActiveChecked = this.DisplayOptionsState.xce();
+		this.advancedSettings.CorrToGasTemperatureActiveChecked = this.DisplayOptionsState.GetGasTemperatureCorrection();
 		if (this.advancedSettings.CorrToGasTemperatureActiveChecked)
 		{
 			this.advancedSettings.CorrToGasTemperatureActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
@@ -165,7 +165,7 @@ public sealed partial class ComponentForm : Form
 	}
 	private void RefreshCorrToReducerTemperatureView()
 	{
-		this.advancedSettings.CCorrToReducerTemperatureActiveChecked = this.DisplayOptionsState.xcg();
+		this.advancedSettings.CCorrToReducerTemperatureActiveChecked = this.DisplayOptionsState.GetReducerTemperatureCorrection();
 		if (this.advancedSettings.CCorrToReducerTemperatureActiveChecked)
 		{
 			this.advancedSettings.CorrToReducerTemperatureActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
@@ -176,12 +176,12 @@ public sealed partial class ComponentForm : Form
 		}
 		for (int i = 0; i < 8; i++)
 		{
-			this.advancedSettings.SetCorrToReducerTemperatureCorrectionValue(i, (float)this.reducerCorrection.zse(i));
+			this.advancedSettings.SetCorrToReducerTemperatureCorrectionValue(i, (float)this.reducerCorrection.GetCorrection(i));
 		}
 	}
 	private void RefreshPressureSensorEnrichmentView()
 	{
-		this.advancedSettings.PressureSensorEnrichmentActiveChecked = this.DisplayOptionsState.xcc();
+		this.advancedSettings.PressureSensorEnrichmentActiveChecked = this.DisplayOptionsState.GetPressureSensorEnrichment();
 		if (this.advancedSettings.PressureSensorEnrichmentActiveChecked)
 		{
 			this.advancedSettings.PressureSensorEnrichmentActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
@@ -192,8 +192,8 @@ public sealed partial class ComponentForm : Form
 		}
 		for (int i = 0; i < 8; i++)
 		{
-			this.advancedSettings.SetPressureSensorEnrichmentEnrichmentValue(i, (float)this.inputArea.xsy(i));
-			this.advancedSettings.SetPressureSensorEnrichmentShiftValue(i, this.inputArea.xsw(i));
+			this.advancedSettings.SetPressureSensorEnrichmentEnrichmentValue(i, (float)this.inputArea.GetEnrichmentValue(i));
+			this.advancedSettings.SetPressureSensorEnrichmentShiftValue(i, this.inputArea.GetShiftValue(i));
 		}
 	}
 	private void OnCorrOnSelectedInjectorToggled(object sender, EventArgs e)
@@ -203,47 +203,47 @@ public sealed partial class ComponentForm : Form
 			this.advancedSettings.CorrOnSelectedInjActiveCheckBoxText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
 			// Injector state is 0-based while the editor's injector numbers start at 1, so index 0
 			// here pairs with check box 1.
-			this.DisplayOptionsState.xjf(0, true);
+			this.DisplayOptionsState.SetInjectorCorrectionEnabled(0, true);
 			this.advancedSettings.SetCorrOnSelectedInjectorCheckBoxChecked(true, 1);
 			return;
 		}
 		this.advancedSettings.CorrOnSelectedInjActiveCheckBoxText = this.resources.GetString(ResourceKeys.zkw(-1144418565));
-		// Switching off clears every injector up to xak(), not only the ones that were checked.
-		for (int i = 0; i < (int)this.DisplayOptionsState.xak(); i++)
+		// Switching off clears every injector up to GetChannelCount(), not only the ones that were checked.
+		for (int i = 0; i < (int)this.DisplayOptionsState.GetChannelCount(); i++)
 		{
-			this.DisplayOptionsState.xjf(i, false);
+			this.DisplayOptionsState.SetInjectorCorrectionEnabled(i, false);
 		}
 	}
 	private void OnInjectorCheckedChanged(object sender, AdvancedSettingsCorrOnSelectedInjectorCheckedChangedEventArgs e)
 	{
 		// InjectorNumber starts at 1; the state index starts at 0.
-		this.DisplayOptionsState.xjf(e.InjectorNumber - 1, e.IsChecked);
+		this.DisplayOptionsState.SetInjectorCorrectionEnabled(e.InjectorNumber - 1, e.IsChecked);
 	}
 	private void OnInjectorCorrectionValidate(object sender, AdvancedSettingsCorrOnSelectedInjectorValueValidateEventArgs e)
 	{
-		this.DisplayOptionsState.xjh(e.InjectorNumber - 1, e.CorrectionValue);
+		this.DisplayOptionsState.SetInjectorCorrection(e.InjectorNumber - 1, e.CorrectionValue);
 	}
 	private void OnExtraInjFilteringToggled(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xbx(this.advancedSettings.ExtraInjFilteringActiveChecked);
-		if (this.DisplayOptionsState.xbw())
+		this.DisplayOptionsState.SetExtraFilteringActive(this.advancedSettings.ExtraInjFilteringActiveChecked);
+		if (this.DisplayOptionsState.GetExtraFilteringActive())
 		{
 			this.advancedSettings.ExtraInjFilteringActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
 			return;
 		}
 		this.advancedSettings.ExtraInjFilteringActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418565));
 		// Turning filtering off also zeroes the injection time in the state and in the editor.
-		this.DisplayOptionsState.xgh(0f);
+		this.DisplayOptionsState.SetExtraFilteringTime(0f);
 		this.advancedSettings.ExtraInjFilteringInjTimeValue = 0f;
 	}
 	private void OnExtraInjFilteringTimeChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xgh(this.advancedSettings.ExtraInjFilteringInjTimeValue);
+		this.DisplayOptionsState.SetExtraFilteringTime(this.advancedSettings.ExtraInjFilteringInjTimeValue);
 	}
 	private void OnMazdaFilterToggled(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xcr(this.advancedSettings.MazdaFilterActiveChecked);
-		if (this.DisplayOptionsState.xcq())
+		this.DisplayOptionsState.SetMazdaFilterActive(this.advancedSettings.MazdaFilterActiveChecked);
+		if (this.DisplayOptionsState.GetMazdaFilterActive())
 		{
 			this.advancedSettings.MazdaFilterActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
 			return;
@@ -252,20 +252,20 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnMazdaFilterIntensityChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xgp(this.advancedSettings.MazdaFilterIntensityValue);
+		this.DisplayOptionsState.SetMazdaFilterIntensity(this.advancedSettings.MazdaFilterIntensityValue);
 	}
 	private void OnMazdaFilterMinInjTimeChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xgt(this.advancedSettings.MazdaFilterMinInjTimeValue);
+		this.DisplayOptionsState.SetMazdaFilterMinTime(this.advancedSettings.MazdaFilterMinInjTimeValue);
 	}
 	private void OnMazdaFilterMinRpmChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xgr((ushort)this.advancedSettings.MazdaFilterMinRpmValue);
+		this.DisplayOptionsState.SetMazdaFilterMinRpm((ushort)this.advancedSettings.MazdaFilterMinRpmValue);
 	}
 	private void OnCorrToGasTemperatureToggled(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xcf(this.advancedSettings.CorrToGasTemperatureActiveChecked);
-		if (this.DisplayOptionsState.xce())
+		this.DisplayOptionsState.SetGasTemperatureCorrection(this.advancedSettings.CorrToGasTemperatureActiveChecked);
+		if (this.DisplayOptionsState.GetGasTemperatureCorrection())
 		{
 			this.advancedSettings.CorrToGasTemperatureActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
 			return;
@@ -283,8 +283,8 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnCorrToReducerTemperatureToggled(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xch(this.advancedSettings.CCorrToReducerTemperatureActiveChecked);
-		if (this.DisplayOptionsState.xcg())
+		this.DisplayOptionsState.SetReducerTemperatureCorrection(this.advancedSettings.CCorrToReducerTemperatureActiveChecked);
+		if (this.DisplayOptionsState.GetReducerTemperatureCorrection())
 		{
 			this.advancedSettings.CorrToReducerTemperatureActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
 			return;
@@ -293,12 +293,12 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnCorrToReducerCorrectionValidate(object sender, AdvancedSettingsCorrToReducerCorrectionValueValidateEventArgs e)
 	{
-		this.reducerCorrection.zsf(e.Index, (int)e.CorrectionValue);
+		this.reducerCorrection.SetCorrection(e.Index, (int)e.CorrectionValue);
 	}
 	private void OnInjectorsLubricationToggled(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xdd(this.advancedSettings.InjectorsLubricationActiveChecked);
-		if (this.DisplayOptionsState.xdc())
+		this.DisplayOptionsState.SetLubricationActive(this.advancedSettings.InjectorsLubricationActiveChecked);
+		if (this.DisplayOptionsState.GetLubricationActive())
 		{
 			this.advancedSettings.InjectorsLubricationActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
 			return;
@@ -308,30 +308,31 @@ public sealed partial class ComponentForm : Form
 		// stored.
 		this.advancedSettings.InjectorsLubricationInjWorkTimeValue = this.advancedSettings.InjectorsLubricationInjWorkTimeMinimum;
 		this.advancedSettings.InjectorsLubricationRepeatingTimeValue = this.advancedSettings.InjectorsLubricationRepeatingTimeMinimum;
-		this.DisplayOptionsState.xgl((ushort)this.advancedSettings.InjectorsLubricationInjWorkTimeValue);
-		this.DisplayOptionsState.xgn((ushort)this.advancedSettings.InjectorsLubricationRepeatingTimeValue);
+		this.DisplayOptionsState.SetLubricationWorkTime((ushort)this.advancedSettings.InjectorsLubricationInjWorkTimeValue);
+		this.DisplayOptionsState.SetLubricationRepeatTime((ushort)this.advancedSettings.InjectorsLubricationRepeatingTimeValue);
 	}
 	private void OnLubricationWorkTimeChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xgl((ushort)this.advancedSettings.InjectorsLubricationInjWorkTimeValue);
+		this.DisplayOptionsState.SetLubricationWorkTime((ushort)this.advancedSettings.InjectorsLubricationInjWorkTimeValue);
 	}
 	private void OnLubricationRepeatingTimeChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xgn((ushort)this.advancedSettings.InjectorsLubricationRepeatingTimeValue);
+		this.DisplayOptionsState.SetLubricationRepeatTime((ushort)this.advancedSettings.InjectorsLubricationRepeatingTimeValue);
 	}
 	private void OnPressureSensorEnrichmentToggled(object sender, EventArgs e)
 	{
-		// Turning on pressure enrichment while xaw() is false needs confirmation. Answering No
-		// unchecks the box and returns before xcd, so the stored flag stays as it was.
-		if (this.advancedSettings.PressureSensorEnrichmentActiveChecked && !this.DisplayOptionsState.xaw())
+		// Turning on pressure enrichment while GetReducerMode() is false needs confirmation. Answering No
+		// unchecks the box and returns before SetPressureSensorEnrichment, so the stored flag stays
+		// as it was.
+		if (this.advancedSettings.PressureSensorEnrichmentActiveChecked && !this.DisplayOptionsState.GetReducerMode())
 		{
 			if (MessageBox.Show(this.resources.GetString(ResourceKeys.zkw(-1144418184)), this.resources.GetString(ResourceKeys.zkw(-1144393876)), MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
-				this.DisplayOptionsState.xax(true);
-				this.DisplayOptionsState.xhd(this.DisplayOptionsState.xgy());
-				this.idleSpinEdit.Value = (decimal)(float)this.DisplayOptionsState.xgy();
-				// Convert.ToInt16 maps xaw() to combo index 1 for true and 0 for false.
-				this.reducerModeComboBox.SelectedIndex = (int)Convert.ToInt16(this.DisplayOptionsState.xaw());
+				this.DisplayOptionsState.SetReducerMode(true);
+				this.DisplayOptionsState.SetIdleReference(this.DisplayOptionsState.GetIdleValue());
+				this.idleSpinEdit.Value = (decimal)(float)this.DisplayOptionsState.GetIdleValue();
+				// Convert.ToInt16 maps GetReducerMode() to combo index 1 for true and 0 for false.
+				this.reducerModeComboBox.SelectedIndex = (int)Convert.ToInt16(this.DisplayOptionsState.GetReducerMode());
 			}
 			else
 			{
@@ -340,7 +341,7 @@ public sealed partial class ComponentForm : Form
 				return;
 			}
 		}
-		this.DisplayOptionsState.xcd(this.advancedSettings.PressureSensorEnrichmentActiveChecked);
+		this.DisplayOptionsState.SetPressureSensorEnrichment(this.advancedSettings.PressureSensorEnrichmentActiveChecked);
 		if (this.advancedSettings.PressureSensorEnrichmentActiveChecked)
 		{
 			this.advancedSettings.PressureSensorEnrichmentActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
@@ -350,24 +351,24 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnPressureEnrichmentValueValidate(object sender, AdvancedSettingsPressureSensorEnrichmentEnrichmentValueValidateEventArgs e)
 	{
-		this.inputArea.xsz(e.Index, (byte)e.EnrichmentValue);
+		this.inputArea.SetEnrichmentValue(e.Index, (byte)e.EnrichmentValue);
 	}
 	private void OnPressureShiftValueValidate(object sender, AdvancedSettingsPressureSensorEnrichmentShiftValueValidateEventArgs e)
 	{
-		this.inputArea.xsx(e.Index, e.ShiftValue);
+		this.inputArea.SetShiftValue(e.Index, e.ShiftValue);
 	}
 	private void OnRevolutionFilteringTrackBarScroll(object sender, EventArgs e)
 	{
 		// Each trackbar step is 136 in the value that OnRevolutionsChanged also writes through
-		// xij. For example, step 10 gives 1360. The ushort cast wraps above step 481: 482 × 136 =
-		// 65552, which becomes 16.
+		// SetRevolutionFilter. For example, step 10 gives 1360. The ushort cast wraps above step
+		// 481: 482 × 136 = 65552, which becomes 16.
 		int xfq = (int)this.advancedSettings.RevolutionFilteringTrackBarValue;
-		this.DisplayOptionsState.xij((ushort)(xfq * 136));
+		this.DisplayOptionsState.SetRevolutionFilter((ushort)(xfq * 136));
 	}
 	private void OnPetrolInjectionControlToggled(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xbb(this.advancedSettings.PetrolInjectionControlActiveChecked);
-		if (this.DisplayOptionsState.xba())
+		this.DisplayOptionsState.SetPetrolInjectionControl(this.advancedSettings.PetrolInjectionControlActiveChecked);
+		if (this.DisplayOptionsState.GetPetrolInjectionControl())
 		{
 			this.advancedSettings.PetrolInjectionControlActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418549));
 			return;
@@ -384,11 +385,11 @@ public sealed partial class ComponentForm : Form
 		{
 			this.advancedSettings.CutoffGasPressureActiveText = this.resources.GetString(ResourceKeys.zkw(-1144418565));
 		}
-		this.DisplayOptionsState.xcl(this.advancedSettings.CutoffGasPressureActiveChecked);
+		this.DisplayOptionsState.SetCutoffPressureActive(this.advancedSettings.CutoffGasPressureActiveChecked);
 	}
 	private void OnCutoffGasPressureMaxChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xfj(this.advancedSettings.CutoffGasPressureMaksPressureValue);
+		this.DisplayOptionsState.SetCutoffMaxPressure(this.advancedSettings.CutoffGasPressureMaksPressureValue);
 	}
 	private void OnPlaceholderClick2(object sender, EventArgs e)
 	{
@@ -408,50 +409,50 @@ public sealed partial class ComponentForm : Form
 	}
 	private void OnPressureScaleChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xiv((float)this.rangeSpin2.Value);
+		this.DisplayOptionsState.SetRangeValue2((float)this.rangeSpin2.Value);
 	}
 	private void OnTemperatureScaleChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xgv((float)this.rangeSpin3.Value);
+		this.DisplayOptionsState.SetRangeValue3((float)this.rangeSpin3.Value);
 	}
 	private void OnCountdownChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xil((ushort)this.lubricationTimeSpin.Value);
+		this.DisplayOptionsState.SetLubricationTime((ushort)this.lubricationTimeSpin.Value);
 	}
 	private void OnRepeatingTimeChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xin((ushort)this.rangeSpin4.Value);
+		this.DisplayOptionsState.SetRangeValue4((ushort)this.rangeSpin4.Value);
 	}
 	private void OnFactorChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xix((float)this.footerSpin5.Value);
+		this.DisplayOptionsState.SetFooterValue5((float)this.footerSpin5.Value);
 	}
 	private void OnOffsetChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xiz((float)this.footerSpin4.Value);
+		this.DisplayOptionsState.SetFooterValue4((float)this.footerSpin4.Value);
 	}
 	private void OnOrderChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xfb((short)this.cutoffSpin.Value);
+		this.DisplayOptionsState.SetCutoffValue((short)this.cutoffSpin.Value);
 	}
 	private void OnGainChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xez((ushort)this.filterGainSpin.Value);
+		this.DisplayOptionsState.SetFilterGain((ushort)this.filterGainSpin.Value);
 	}
 	private void OnLimitChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xhr((ushort)this.footerSpin1.Value);
+		this.DisplayOptionsState.SetFooterValue1((ushort)this.footerSpin1.Value);
 	}
 	private void OnRevolutionsChanged(object sender, EventArgs e)
 	{
-		this.DisplayOptionsState.xij((ushort)this.enrichmentSpin.Value);
+		this.DisplayOptionsState.SetRevolutionFilter((ushort)this.enrichmentSpin.Value);
 	}
 	private void OnMasterToggleChanged(object sender, EventArgs e)
 	{
 		// Changes made before IsReady is true are not written to the state.
 		if (this.IsReady)
 		{
-			this.DisplayOptionsState.xbp(this.autoCheck.Checked);
+			this.DisplayOptionsState.SetAutoMode(this.autoCheck.Checked);
 		}
 	}
 	private void UpdateGauges(bool fullRefresh)
@@ -462,35 +463,36 @@ public sealed partial class ComponentForm : Form
 		{
 			return;
 		}
-		// The order sets precedence: aaok wins over aaoj, which wins over aaol. With aaok true the
-		// panel shows no fuel even if petrol or gas also reports true.
-		if (this.ViewState.aaok())
+		// The order sets precedence: IsNoFuelMode wins over IsPetrolMode, which wins over
+		// IsGasMode. With IsNoFuelMode true the panel shows no fuel even if petrol or gas also
+		// reports true.
+		if (this.ViewState.IsNoFuelMode())
 		{
 			this.gaugePanel.PetrolState = PetrolState.None;
 		}
-		else if (this.ViewState.aaoj())
+		else if (this.ViewState.IsPetrolMode())
 		{
 			this.gaugePanel.PetrolState = PetrolState.Petrol;
 		}
-		else if (this.ViewState.aaol())
+		else if (this.ViewState.IsGasMode())
 		{
-			GasFuelLevel measure = this.ViewState.aapv(this.DisplayOptionsState.xde(), this.DisplayOptionsState.xhe(), this.DisplayOptionsState.xhg(), this.DisplayOptionsState.xhi(), this.DisplayOptionsState.xhk());
+			GasFuelLevel measure = this.ViewState.GetGasLevel(this.DisplayOptionsState.GetLevelSensorType(), this.DisplayOptionsState.GetLevelThreshold1(), this.DisplayOptionsState.GetLevelThreshold2(), this.DisplayOptionsState.GetLevelThreshold3(), this.DisplayOptionsState.GetLevelThreshold4());
 			this.gaugePanel.PetrolState = PetrolState.Gas;
 			this.gaugePanel.GasFuelLevel = measure;
 		}
 		else
 		{
 			// Runs only when none of the three fuel flags is set.
-			this.DisplayOptionsState.xaa();
+			this.DisplayOptionsState.SwitchToPetrol();
 			this.gaugePanel.PetrolState = PetrolState.None;
 		}
 		// Injector index i starts at 0 and needs controls named prefix plus i in
 		// injectorStatusPanel. The string indexer returns null for a name it does not find. States
 		// other than the three below leave both labels as they were.
-		for (int i = 0; i < (int)this.DisplayOptionsState.xak(); i++)
+		for (int i = 0; i < (int)this.DisplayOptionsState.GetChannelCount(); i++)
 		{
-			this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418272) + i.ToString()].Text = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapw(i, false));
-			switch (this.ViewState.aapx(i))
+			this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418272) + i.ToString()].Text = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetChannelValue(i, false));
+			switch (this.ViewState.GetChannelState(i))
 			{
 			case EmulatorState.Idle:
 				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418280) + i.ToString()].Text = ResourceKeys.zkw(-1144417283);
@@ -498,43 +500,43 @@ public sealed partial class ComponentForm : Form
 				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144417306) + i.ToString()].ForeColor = Color.Black;
 				break;
 			case EmulatorState.Adapting:
-				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418280) + i.ToString()].Text = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapw(i, true));
+				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418280) + i.ToString()].Text = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetChannelValue(i, true));
 				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144417306) + i.ToString()].Text = ResourceKeys.zkw(-1144417331);
 				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144417306) + i.ToString()].ForeColor = Color.Red;
 				break;
 			case EmulatorState.Adapted:
-				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418280) + i.ToString()].Text = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapw(i, true));
+				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418280) + i.ToString()].Text = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetChannelValue(i, true));
 				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144417306) + i.ToString()].Text = ResourceKeys.zkw(-1144417360);
 				this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144417306) + i.ToString()].ForeColor = Color.Green;
 				break;
 			}
 		}
-		this.gaugePanel.RpmAnalogGaugeValue = (float)this.ViewState.aapu(this.DisplayOptionsState.xfq());
+		this.gaugePanel.RpmAnalogGaugeValue = (float)this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource());
 		// The analog gauge keeps any fraction; the int cast drops it for the digital text, e.g.
 		// 812.7 shows as "812".
-		int rpm = (int)this.ViewState.aapu(this.DisplayOptionsState.xfq());
+		int rpm = (int)this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource());
 		this.gaugePanel.RpmDigitalGaugeValue = rpm.ToString();
-		this.gaugePanel.PressureAnalogGaugeValue = this.ViewState.aapp();
-		this.gaugePanel.PressureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapp());
-		this.gaugePanel.DifferentialPressureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapn());
-		this.gaugePanel.MainfoldPressureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapo());
-		this.gaugePanel.ReducerTemperatureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144392110), this.ViewState.aapl());
-		this.gaugePanel.GasTemperatureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144392110), this.ViewState.aapm());
-		this.gaugePanel.IgnitionVoltageDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapt());
+		this.gaugePanel.PressureAnalogGaugeValue = this.ViewState.GetFpValue1();
+		this.gaugePanel.PressureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetFpValue1());
+		this.gaugePanel.DifferentialPressureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetFpValue3());
+		this.gaugePanel.MainfoldPressureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetFpValue2());
+		this.gaugePanel.ReducerTemperatureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144392110), this.ViewState.GetReducerTemperature());
+		this.gaugePanel.GasTemperatureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144392110), this.ViewState.GetGasTemperature());
+		this.gaugePanel.IgnitionVoltageDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetIgnitionVoltage());
 		// A lambda scale is refreshed only while its setting is non-zero; otherwise the gauge
 		// keeps its last values.
-		if (this.DisplayOptionsState.xfs() != 0)
+		if (this.DisplayOptionsState.GetLambda1Type() != 0)
 		{
-			this.gaugePanel.Lambda1ScaleValue = this.zdx(true);
-			this.gaugePanel.Lambda1DigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapq());
+			this.gaugePanel.Lambda1ScaleValue = this.GetLambdaScaleValue(true);
+			this.gaugePanel.Lambda1DigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetLambda1Voltage());
 		}
-		if (this.DisplayOptionsState.xfu() != 0)
+		if (this.DisplayOptionsState.GetLambda2Type() != 0)
 		{
-			this.gaugePanel.Lambda2ScaleValue = this.zdx(false);
-			this.gaugePanel.Lambda2DigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.aapr());
+			this.gaugePanel.Lambda2ScaleValue = this.GetLambdaScaleValue(false);
+			this.gaugePanel.Lambda2DigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetLambda2Voltage());
 		}
 		this.UpdateWorkPointMarker();
-		if (this.ViewState.aaoe() && fullRefresh)
+		if (this.ViewState.IsFuelPumpOn() && fullRefresh)
 		{
 			// The operation is created on the UI thread so the completion below is posted back to
 			// it. A new one is needed each time, because PostOperationCompleted ends the
@@ -552,45 +554,45 @@ public sealed partial class ComponentForm : Form
 					}
 				}, null);
 			});
-			MethodInvoker invoker = new MethodInvoker(this.errorMonitor.zkj);
+			MethodInvoker invoker = new MethodInvoker(this.errorMonitor.ReadErrors);
 			invoker.BeginInvoke(callback, null);
 		}
 		// Each status box mirrors the unit's flag and is assigned only when it differs.
-		if (this.fuelPumpCheckBox.Checked != this.ViewState.aaoe())
+		if (this.fuelPumpCheckBox.Checked != this.ViewState.IsFuelPumpOn())
 		{
-			this.fuelPumpCheckBox.Checked = this.ViewState.aaoe();
+			this.fuelPumpCheckBox.Checked = this.ViewState.IsFuelPumpOn();
 		}
-		if (this.gasModeCheckBox.Checked != this.ViewState.aaol())
+		if (this.gasModeCheckBox.Checked != this.ViewState.IsGasMode())
 		{
-			this.gasModeCheckBox.Checked = this.ViewState.aaol();
+			this.gasModeCheckBox.Checked = this.ViewState.IsGasMode();
 		}
-		if (this.petrolModeCheckBox.Checked != this.ViewState.aaoj())
+		if (this.petrolModeCheckBox.Checked != this.ViewState.IsPetrolMode())
 		{
-			this.petrolModeCheckBox.Checked = this.ViewState.aaoj();
+			this.petrolModeCheckBox.Checked = this.ViewState.IsPetrolMode();
 		}
-		if (this.idleCheckBox.Checked != this.ViewState.aaoi())
+		if (this.idleCheckBox.Checked != this.ViewState.IsIdle())
 		{
-			this.idleCheckBox.Checked = this.ViewState.aaoi();
+			this.idleCheckBox.Checked = this.ViewState.IsIdle();
 		}
-		if (this.errorCheckBox.Checked != this.ViewState.aaof())
+		if (this.errorCheckBox.Checked != this.ViewState.HasError())
 		{
-			this.errorCheckBox.Checked = this.ViewState.aaof();
+			this.errorCheckBox.Checked = this.ViewState.HasError();
 		}
-		if (this.rangeFlag6.Checked != this.ViewState.aaoh())
+		if (this.rangeFlag6.Checked != this.ViewState.GetFlag6())
 		{
-			this.rangeFlag6.Checked = this.ViewState.aaoh();
+			this.rangeFlag6.Checked = this.ViewState.GetFlag6();
 		}
-		if (this.overheatCheckBox.Checked != this.ViewState.aaog())
+		if (this.overheatCheckBox.Checked != this.ViewState.IsOverheated())
 		{
-			this.overheatCheckBox.Checked = this.ViewState.aaog();
+			this.overheatCheckBox.Checked = this.ViewState.IsOverheated();
 		}
-		if (this.gasOnCheckBox.Checked != this.ViewState.aaok())
+		if (this.gasOnCheckBox.Checked != this.ViewState.IsNoFuelMode())
 		{
-			this.gasOnCheckBox.Checked = this.ViewState.aaok();
+			this.gasOnCheckBox.Checked = this.ViewState.IsNoFuelMode();
 		}
-		if (this.rangeFlag9.Checked != this.ViewState.aaom())
+		if (this.rangeFlag9.Checked != this.ViewState.GetFlag9())
 		{
-			this.rangeFlag9.Checked = this.ViewState.aaom();
+			this.rangeFlag9.Checked = this.ViewState.GetFlag9();
 		}
 	}
 	/// <summary>
@@ -610,11 +612,11 @@ public sealed partial class ComponentForm : Form
 				e.Cancel = true;
 				return;
 			}
-			if (this.layout.zqy() || !this.layout.zqu())
+			if (this.layout.IsLinkLost() || !this.layout.IsOpen())
 			{
 				return;
 			}
-			this.ViewState.aank();
+			this.ViewState.ReadLive();
 			if (num < num2)
 			{
 				this.chartWorker.ReportProgress(0);

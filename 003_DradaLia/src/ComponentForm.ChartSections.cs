@@ -20,18 +20,18 @@ public sealed partial class ComponentForm : Form
         int expandedCount = 0;
         int sectionIndex = hosts.IndexOf(sectionHost);
         SectionLayout.SuspendLayout();
-        // The sections whose xoa() is true are laid out first, in their fixed order, and the rest
+        // The sections whose IsExpanded() is true are laid out first, in their fixed order, and the rest
         // follow. Row styles stay tied to row indexes while the hosts move, so every style below
         // is rewritten from the new order.
-        if (sections[sectionIndex].xoa())
+        if (sections[sectionIndex].IsExpanded())
         {
-            sections[sectionIndex].xob(false);
+            sections[sectionIndex].SetExpanded(false);
             SectionLayout.Controls.Clear();
             int row = 0;
             int expandedIndex;
             for (expandedIndex = 0; expandedIndex < sections.Count; expandedIndex++)
             {
-                if (sections[expandedIndex].xoa())
+                if (sections[expandedIndex].IsExpanded())
                 {
                     SectionLayout.Controls.Add(hosts[expandedIndex], 0, row);
                     row++;
@@ -42,7 +42,7 @@ public sealed partial class ComponentForm : Form
             int collapsedIndex;
             for (collapsedIndex = 0; collapsedIndex < sections.Count; collapsedIndex++)
             {
-                if (!sections[collapsedIndex].xoa())
+                if (!sections[collapsedIndex].IsExpanded())
                 {
                     SectionLayout.Controls.Add(hosts[collapsedIndex], 0, row);
                     row++;
@@ -65,7 +65,7 @@ public sealed partial class ComponentForm : Form
             int hostRow = SectionLayout.Controls.IndexOf(sectionHost);
             for (int other = 0; other < sections.Count; other++)
             {
-                if (!sections[other].xoa())
+                if (!sections[other].IsExpanded())
                 {
                     int otherRow = SectionLayout.Controls.IndexOf(hosts[other]);
                     if (otherRow < hostRow)
@@ -112,14 +112,14 @@ public sealed partial class ComponentForm : Form
         }
         else
         {
-            sections[sectionIndex].xob(true);
+            sections[sectionIndex].SetExpanded(true);
             // Clearing also drops the filler panel. When only one section is back in the first
             // group, the filler row at index 0 is removed next.
             SectionLayout.Controls.Clear();
             int row = 0;
             for (int index = 0; index < sections.Count; index++)
             {
-                if (sections[index].xoa())
+                if (sections[index].IsExpanded())
                 {
                     SectionLayout.Controls.Add(hosts[index], 0, row);
                     row++;
@@ -129,7 +129,7 @@ public sealed partial class ComponentForm : Form
 
             for (int index = 0; index < sections.Count; index++)
             {
-                if (!sections[index].xoa())
+                if (!sections[index].IsExpanded())
                 {
                     SectionLayout.Controls.Add(hosts[index], 0, row);
                     row++;
@@ -144,7 +144,7 @@ public sealed partial class ComponentForm : Form
 
             for (int other = 0; other < sections.Count; other++)
             {
-                if (!sections[other].xoa())
+                if (!sections[other].IsExpanded())
                 {
                     int otherRow = SectionLayout.Controls.IndexOf(hosts[other]);
                     // The last control has no row below it to copy a height from.
@@ -192,25 +192,25 @@ public sealed partial class ComponentForm : Form
         }
 
         sectionIndex = hosts.IndexOf(sectionHost);
-        if (!sections[sectionIndex].xoj())
+        if (!sections[sectionIndex].IsMaximized())
         {
             for (int index = 0; index < sections.Count; index++)
             {
                 if (index == sectionIndex)
                 {
                     // The chosen section takes the whole height and the other rows get 0%. Each
-                    // other section is passed false through xob.
+                    // other section is passed false through SetExpanded.
                     SectionLayout.RowStyles[index] = new RowStyle(SizeType.Percent, 100F);
-                    sections[index].xob(true);
+                    sections[index].SetExpanded(true);
                 }
                 else
                 {
                     SectionLayout.RowStyles[index] = new RowStyle(SizeType.Percent, 0F);
-                    sections[index].xob(false);
+                    sections[index].SetExpanded(false);
                 }
             }
 
-            sections[sectionIndex].xok(true);
+            sections[sectionIndex].SetMaximized(true);
         }
         else
         {
@@ -225,15 +225,15 @@ public sealed partial class ComponentForm : Form
             for (int row = 0; row < SectionLayout.RowCount; row++)
             {
                 SectionLayout.RowStyles[row] = new RowStyle(SizeType.Percent, equalShare);
-                sections[row].xob(true);
+                sections[row].SetExpanded(true);
             }
 
-            sections[sectionIndex].xok(false);
+            sections[sectionIndex].SetMaximized(false);
         }
 
         SectionLayout.ResumeLayout();
         // The caller uses this result to pick the button image and layout.
-        return sections[sectionIndex].xoj();
+        return sections[sectionIndex].IsMaximized();
     }
 
     private void PlaceInCell(TableLayoutPanel panel, Control control, bool clearFirst, uint column, uint row)
@@ -270,14 +270,14 @@ public sealed partial class ComponentForm : Form
     private void FillPageTree()
     {
         PageTree.BeginUpdate();
-        // Both roots are renamed, then rebuilt with children numbered from 1 to xak(). The first
+        // Both roots are renamed, then rebuilt with children numbered from 1 to GetChannelCount(). The first
         // child of each root starts checked.
         PageTree.Nodes[0].Text = resources.GetString(ResourceKeys.zkw(-1144417925));
         PageTree.Nodes[1].Text = resources.GetString(ResourceKeys.zkw(-1144417967));
         for (int rootIndex = 0; rootIndex < PageTree.Nodes.Count; rootIndex++)
         {
             PageTree.Nodes[rootIndex].Nodes.Clear();
-            for (int number = 1; number < DisplayOptionsState.xak() + 1; number++)
+            for (int number = 1; number < DisplayOptionsState.GetChannelCount() + 1; number++)
             {
                 PageTree.Nodes[rootIndex].Nodes.Add(new TreeNode(number.ToString()));
             }
@@ -306,17 +306,17 @@ public sealed partial class ComponentForm : Form
 
     private void EnableAllSections(object sender, EventArgs e)
     {
-        FirstSection.xnz(true);
-        SecondSection.xnz(true);
-        ThirdSection.xnz(true);
-        FourthSection.xnz(true);
+        FirstSection.SetActive(true);
+        SecondSection.SetActive(true);
+        ThirdSection.SetActive(true);
+        FourthSection.SetActive(true);
     }
 
     private void FirstSelectAll_CheckedChanged(object sender, EventArgs e)
     {
-        for (int index = 0; index < FirstSection.zgm().zjt(); index++)
+        for (int index = 0; index < FirstSection.GetTraces().GetCount(); index++)
         {
-            FirstSection.zgm().zjr(index).SetTracking(FirstSelectAll.Checked);
+            FirstSection.GetTraces().GetAt(index).SetTracking(FirstSelectAll.Checked);
         }
     }
 
@@ -324,7 +324,7 @@ public sealed partial class ComponentForm : Form
     {
         // The collapsed strip is the button's height plus 5 px, so the button stays reachable.
         ToggleSectionCollapse(FirstSectionHost, FirstCollapseButton.Height + 5);
-        if (FirstSection.xoa())
+        if (FirstSection.IsExpanded())
         {
             FirstCollapseButton.BackgroundImage = ButtonImages.Images[0];
             return;
@@ -356,28 +356,28 @@ public sealed partial class ComponentForm : Form
         lock (syncRoot)
         {
             Size pictureSize = FirstSectionPicture.Size;
-            Rectangle bounds = FirstSection.zty();
+            Rectangle bounds = FirstSection.GetArea();
             // A zero width or height, as with a 0% row, is skipped. Only the size is replaced; X
             // and Y are kept.
             if (!bounds.Size.Equals(pictureSize) && pictureSize.Width != 0 && pictureSize.Height != 0)
             {
-                FirstSection.ztz(new Rectangle(FirstSection.zty().X, FirstSection.zty().Y, pictureSize.Width, pictureSize.Height));
+                FirstSection.SetBounds(new Rectangle(FirstSection.GetArea().X, FirstSection.GetArea().Y, pictureSize.Width, pictureSize.Height));
             }
         }
     }
 
     private void SecondSelectAll_CheckedChanged(object sender, EventArgs e)
     {
-        for (int index = 0; index < SecondSection.zgm().zjt(); index++)
+        for (int index = 0; index < SecondSection.GetTraces().GetCount(); index++)
         {
-            SecondSection.zgm().zjr(index).SetTracking(SecondSelectAll.Checked);
+            SecondSection.GetTraces().GetAt(index).SetTracking(SecondSelectAll.Checked);
         }
     }
 
     private void SecondCollapseButton_Click(object sender, EventArgs e)
     {
         ToggleSectionCollapse(SecondSectionHost, SecondCollapseButton.Height + 5);
-        if (SecondSection.xoa())
+        if (SecondSection.IsExpanded())
         {
             SecondCollapseButton.BackgroundImage = ButtonImages.Images[0];
             return;
@@ -405,26 +405,26 @@ public sealed partial class ComponentForm : Form
         lock (syncRoot)
         {
             Size pictureSize = SecondSectionPicture.Size;
-            Rectangle bounds = SecondSection.zty();
+            Rectangle bounds = SecondSection.GetArea();
             if (!bounds.Size.Equals(pictureSize) && pictureSize.Width != 0 && pictureSize.Height != 0)
             {
-                SecondSection.ztz(new Rectangle(SecondSection.zty().X, SecondSection.zty().Y, pictureSize.Width, pictureSize.Height));
+                SecondSection.SetBounds(new Rectangle(SecondSection.GetArea().X, SecondSection.GetArea().Y, pictureSize.Width, pictureSize.Height));
             }
         }
     }
 
     private void ThirdSelectAll_CheckedChanged(object sender, EventArgs e)
     {
-        for (int index = 0; index < ThirdSection.zgm().zjt(); index++)
+        for (int index = 0; index < ThirdSection.GetTraces().GetCount(); index++)
         {
-            ThirdSection.zgm().zjr(index).SetTracking(ThirdSelectAll.Checked);
+            ThirdSection.GetTraces().GetAt(index).SetTracking(ThirdSelectAll.Checked);
         }
     }
 
     private void ThirdCollapseButton_Click(object sender, EventArgs e)
     {
         ToggleSectionCollapse(ThirdSectionHost, ThirdCollapseButton.Height + 5);
-        if (ThirdSection.xoa())
+        if (ThirdSection.IsExpanded())
         {
             ThirdCollapseButton.BackgroundImage = ButtonImages.Images[0];
             return;
@@ -452,26 +452,26 @@ public sealed partial class ComponentForm : Form
         lock (syncRoot)
         {
             Size pictureSize = ThirdSectionPicture.Size;
-            Rectangle bounds = ThirdSection.zty();
+            Rectangle bounds = ThirdSection.GetArea();
             if (!bounds.Size.Equals(pictureSize) && pictureSize.Width != 0 && pictureSize.Height != 0)
             {
-                ThirdSection.ztz(new Rectangle(ThirdSection.zty().X, ThirdSection.zty().Y, pictureSize.Width, pictureSize.Height));
+                ThirdSection.SetBounds(new Rectangle(ThirdSection.GetArea().X, ThirdSection.GetArea().Y, pictureSize.Width, pictureSize.Height));
             }
         }
     }
 
     private void FourthSelectAll_CheckedChanged(object sender, EventArgs e)
     {
-        for (int index = 0; index < FourthSection.zgm().zjt(); index++)
+        for (int index = 0; index < FourthSection.GetTraces().GetCount(); index++)
         {
-            FourthSection.zgm().zjr(index).SetTracking(FourthSelectAll.Checked);
+            FourthSection.GetTraces().GetAt(index).SetTracking(FourthSelectAll.Checked);
         }
     }
 
     private void FourthCollapseButton_Click(object sender, EventArgs e)
     {
         ToggleSectionCollapse(FourthSectionHost, FourthCollapseButton.Height + 5);
-        if (FourthSection.xoa())
+        if (FourthSection.IsExpanded())
         {
             FourthCollapseButton.BackgroundImage = ButtonImages.Images[0];
             return;
@@ -559,10 +559,10 @@ public sealed partial class ComponentForm : Form
             channelIndex += PageTree.Nodes.Count - 1;
         }
 
-        // The channel is set only when the fourth section's zgm() reports at least one entry.
-        if (FourthSection.zgm().zjt() > 0)
+        // The channel is set only when the fourth section's GetTraces() reports at least one entry.
+        if (FourthSection.GetTraces().GetCount() > 0)
         {
-            FourthSection.zgm().zjr(channelIndex).GetStyle().aatw(e.Node.Checked);
+            FourthSection.GetTraces().GetAt(channelIndex).GetStyle().SetVisible(e.Node.Checked);
         }
     }
 
@@ -598,46 +598,46 @@ public sealed partial class ComponentForm : Form
         lock (syncRoot)
         {
             Size pictureSize = FourthSectionPicture.Size;
-            Rectangle bounds = FourthSection.zty();
+            Rectangle bounds = FourthSection.GetArea();
             if (!bounds.Size.Equals(pictureSize) && pictureSize.Width != 0 && pictureSize.Height != 0)
             {
-                FourthSection.ztz(new Rectangle(FourthSection.zty().X, FourthSection.zty().Y, pictureSize.Width, pictureSize.Height));
+                FourthSection.SetBounds(new Rectangle(FourthSection.GetArea().X, FourthSection.GetArea().Y, pictureSize.Width, pictureSize.Height));
             }
         }
     }
 
     private void FirstSectionFlagA_CheckedChanged(object sender, EventArgs e)
     {
-        FirstSection.zvq().xwz(FirstSectionFlagA.Checked);
+        FirstSection.GetLegend().SetVisible(FirstSectionFlagA.Checked);
     }
 
     private void FirstSectionFlagB_CheckedChanged(object sender, EventArgs e)
     {
-        FirstSection.zvm().xvc(FirstSectionFlagB.Checked);
+        FirstSection.GetGrid().SetVisible(FirstSectionFlagB.Checked);
     }
 
     private void SecondSectionFlagB_CheckedChanged(object sender, EventArgs e)
     {
-        SecondSection.zvm().xvc(SecondSectionFlagB.Checked);
+        SecondSection.GetGrid().SetVisible(SecondSectionFlagB.Checked);
     }
 
     private void ThirdSectionFlagA_CheckedChanged(object sender, EventArgs e)
     {
-        ThirdSection.zvq().xwz(ThirdSectionFlagA.Checked);
+        ThirdSection.GetLegend().SetVisible(ThirdSectionFlagA.Checked);
     }
 
     private void ThirdSectionFlagB_CheckedChanged(object sender, EventArgs e)
     {
-        ThirdSection.zvm().xvc(ThirdSectionFlagB.Checked);
+        ThirdSection.GetGrid().SetVisible(ThirdSectionFlagB.Checked);
     }
 
     private void FourthSectionFlagA_CheckedChanged(object sender, EventArgs e)
     {
-        FourthSection.zvq().xwz(FourthSectionFlagA.Checked);
+        FourthSection.GetLegend().SetVisible(FourthSectionFlagA.Checked);
     }
 
     private void FourthSectionFlagB_CheckedChanged(object sender, EventArgs e)
     {
-        FourthSection.zvm().xvc(FourthSectionFlagB.Checked);
+        FourthSection.GetGrid().SetVisible(FourthSectionFlagB.Checked);
     }
 }

@@ -150,9 +150,9 @@ public sealed partial class ComponentForm : Form
     /// <summary>
     /// The lambda gauge's scale position: the probe voltage times 27, as for the OBD probes.
     /// </summary>
-    private float zdx(bool firstLambda)
+    private float GetLambdaScaleValue(bool firstLambda)
     {
-        return (float)(firstLambda ? ViewState.aapq() : ViewState.aapr()) * 27;
+        return (float)(firstLambda ? ViewState.GetLambda1Voltage() : ViewState.GetLambda2Voltage()) * 27;
     }
 
     /// <summary>

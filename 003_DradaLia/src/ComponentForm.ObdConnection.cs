@@ -12,12 +12,12 @@ public sealed partial class ComponentForm : Form
 {
 	#region Private/Internal methods
 	/// <summary>
-	/// Returns false only when xpr() fails before any dialog is shown. A cancelled ConnectDialog
+	/// Returns false only when OpenModule() fails before any dialog is shown. A cancelled ConnectDialog
 	/// still returns true, so callers cannot use the result to tell whether a connection was made.
 	/// </summary>
 	private bool ConnectDevice( ProtocolType protocol )
 	{
-		Statistics.xpd();
+		Statistics.Disconnect();
 		ResetUi();
 		if ( gridWorker.GetIsBusy() )
 		{
@@ -26,32 +26,33 @@ public sealed partial class ComponentForm : Form
 		// The pause matches the 200 ms sleep at the top of PollDevice's loop. That gives a running
 		// worker one cycle to see the cancel request before the connection is set up again.
 		Thread.Sleep( 200 );
-		if ( !Statistics.xpr() )
+		if ( !Statistics.OpenModule() )
 		{
 			return false;
 		}
 
-		footerStatus2.Text = string.Format( ResourceKeys.zkw( -1144417431 ), Statistics.xpg(), Statistics.xpe(), Statistics.xpf() );
+		footerStatus2.Text = string.Format( ResourceKeys.zkw( -1144417431 ), Statistics.GetModuleType(), Statistics.GetModuleVersion(), Statistics.GetModuleRevision() );
 		footerStatus2.Visible = true;
 		ConnectDialog form2 = new ConnectDialog( protocol );
 		{
 			form2.Owner = this;
-			form2.zhw = Statistics.xpt;
-			form2.zhv = Statistics.xps;
-			form2.zhy = Statistics.xpw;
-			form2.zia = Statistics.xqe;
-			form2.zhz = Statistics.xpl;
-			form2.zhx = Statistics.xpu;
+			form2.StartProtocol = Statistics.TryProtocol;
+			form2.Step = Statistics.Step;
+			form2.Protocol = Statistics.GetProtocol;
+			form2.ReadSupport = Statistics.ReadSupportedParameters;
+			form2.IsSupported = Statistics.IsParameterSupported;
+			form2.Abort = Statistics.ReleaseProtocol;
 		}
 		if ( form2.ShowDialog() == DialogResult.OK )
 		{
-			Statistics.xps();
-			// Categories for which xpl is false get their CheckBoxes and TextBoxes disabled, and
-			// the TextBoxes show the same text that RefreshReadings uses as notSupported.
-			// Supported categories for which xpm is true get a CheckBox ticked.
+			Statistics.Step();
+			// Categories for which IsParameterSupported is false get their CheckBoxes and TextBoxes
+			// disabled, and the TextBoxes show the same text that RefreshReadings uses as
+			// notSupported. Supported categories for which IsParameterSelected is true get a
+			// CheckBox ticked.
 			foreach ( KeyValuePair<ParameterId, List<Control>> item in controlsByGroup )
 			{
-				if ( !Statistics.xpl( item.Key ) )
+				if ( !Statistics.IsParameterSupported( item.Key ) )
 				{
 					for ( int i = 0; i < item.Value.Count; i++ )
 					{
@@ -67,7 +68,7 @@ public sealed partial class ComponentForm : Form
 					}
 				}
 				else //vemos si ha devuelto y habilitado algo
-					if ( Statistics.xpm( item.Key ) )
+					if ( Statistics.IsParameterSelected( item.Key ) )
 				{
 					// Only the first CheckBox found in the group is ticked, because the break
 					// stops the scan there. This relies on the group's CheckBox coming before any
@@ -83,7 +84,7 @@ public sealed partial class ComponentForm : Form
 				}
 			}
 			bool ok;
-			string vin = Statistics.xrg( out ok );
+			string vin = Statistics.ReadVin( out ok );
 			if ( ok )
 			{
 				infoBox4.Text = vin;
@@ -93,7 +94,7 @@ public sealed partial class ComponentForm : Form
 			// A failed read and an empty code list both end in a single placeholder row. Each real
 			// code becomes one row, with an empty first column and the code's text from the
 			// resource set in the second.
-			string [] alertCodes = Statistics.xrf( out ok );
+			string [] alertCodes = Statistics.ReadTroubleCodes( out ok );
 			if ( ok && alertCodes.Length > 0 )
 			{
 				ResourceManager errorStrings = new ResourceManager( ResourceKeys.zkw( -1144417502 ), Assembly.GetExecutingAssembly() ); //load the strings
@@ -109,10 +110,10 @@ public sealed partial class ComponentForm : Form
 			}
 			// UpdateProtocolMenu only sets Checked, so it relies on ResetUi having already
 			// unchecked the menu items.
-			UpdateProtocolMenu( form2.zio() );
+			UpdateProtocolMenu( form2.GetProtocol() );
 			modeGroup.Visible = true;
 			diagnosticsGroup.Visible = true;
-			noteLabel1.Text = form2.zio().ToString().Replace( ResourceKeys.zkw( -1144417529 ), ResourceKeys.zkw( -1144393563 ) );
+			noteLabel1.Text = form2.GetProtocol().ToString().Replace( ResourceKeys.zkw( -1144417529 ), ResourceKeys.zkw( -1144393563 ) );
 			enrichmentControl.ObdConnected = true;
 			// The poll worker is started only when it is not already running, so a second connect
 			// never starts a second loop.
@@ -123,15 +124,15 @@ public sealed partial class ComponentForm : Form
 		}
 		else
 		{
-			// On cancel, the enrichment control is told there is no OBD link before xpq and xpd
-			// run.
+			// On cancel, the enrichment control is told there is no OBD link before StopPolling and
+			// Disconnect run.
 			enrichmentControl.ObdConnected = false;
-			Statistics.xpq();
-			Statistics.xpd();
+			Statistics.StopPolling();
+			Statistics.Disconnect();
 		}
 		// This call runs on both the OK and the cancel path, so the protocol menu is made visible
 		// either way.
-		UpdateProtocolMenu( form2.zio() );
+		UpdateProtocolMenu( form2.GetProtocol() );
 		form2.Dispose();
 		return true;
 	}
@@ -228,12 +229,12 @@ public sealed partial class ComponentForm : Form
 		FirstValueTextBox.Text = ResourceKeys.zkw( -1144393973 );
 		SecondValueTextBox.Text = ResourceKeys.zkw( -1144393973 );
 		faultList.Items.Clear();
-		ControlHelper.aaia( groupOneLayout, false );
-		ControlHelper.aaia( groupTwoLayout, false );
-		ControlHelper.aaia( detailLayout, false );
-		ControlHelper.aaic( groupOneLayout, string.Empty );
-		ControlHelper.aaic( groupTwoLayout, string.Empty );
-		ControlHelper.aaic( detailLayout, string.Empty );
+		ControlHelper.SetCheckBoxes( groupOneLayout, false );
+		ControlHelper.SetCheckBoxes( groupTwoLayout, false );
+		ControlHelper.SetCheckBoxes( detailLayout, false );
+		ControlHelper.SetTextBoxes( groupOneLayout, string.Empty );
+		ControlHelper.SetTextBoxes( groupTwoLayout, string.Empty );
+		ControlHelper.SetTextBoxes( detailLayout, string.Empty );
 		ControlHelper.aaif< CheckBox >( groupOneLayout, ResourceKeys.zkw( -1144417521 ), true );
 		ControlHelper.aaif< CheckBox >( groupTwoLayout, ResourceKeys.zkw( -1144417521 ), true );
 		ControlHelper.aaif< CheckBox >( detailLayout, ResourceKeys.zkw( -1144417521 ), true );
@@ -249,9 +250,9 @@ public sealed partial class ComponentForm : Form
 			( ( ToolStripMenuItem )menuEntry3.DropDownItems [ citemLs ] ).Checked = false;
 			( ( ToolStripMenuItem )menuEntry3.DropDownItems [ citemLs ] ).Visible = false;
 		}
-		// The lambda gauge is only managed while xfs() is 0. RefreshLambdaVisibility and
+		// The lambda gauge is only managed while GetLambda1Type() is 0. RefreshLambdaVisibility and
 		// ShowGaugeValue both return early for any other value.
-		if ( DisplayOptionsState.xfs() == 0 )
+		if ( DisplayOptionsState.GetLambda1Type() == 0 )
 		{ //deshabilitamos el Control de landa
 			gaugePanel.Lambda1Visible = false;
 		}
@@ -259,15 +260,15 @@ public sealed partial class ComponentForm : Form
 	}
 
 	/// <summary>
-	/// Ticks the CheckBox of every category that xpi reports as active. Every category xpi returns
-	/// must be a key of controlsByGroup, or the indexer fails.
+	/// Ticks the CheckBox of every category that GetParameters reports as active. Every category
+	/// GetParameters returns must be a key of controlsByGroup, or the indexer fails.
 	/// </summary>
 	private void EnableAllChannels()
 	{
 
 		List<CheckBox> controls = new List<CheckBox>();
 		List<TextBox> textBoxes = new List<TextBox>();
-		List<ParameterId> enabledCategories = Statistics.xpi(); //miramos las categorias activas.
+		List<ParameterId> enabledCategories = Statistics.GetParameters(); //miramos las categorias activas.
 		for ( int categoryId = 0; categoryId < enabledCategories.Count; categoryId++ )
 		{
 			for ( int control = 0; control < controlsByGroup [ enabledCategories [ categoryId ] ].Count; control++ )
@@ -283,20 +284,20 @@ public sealed partial class ComponentForm : Form
 			}
 		}
 		// infoBox4 holds the VIN read in ConnectDevice. It is added so that it is passed to the
-		// aaid calls along with the category text boxes.
+		// SetTextBoxesExcept calls along with the category text boxes.
 		textBoxes.Add( infoBox4 );
 
-		ControlHelper.aaia( groupOneLayout, false );
-		ControlHelper.aaia( groupTwoLayout, false );
-		ControlHelper.aaia( detailLayout, false );
+		ControlHelper.SetCheckBoxes( groupOneLayout, false );
+		ControlHelper.SetCheckBoxes( groupTwoLayout, false );
+		ControlHelper.SetCheckBoxes( detailLayout, false );
 
 		foreach ( CheckBox item in controls )
 		{
 			item.Checked = true;
 		}
-		ControlHelper.aaid( groupOneLayout, ResourceKeys.zkw( -1144417482 ), textBoxes );
-		ControlHelper.aaid( groupTwoLayout, ResourceKeys.zkw( -1144417482 ), textBoxes );
-		ControlHelper.aaid( detailLayout, ResourceKeys.zkw( -1144417482 ), textBoxes );
+		ControlHelper.SetTextBoxesExcept( groupOneLayout, ResourceKeys.zkw( -1144417482 ), textBoxes );
+		ControlHelper.SetTextBoxesExcept( groupTwoLayout, ResourceKeys.zkw( -1144417482 ), textBoxes );
+		ControlHelper.SetTextBoxesExcept( detailLayout, ResourceKeys.zkw( -1144417482 ), textBoxes );
 	}
 
 	/// <summary>
@@ -306,7 +307,7 @@ public sealed partial class ComponentForm : Form
 	/// </summary>
 	private void RefreshLambdaVisibility( CheckBox enrichmentCategorySelected, bool b1true )
 	{
-		if ( DisplayOptionsState.xfs() != 0 )
+		if ( DisplayOptionsState.GetLambda1Type() != 0 )
 		{
 			return;
 		}
@@ -346,7 +347,7 @@ public sealed partial class ComponentForm : Form
 	/// </summary>
 	private void ShowGaugeValue( ParameterId pTipoParametrosFiltro, float pLambdaAscendente, List < ParameterId > pCategoriasMarcadas )
 	{
-		if ( DisplayOptionsState.xfs() != 0 || pCategoriasMarcadas == null )
+		if ( DisplayOptionsState.GetLambda1Type() != 0 || pCategoriasMarcadas == null )
 		{
 			return;
 		}
@@ -440,28 +441,28 @@ public sealed partial class ComponentForm : Form
 	}
 
 	/// <summary>
-	/// Runs on the UI thread through HandleProgress. When xpl is false the box gets the
-	/// notSupported text. When xpl is true but the read reports unsupported, the box keeps its
-	/// previous text.
+	/// Runs on the UI thread through HandleProgress. When IsParameterSupported is false the box
+	/// gets the notSupported text. When IsParameterSupported is true but the read reports
+	/// unsupported, the box keeps its previous text.
 	/// </summary>
 	private void RefreshReadings()
 	{
 		string notSupported = ResourceKeys.zkw( -1144417482 );
-		List<ParameterId> enabledCategories = Statistics.xpi();
+		List<ParameterId> enabledCategories = Statistics.GetParameters();
 		for ( int categoryId = 0; categoryId < enabledCategories.Count; categoryId++ )
 		{
 			bool pidIsSupported;
 			switch ( enabledCategories [ categoryId ] )
 			{
 				case ParameterId.Identification:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						string identification = Statistics.xqh( out pidIsSupported, true );
+						string identification = Statistics.GetFuelSystemStatus( out pidIsSupported, true );
 						if ( pidIsSupported )
 						{
 							infoBox5.Text = identification;
 						}
-						identification = Statistics.xqh( out pidIsSupported, false );
+						identification = Statistics.GetFuelSystemStatus( out pidIsSupported, false );
 						if ( pidIsSupported )
 						{
 							infoBox3.Text = identification;
@@ -474,9 +475,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.DecimalValue:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float decimalValue = Statistics.xqi( out pidIsSupported );
+						float decimalValue = Statistics.GetDecimalValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							decimalValueBox.Text = decimalValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -488,9 +489,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.InfoValue:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int infoValue = Statistics.xqj( out pidIsSupported );
+						int infoValue = Statistics.GetInfoValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox1.Text = infoValue.ToString();
@@ -502,15 +503,15 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.FirstValue:
-					// While xph() is true, the four value categories are skipped entirely and
+					// While IsAdapting() is true, the four value categories are skipped entirely and
 					// their boxes keep whatever they last showed.
-					if ( Statistics.xph() )
+					if ( Statistics.IsAdapting() )
 					{
 						break;
 					}
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float firstValue = Statistics.xqk( out pidIsSupported );
+						float firstValue = Statistics.GetFirstValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox16.Text = firstValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -525,13 +526,13 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.SecondValue:
-					if ( Statistics.xph() )
+					if ( Statistics.IsAdapting() )
 					{
 						break;
 					}
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float secondValue = Statistics.xql( out pidIsSupported );
+						float secondValue = Statistics.GetSecondValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox18.Text = secondValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -544,13 +545,13 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ThirdValue:
-					if ( Statistics.xph() )
+					if ( Statistics.IsAdapting() )
 					{
 						break;
 					}
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float thirdValue = Statistics.xqm( out pidIsSupported );
+						float thirdValue = Statistics.GetThirdValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox17.Text = thirdValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -562,13 +563,13 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.FourthValue:
-					if ( Statistics.xph() )
+					if ( Statistics.IsAdapting() )
 					{
 						break;
 					}
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float fourthValue = Statistics.xqn( out pidIsSupported );
+						float fourthValue = Statistics.GetFourthValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox15.Text = fourthValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -580,9 +581,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Count:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int count = Statistics.xqo( out pidIsSupported );
+						int count = Statistics.GetCountValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							countBox.Text = count.ToString();
@@ -594,9 +595,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Code:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int code = Statistics.xqp( out pidIsSupported );
+						int code = Statistics.GetCodeValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							codeBox.Text = code.ToString();
@@ -608,9 +609,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Counter:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int counter = Statistics.xqq( out pidIsSupported );
+						int counter = Statistics.GetCounterValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							counterBox.Text = counter.ToString();
@@ -622,9 +623,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Index:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int index = Statistics.xqr( out pidIsSupported );
+						int index = Statistics.GetIndexValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							indexBox.Text = index.ToString();
@@ -636,9 +637,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Ratio:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float ratio = Statistics.xqs( out pidIsSupported );
+						float ratio = Statistics.GetRatioValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox10.Text = ratio.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -650,9 +651,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Status:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int status = Statistics.xqt( out pidIsSupported );
+						int status = Statistics.GetStatusValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox11.Text = status.ToString();
@@ -664,9 +665,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Level:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float level = Statistics.xqu( out pidIsSupported );
+						float level = Statistics.GetLevelValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox12.Text = level.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -678,9 +679,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Gain:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float gain = Statistics.xqv( out pidIsSupported );
+						float gain = Statistics.GetGainValue( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							gainBox.Text = gain.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -692,9 +693,9 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.Description:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						string description = Statistics.xqw( out pidIsSupported );
+						string description = Statistics.GetSecondaryAirStatus( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox14.Text = description;
@@ -706,12 +707,12 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelOne:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
 						// Channel reads return their success flag directly instead of through an
 						// out parameter.
-						pidIsSupported = Statistics.xqx( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor1( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelOneFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -730,10 +731,10 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelThree:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
-						pidIsSupported = Statistics.xqy( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor3( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelThreeFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -748,10 +749,10 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelFive:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
-						pidIsSupported = Statistics.xqz( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor5( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelFiveFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -766,10 +767,10 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelSeven:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
-						pidIsSupported = Statistics.xra( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor7( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelSevenFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -784,10 +785,10 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelTwo:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
-						pidIsSupported = Statistics.xrb( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor2( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelTwoFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -802,10 +803,10 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelFour:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
-						pidIsSupported = Statistics.xrc( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor4( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelFourFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -820,10 +821,10 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelSix:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
-						pidIsSupported = Statistics.xrd( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor6( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelSixFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -838,10 +839,10 @@ public sealed partial class ComponentForm : Form
 					}
 					break;
 				case ParameterId.ChannelEight:
-					if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
-						pidIsSupported = Statistics.xre( out first, out second );
+						pidIsSupported = Statistics.ReadOxygenSensor8( out first, out second );
 						if ( pidIsSupported )
 						{
 							channelEightFirstBox.Text = string.Format( ResourceKeys.zkw( -1144397779 ), first );
@@ -857,12 +858,12 @@ public sealed partial class ComponentForm : Form
 					break;
 				case ParameterId.FaultCodes:
 					{
-						if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+						if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 						{
-							// The list is rebuilt only when the read succeeds, and xpx runs only
-							// after a rebuild or the not-supported path. A failed read leaves both
-							// the list and xpx untouched.
-							string [] dtcList = Statistics.xrf( out pidIsSupported );
+							// The list is rebuilt only when the read succeeds, and DisableParameter
+							// runs only after a rebuild or the not-supported path. A failed read
+							// leaves both the list and DisableParameter untouched.
+							string [] dtcList = Statistics.ReadTroubleCodes( out pidIsSupported );
 							if ( pidIsSupported )
 							{
 								faultList.Items.Clear();
@@ -879,30 +880,30 @@ public sealed partial class ComponentForm : Form
 										faultList.Items.Add( new ListViewItem( new string [] { string.Empty, errorStrings.GetString( dtcList [ errorIndex ] ) } ) );
 									}
 								}
-								Statistics.xpx( ParameterId.FaultCodes );
+								Statistics.DisableParameter( ParameterId.FaultCodes );
 							}
 						}
 						else
 						{
 							faultList.Items.Clear();
 							faultList.Items.Add( new ListViewItem( new string [] { string.Empty, resources.GetString( ResourceKeys.zkw( -1144418165 ) ) } ) );
-							Statistics.xpx( ParameterId.FaultCodes );
+							Statistics.DisableParameter( ParameterId.FaultCodes );
 						}
 					}
 					break;
 				case ParameterId.ReadyState:
 					{
-						if ( Statistics.xpl( enabledCategories [ categoryId ] ) )
+						if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 						{
-							// The buttons come back only once xqg() is true. This re-enables
+							// The buttons come back only once AreCodesCleared() is true. This re-enables
 							// clearFramesButton after StartEnrichment disabled it. Without support
 							// for the category, they are re-enabled at once.
-							if ( Statistics.xqg() )
+							if ( Statistics.AreCodesCleared() )
 							{
 								clearFramesButton.Enabled = true;
 								calibrateButton.Enabled = true;
 								resetButton.Enabled = true;
-								Statistics.xpx( ParameterId.ReadyState );
+								Statistics.DisableParameter( ParameterId.ReadyState );
 							}
 						}
 						else
@@ -910,7 +911,7 @@ public sealed partial class ComponentForm : Form
 							clearFramesButton.Enabled = true;
 							calibrateButton.Enabled = true;
 							resetButton.Enabled = true;
-							Statistics.xpx( ParameterId.ReadyState );
+							Statistics.DisableParameter( ParameterId.ReadyState );
 						}
 					}
 					break;
@@ -939,7 +940,7 @@ public sealed partial class ComponentForm : Form
 			}
 			else
 			{
-				est = Statistics.xps();
+				est = Statistics.Step();
 				// Any state other than Read ends the loop without setting e.Cancel, so the worker
 				// finishes as a normal completion, not as a cancellation.
 				if ( est != ConnectionState.Read )
@@ -948,7 +949,7 @@ public sealed partial class ComponentForm : Form
 				}
 				else
 				{ //read again
-					Statistics.xqc();
+					Statistics.ReadCycle();
 					gridWorker.ReportProgress( 0 );
 				}
 			}
@@ -962,18 +963,18 @@ public sealed partial class ComponentForm : Form
 
 	private void SetupChart()
 	{
-		Renderer.zlo();
+		Renderer.Reset();
 		BuildEnrichmentChart();
-		Renderer.zlh( BaseChart );
-		Renderer.zlj( ResourceKeys.zkw( -1144417641 ), MainPlot );
-		Renderer.zlf( enrichmentControl.StandardEnrichmentChartRectangle );
-		Renderer.zlp();
+		Renderer.SetModel( BaseChart );
+		Renderer.AddCurveToChart( ResourceKeys.zkw( -1144417641 ), MainPlot );
+		Renderer.SetArea( enrichmentControl.StandardEnrichmentChartRectangle );
+		Renderer.UpdateLayout();
 	}
 
 	private void ClearChart()
 	{
-		MainPlot.zgm().zjy();
-		Renderer.zll( ResourceKeys.zkw( -1144417641 ) );
+		MainPlot.GetSeries().Clear();
+		Renderer.RemoveCurveFromChart( ResourceKeys.zkw( -1144417641 ) );
 		UpdateChartImage();
 	}
 
@@ -1012,14 +1013,14 @@ public sealed partial class ComponentForm : Form
 		{
 			// Zero selected options stops here with an error, so the count passed to the run at
 			// the end is always at least 1.
-			int numSelectedOptions = Statistics.xpz();
+			int numSelectedOptions = Statistics.GetSelectedTrimBanks();
 			if ( 0 == numSelectedOptions ) // no option selected
 			{
 				MessageBox.Show( resources.GetString( ResourceKeys.zkw( -1144417654 ) ), resources.GetString( ResourceKeys.zkw( -1144393876 ) ),
 				   MessageBoxButtons.OK, MessageBoxIcon.Error );
 				return;
 			}
-			if ( !ViewState.aaol() )
+			if ( !ViewState.IsGasMode() )
 			{
 				MessageBox.Show( resources.GetString( ResourceKeys.zkw( -1144417687 ) ), resources.GetString( ResourceKeys.zkw( -1144393876 ) ),
 				 MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
@@ -1054,7 +1055,7 @@ public sealed partial class ComponentForm : Form
 				}
 			}
 			mainLayout2.ResumeLayout();
-			Processor.aaay( YValues.yao() );
+			Processor.StartModel( YValues.GetCurve() );
 			clearFramesButton.Enabled = false;
 			EnableAllChannels();
 			if ( guard )

@@ -18,12 +18,12 @@ public sealed class ConnectDialog : Form
 
     // Set by the owner: start a protocol, step the session, the protocol in use, read what the car
     // supports, whether it supports a category, give the protocol up.
-    public StartProtocolDelegate zhw;
-    public StepDelegate zhv;
-    public ProtocolDelegate zhy;
-    public ReadSupportDelegate zia;
-    public IsSupportedDelegate zhz;
-    public AbortDelegate zhx;
+    public StartProtocolDelegate StartProtocol;
+    public StepDelegate Step;
+    public ProtocolDelegate Protocol;
+    public ReadSupportDelegate ReadSupport;
+    public IsSupportedDelegate IsSupported;
+    public AbortDelegate Abort;
 
     private static readonly ProtocolType[] SearchOrder =
     {
@@ -62,7 +62,7 @@ public sealed class ConnectDialog : Form
     }
 
     /// <summary>The protocol the car answered on, None when it did not.</summary>
-    public ProtocolType zio()
+    public ProtocolType GetProtocol()
     {
         return found;
     }
@@ -75,16 +75,16 @@ public sealed class ConnectDialog : Form
             if (cancelled)
                 break;
             BeginInvoke(new MethodInvoker(() => statusLabel.Text = "Trying " + candidate.ToString().Replace('_', ' ') + "..."));
-            if (zhw(candidate) && zia() && CarAnswers() && zhv() == ConnectionState.Read)
+            if (StartProtocol(candidate) && ReadSupport() && CarAnswers() && Step() == ConnectionState.Read)
             {
-                found = zhy();
+                found = Protocol();
                 break;
             }
-            zhx();
+            Abort();
         }
         if (found != ProtocolType.None && cancelled)
         {
-            zhx();
+            Abort();
             found = ProtocolType.None;
         }
         searching = false;
@@ -96,7 +96,7 @@ public sealed class ConnectDialog : Form
     {
         foreach (ParameterId id in Enum.GetValues(typeof(ParameterId)))
         {
-            if (id < ParameterId.ReadyState && zhz(id))
+            if (id < ParameterId.ReadyState && IsSupported(id))
                 return true;
         }
         return false;

@@ -129,14 +129,10 @@ public sealed class ConnectionMode : DeviceBlock
     public void SetSelectionSix(bool value) { Set(S.SelectionSix, value); }
     public bool GetReducerMode() { return B(S.ReducerMode); }
     public void SetReducerMode(bool value) { Set(S.ReducerMode, value); }
-    public bool xaw() { return GetReducerMode(); }
-    public void xax(bool value) { SetReducerMode(value); }
     public ushort GetLambda1Type() { return U(S.Lambda1Type); }
     public void SetLambda1Type(ushort value) { Set(S.Lambda1Type, value); }
-    public ushort xfs() { return GetLambda1Type(); }
     public ushort GetLambda2Type() { return U(S.Lambda2Type); }
     public void SetLambda2Type(ushort value) { Set(S.Lambda2Type, value); }
-    public ushort xfu() { return GetLambda2Type(); }
     public short GetSpinValue() { return I(S.SpinValue); }
     public void SetSpinValue(short value) { Set(S.SpinValue, value); }
     public ushort GetUnsignedValue() { return U(S.UnsignedValue); }
@@ -162,9 +158,7 @@ public sealed class ConnectionMode : DeviceBlock
     public float GetPressure() { return F(S.Pressure); }
     public float GetIdleValue() { return F(S.IdleValue); }
     public void SetIdleValue(float value) { Set(S.IdleValue, value); }
-    public float xgy() { return GetIdleValue(); }
     public void SetIdleReference(float value) { Set(S.IdleReference, value); }
-    public void xhd(float value) { SetIdleReference(value); }
     public ushort GetRoundedValue() { return U(S.RoundedValue); }
     public void SetRoundedValue(ushort value) { Set(S.RoundedValue, value); }
     public bool GetCodeEnabled() { return B(S.CodeEnabled); }
@@ -185,73 +179,65 @@ public sealed class ConnectionMode : DeviceBlock
     public void SetFilterValue(ushort value) { Set(S.FilterValue, value); }
     public bool GetPressureSensorEnrichment() { return B(S.PressureSensorEnrichment); }
     public void SetPressureSensorEnrichment(bool value) { Set(S.PressureSensorEnrichment, value); }
-    public bool xcc() { return GetPressureSensorEnrichment(); }
-    public void xcd(bool value) { SetPressureSensorEnrichment(value); }
     public float GetRangeValue2() { return F(S.RangeValue2); }
-    public void xiv(float value) { Set(S.RangeValue2, value); }
+    public void SetRangeValue2(float value) { Set(S.RangeValue2, value); }
     public float GetRangeValue3() { return F(S.RangeValue3); }
-    public void xgv(float value) { Set(S.RangeValue3, value); }
+    public void SetRangeValue3(float value) { Set(S.RangeValue3, value); }
     public ushort GetRangeValue4() { return U(S.RangeValue4); }
     public void SetRangeValue4(ushort value) { Set(S.RangeValue4, value); }
-    public void xin(ushort value) { SetRangeValue4(value); }
 
     // Advanced settings
     public int GetChannelCount() { return U(S.ChannelCount); }
     public int GetInjectorCount() { return GetChannelCount(); }
-    public int xak() { return GetChannelCount(); }
     public int GetOutputCount() { return U(S.OutputCount); }
     public bool GetInjectorCorrectionEnabled(int injector) { return B(S.InjectorCorrectionEnabled + injector); }
-    public void xjf(int injector, bool value) { Set(S.InjectorCorrectionEnabled + injector, value); }
+    public void SetInjectorCorrectionEnabled(int injector, bool value) { Set(S.InjectorCorrectionEnabled + injector, value); }
     public float GetInjectorCorrection(int injector) { return F(S.InjectorCorrection + injector); }
-    public void xjh(int injector, float value) { Set(S.InjectorCorrection + injector, value); }
+    public void SetInjectorCorrection(int injector, float value) { Set(S.InjectorCorrection + injector, value); }
     public bool GetExtraFilteringActive() { return B(S.ExtraFilteringActive); }
-    public bool xbw() { return GetExtraFilteringActive(); }
-    public void xbx(bool value) { Set(S.ExtraFilteringActive, value); }
+    public void SetExtraFilteringActive(bool value) { Set(S.ExtraFilteringActive, value); }
     public float GetExtraFilteringTime() { return F(S.ExtraFilteringTime); }
-    public void xgh(float value) { Set(S.ExtraFilteringTime, value); }
+    public void SetExtraFilteringTime(float value) { Set(S.ExtraFilteringTime, value); }
     public bool GetMazdaFilterActive() { return B(S.MazdaFilterActive); }
-    public bool xcq() { return GetMazdaFilterActive(); }
-    public void xcr(bool value) { Set(S.MazdaFilterActive, value); }
+    public void SetMazdaFilterActive(bool value) { Set(S.MazdaFilterActive, value); }
     public float GetMazdaFilterMinTime() { return F(S.MazdaFilterMinTime); }
-    public void xgt(float value) { Set(S.MazdaFilterMinTime, value); }
+    public void SetMazdaFilterMinTime(float value) { Set(S.MazdaFilterMinTime, value); }
     public ushort GetMazdaFilterMinRpm() { return U(S.MazdaFilterMinRpm); }
-    public void xgr(ushort value) { Set(S.MazdaFilterMinRpm, value); }
+    public void SetMazdaFilterMinRpm(ushort value) { Set(S.MazdaFilterMinRpm, value); }
     public float GetMazdaFilterIntensity() { return F(S.MazdaFilterIntensity); }
-    public void xgp(float value) { Set(S.MazdaFilterIntensity, value); }
+    public void SetMazdaFilterIntensity(float value) { Set(S.MazdaFilterIntensity, value); }
     public bool GetLubricationActive() { return B(S.LubricationActive); }
-    public bool xdc() { return GetLubricationActive(); }
-    public void xdd(bool value) { Set(S.LubricationActive, value); }
+    public void SetLubricationActive(bool value) { Set(S.LubricationActive, value); }
     public ushort GetLubricationWorkTime() { return U(S.LubricationWorkTime); }
-    public void xgl(ushort value) { Set(S.LubricationWorkTime, value); }
+    public void SetLubricationWorkTime(ushort value) { Set(S.LubricationWorkTime, value); }
     public ushort GetLubricationRepeatTime() { return U(S.LubricationRepeatTime); }
-    public void xgn(ushort value) { Set(S.LubricationRepeatTime, value); }
+    public void SetLubricationRepeatTime(ushort value) { Set(S.LubricationRepeatTime, value); }
     public bool GetCutoffPressureActive() { return B(S.CutoffPressureActive); }
-    public void xcl(bool value) { Set(S.CutoffPressureActive, value); }
+    public void SetCutoffPressureActive(bool value) { Set(S.CutoffPressureActive, value); }
     public float GetCutoffMaxPressure() { return F(S.CutoffMaxPressure); }
-    public void xfj(float value) { Set(S.CutoffMaxPressure, value); }
+    public void SetCutoffMaxPressure(float value) { Set(S.CutoffMaxPressure, value); }
     public ushort GetRevolutionFilter() { return U(S.RevolutionFilter); }
-    public void xij(ushort value) { Set(S.RevolutionFilter, value); }
+    public void SetRevolutionFilter(ushort value) { Set(S.RevolutionFilter, value); }
     public bool GetPetrolInjectionControl() { return B(S.PetrolInjectionControl); }
-    public bool xba() { return GetPetrolInjectionControl(); }
-    public void xbb(bool value) { Set(S.PetrolInjectionControl, value); }
+    public void SetPetrolInjectionControl(bool value) { Set(S.PetrolInjectionControl, value); }
     public bool GetAutoMode() { return B(S.AutoMode); }
-    public void xbp(bool value) { Set(S.AutoMode, value); }
+    public void SetAutoMode(bool value) { Set(S.AutoMode, value); }
     public ushort GetFilterGain() { return U(S.FilterGain); }
-    public void xez(ushort value) { Set(S.FilterGain, value); }
+    public void SetFilterGain(ushort value) { Set(S.FilterGain, value); }
     public ushort GetFooterValue1() { return U(S.FooterValue1); }
-    public void xhr(ushort value) { Set(S.FooterValue1, value); }
+    public void SetFooterValue1(ushort value) { Set(S.FooterValue1, value); }
     public short GetCutoffValue() { return I(S.CutoffValue); }
-    public void xfb(short value) { Set(S.CutoffValue, value); }
+    public void SetCutoffValue(short value) { Set(S.CutoffValue, value); }
     public float GetFooterValue4() { return F(S.FooterValue4); }
-    public void xiz(float value) { Set(S.FooterValue4, value); }
+    public void SetFooterValue4(float value) { Set(S.FooterValue4, value); }
     public float GetFooterValue5() { return F(S.FooterValue5); }
-    public void xix(float value) { Set(S.FooterValue5, value); }
+    public void SetFooterValue5(float value) { Set(S.FooterValue5, value); }
     public ushort GetLubricationTime() { return U(S.LubricationTime); }
-    public void xil(ushort value) { Set(S.LubricationTime, value); }
-    public bool xce() { return B(S.GasTemperatureCorrection); }
-    public void xcf(bool value) { Set(S.GasTemperatureCorrection, value); }
-    public bool xcg() { return B(S.ReducerTemperatureCorrection); }
-    public void xch(bool value) { Set(S.ReducerTemperatureCorrection, value); }
+    public void SetLubricationTime(ushort value) { Set(S.LubricationTime, value); }
+    public bool GetGasTemperatureCorrection() { return B(S.GasTemperatureCorrection); }
+    public void SetGasTemperatureCorrection(bool value) { Set(S.GasTemperatureCorrection, value); }
+    public bool GetReducerTemperatureCorrection() { return B(S.ReducerTemperatureCorrection); }
+    public void SetReducerTemperatureCorrection(bool value) { Set(S.ReducerTemperatureCorrection, value); }
 
     // Enrichment
     public int GetEnrichmentMode() { return U(S.EnrichmentMode); }
@@ -268,13 +254,12 @@ public sealed class ConnectionMode : DeviceBlock
     public void Reset() { Command(ControllerCommand.ResetAdaptation); }
 
     // Gas level sensor and rpm source (for EmulatorControl)
-    public byte xde() { return (byte)U(S.LevelSensorType); }
-    public ushort xhe() { return U(S.LevelThreshold1); }
-    public ushort xhg() { return U(S.LevelThreshold2); }
-    public ushort xhi() { return U(S.LevelThreshold3); }
-    public ushort xhk() { return U(S.LevelThreshold4); }
+    public byte GetLevelSensorType() { return (byte)U(S.LevelSensorType); }
+    public ushort GetLevelThreshold1() { return U(S.LevelThreshold1); }
+    public ushort GetLevelThreshold2() { return U(S.LevelThreshold2); }
+    public ushort GetLevelThreshold3() { return U(S.LevelThreshold3); }
+    public ushort GetLevelThreshold4() { return U(S.LevelThreshold4); }
     public byte GetRpmSource() { return (byte)U(S.RpmSource); }
-    public byte xfq() { return GetRpmSource(); }
 
     private ushort[] Table(S slot)
     {
@@ -342,7 +327,6 @@ public sealed class ConnectionMode : DeviceBlock
     public void SwitchToAuto() { Command(ControllerCommand.SwitchToAuto); }
 
     /// <summary>With no fuel state reported, the controller is sent to petrol, its safe state.</summary>
-    public void xaa() { SwitchToPetrol(); }
 
     /// <summary>Has the controller stop the engine side for the component tests.</summary>
     public void PrepareDiagnostics() { Command(ControllerCommand.PrepareDiagnostics); }

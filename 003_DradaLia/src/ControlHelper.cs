@@ -10,7 +10,7 @@ internal static class ControlHelper
     /// <summary>
     /// Sets Checked on every CheckBox among the children.
     /// </summary>
-    public static void aaia(Control parent, bool value)
+    public static void SetCheckBoxes(Control parent, bool value)
     {
         foreach (Control control in parent.Controls)
         {
@@ -23,7 +23,7 @@ internal static class ControlHelper
     /// <summary>
     /// Sets the text of every TextBox among the children.
     /// </summary>
-    public static void aaic(Control parent, string text)
+    public static void SetTextBoxes(Control parent, string text)
     {
         foreach (Control control in parent.Controls)
         {
@@ -51,7 +51,7 @@ internal static class ControlHelper
     /// <summary>
     /// Puts the text into every TextBox among the children that is not in the list.
     /// </summary>
-    public static void aaid(Control parent, string text, List<TextBox> except)
+    public static void SetTextBoxesExcept(Control parent, string text, List<TextBox> except)
     {
         foreach (Control control in parent.Controls)
         {

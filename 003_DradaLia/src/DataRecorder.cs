@@ -10,7 +10,7 @@ public sealed class DataRecorder
     private double[] model;
 
     /// <summary>Starts the model from the given curve.</summary>
-    public void aaay(double[] curve)
+    public void StartModel(double[] curve)
     {
         lock (sync)
             model = (double[])curve.Clone();
@@ -29,7 +29,7 @@ public sealed class DataRecorder
         }
     }
 
-    /// <summary>A copy of the model; valid is false (and the result empty) before aaay.</summary>
+    /// <summary>A copy of the model; valid is false (and the result empty) before StartModel.</summary>
     public double[] GetModelValues(out bool valid)
     {
         lock (sync)

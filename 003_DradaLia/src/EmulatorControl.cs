@@ -2,8 +2,8 @@ using System;
 using CControls.Enums;
 
 /// <summary>
-/// The controller's live values (command 0x20), refreshed by aank: status flags, fuel state, rpm,
-/// pressures, temperatures, voltages, and per channel the petrol and gas injection times, the
+/// The controller's live values (command 0x20), refreshed by ReadLive: status flags, fuel state,
+/// rpm, pressures, temperatures, voltages, and per channel the petrol and gas injection times, the
 /// injector's adaptation state and the output state.
 /// </summary>
 public sealed class EmulatorControl
@@ -20,8 +20,8 @@ public sealed class EmulatorControl
         link = layout;
     }
 
-    /// <summary>Reads the live values. A lost link shows in LayoutManager.zqy, not here.</summary>
-    public void aank()
+    /// <summary>Reads the live values. A lost link shows in LayoutManager.IsLinkLost, not here.</summary>
+    public void ReadLive()
     {
         byte[] answer = link.TryRequest(LiveCommand, new byte[0]);
         if (answer != null && answer.Length == Size)
@@ -32,30 +32,28 @@ public sealed class EmulatorControl
     private float Float(int offset) { return BitConverter.ToSingle(live, offset); }
 
     /// <summary>Fuel pump running.</summary>
-    public bool aaoe() { return Flag(0); }
-    public bool aaof() { return Flag(1); }
-    public bool aaog() { return Flag(2); }
-    public bool aaoh() { return Flag(3); }
-    public bool aaoi() { return Flag(4); }
-    public bool aaom() { return Flag(5); }
+    public bool IsFuelPumpOn() { return Flag(0); }
+    public bool HasError() { return Flag(1); }
+    public bool IsOverheated() { return Flag(2); }
+    public bool GetFlag6() { return Flag(3); }
+    public bool IsIdle() { return Flag(4); }
+    public bool GetFlag9() { return Flag(5); }
     public bool IsIgnitionOff() { return Flag(6); }
     public bool GetIsEnrichmentSysOn() { return Flag(7); }
     public bool IsSecondarySelected() { return GetIsEnrichmentSysOn(); }
 
     /// <summary>No fuel.</summary>
-    public bool aaok() { return live[1] == 0; }
+    public bool IsNoFuelMode() { return live[1] == 0; }
     public bool IsPetrolMode() { return live[1] == 1; }
-    public bool aaoj() { return IsPetrolMode(); }
-    public bool aaol() { return live[1] == 2; }
+    public bool IsGasMode() { return live[1] == 2; }
 
     /// <summary>Rpm from source 0 (rpm signal) or 1 (petrol injector signal).</summary>
     public int GetRpm(byte source) { return BitConverter.ToUInt16(live, 4 + (source == 0 ? 0 : 2)); }
-    public float aapu(byte source) { return GetRpm(source); }
 
     public ushort GetCurrentValue() { return (ushort)GetRpm(0); }
 
     /// <summary>Gas level from the raw sensor value and four thresholds; a non-zero type is a falling sensor.</summary>
-    public GasFuelLevel aapv(byte type, ushort threshold1, ushort threshold2, ushort threshold3, ushort threshold4)
+    public GasFuelLevel GetGasLevel(byte type, ushort threshold1, ushort threshold2, ushort threshold3, ushort threshold4)
     {
         ushort level = BitConverter.ToUInt16(live, 8);
         int passed = 0;
@@ -69,15 +67,12 @@ public sealed class EmulatorControl
     public float GetFpValue1() { return Float(12); }
     public float GetFpValue2() { return Float(16); }
     public float GetFpValue3() { return Float(20); }
-    public float aapp() { return GetFpValue1(); }
-    public float aapo() { return GetFpValue2(); }
-    public float aapn() { return GetFpValue3(); }
 
-    public float aapl() { return Float(24); }
-    public float aapm() { return Float(28); }
-    public float aapt() { return Float(32); }
-    public float aapq() { return Float(36); }
-    public float aapr() { return Float(40); }
+    public float GetReducerTemperature() { return Float(24); }
+    public float GetGasTemperature() { return Float(28); }
+    public float GetIgnitionVoltage() { return Float(32); }
+    public float GetLambda1Voltage() { return Float(36); }
+    public float GetLambda2Voltage() { return Float(40); }
     public float GetLiquidTemperature() { return Float(44); }
     public float GetExternalTemperature() { return Float(48); }
 
@@ -87,9 +82,8 @@ public sealed class EmulatorControl
         return Float(Channels + channel * ChannelSize + (injection ? 4 : 0));
     }
 
-    public float aapw(int channel, bool gas) { return GetChannelValue(channel, gas); }
 
-    public EmulatorState aapx(int channel)
+    public EmulatorState GetChannelState(int channel)
     {
         return EmulatorState.Idle + live[Channels + channel * ChannelSize + 8];
     }

@@ -25,7 +25,6 @@ public sealed class ErrorMonitor : DeviceBlock
 
     public void Refresh() { ReadErrors(); }
 
-    public void zkj() { ReadErrors(); }
 
     /// <summary>Drops the lists read last, so a refresh that fails shows no stale errors.</summary>
     public void PrepareRefresh()

@@ -39,7 +39,7 @@ public sealed class InjectorMap : DeviceBlock
     }
 
     /// <summary>The curve as the start of a model (for DataRecorder).</summary>
-    public double[] yao()
+    public double[] GetCurve()
     {
         double[] values = new double[Count];
         for (int i = 0; i < Count; i++)

@@ -13,24 +13,24 @@ public sealed class InputPanel : DeviceBlock
     }
 
     /// <summary>Enrichment value i.</summary>
-    public byte xsy(int index)
+    public byte GetEnrichmentValue(int index)
     {
         return data[index];
     }
 
-    public void xsz(int index, byte value)
+    public void SetEnrichmentValue(int index, byte value)
     {
         data[index] = value;
         Write();
     }
 
     /// <summary>Shift value i.</summary>
-    public float xsw(int index)
+    public float GetShiftValue(int index)
     {
         return GetFloat(Count + index * 4);
     }
 
-    public void xsx(int index, float value)
+    public void SetShiftValue(int index, float value)
     {
         Put(Count + index * 4, value);
         Write();

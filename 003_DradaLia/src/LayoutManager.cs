@@ -105,13 +105,13 @@ public sealed class LayoutManager : IDisposable
     }
 
     /// <summary>True once a request has lost the link.</summary>
-    public bool zqy()
+    public bool IsLinkLost()
     {
         return failed;
     }
 
     /// <summary>True while a port is open.</summary>
-    public bool zqu()
+    public bool IsOpen()
     {
         return stream != null;
     }
@@ -161,8 +161,8 @@ public sealed class LayoutManager : IDisposable
 
     /// <summary>
     /// Sends one request and returns the answer's payload. A request the link cannot carry out
-    /// reaches no controller, ends nothing and returns null: zqy and zqu tell that the link failed
-    /// or is closed.
+    /// reaches no controller, ends nothing and returns null: IsLinkLost and IsOpen tell that the
+    /// link failed or is closed.
     /// </summary>
     public byte[] TryRequest(byte command, byte[] payload)
     {
@@ -182,8 +182,8 @@ public sealed class LayoutManager : IDisposable
     }
 
     /// <summary>
-    /// Returns the block's bytes. When the link cannot read them (a lost link shows in zqy and
-    /// zqu) or they have another length, returns held, what the caller last held.
+    /// Returns the block's bytes. When the link cannot read them (a lost link shows in IsLinkLost
+    /// and IsOpen) or they have another length, returns held, what the caller last held.
     /// </summary>
     public byte[] ReadBlock(byte block, byte[] held)
     {

@@ -73,5 +73,4 @@ public class PointStyle {
 		this.visible = value;
 	}
 
-	public void aatw(bool value) { SetVisible(value); }
 }

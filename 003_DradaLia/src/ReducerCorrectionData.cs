@@ -12,12 +12,12 @@ public sealed class ReducerCorrectionData : DeviceBlock
         Read();
     }
 
-    public int zse(int index)
+    public int GetCorrection(int index)
     {
         return GetShort(index * 2);
     }
 
-    public void zsf(int index, int value)
+    public void SetCorrection(int index, int value)
     {
         Put(index * 2, (short)value);
         Write();

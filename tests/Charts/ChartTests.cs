@@ -118,7 +118,7 @@ namespace Tests.Charts
             Assert.Equal("horizontal", area.GetSeries().GetAt(0).GetLabel());
             Assert.Null(area.GetSeries().Find("missing"));
             area.GetSeries().Clear();
-            Assert.Equal(0, area.GetSeries().zjt());
+            Assert.Equal(0, area.GetSeries().GetCount());
         }
 
         [Fact]

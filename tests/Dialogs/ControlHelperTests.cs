@@ -20,9 +20,9 @@ namespace Tests.Dialogs
                 panel.Controls.Add(other);
                 panel.Controls.Add(check);
 
-                ControlHelper.aaic(panel, "a");
-                ControlHelper.aaid(panel, "n/a", new List<TextBox> { kept });
-                ControlHelper.aaia(panel, false);
+                ControlHelper.SetTextBoxes(panel, "a");
+                ControlHelper.SetTextBoxesExcept(panel, "n/a", new List<TextBox> { kept });
+                ControlHelper.SetCheckBoxes(panel, false);
                 ControlHelper.aaif<CheckBox>(panel, "Enabled", true);
                 // A property name the type lacks (an undecoded key) sets nothing.
                 ControlHelper.aaif<TextBox>(panel, "-1144417521", false);

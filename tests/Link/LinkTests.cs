@@ -46,8 +46,8 @@ namespace Tests.Link
                 Assert.Equal(curve, standIn.Layout.ReadBlock(DeviceBlock.CurveBlock));
                 // A refused request (no such block) is an error, but the link stays up.
                 Assert.Throws<IOException>(() => standIn.Layout.ReadBlock(0x7F));
-                Assert.False(standIn.Layout.zqy());
-                Assert.True(standIn.Layout.zqu());
+                Assert.False(standIn.Layout.IsLinkLost());
+                Assert.True(standIn.Layout.IsOpen());
             }
         }
 
@@ -91,7 +91,7 @@ namespace Tests.Link
                 Assert.Equal(standIn.PortName, standIn.Layout.GetConnection().GetPortName());
                 Assert.Equal("2.7", mode.GetFirmwareVersion());
                 Assert.Equal(0x01020304u, mode.GetSerialNumber());
-                Assert.True(standIn.Layout.zqu());
+                Assert.True(standIn.Layout.IsOpen());
             }
         }
 
@@ -111,7 +111,7 @@ namespace Tests.Link
                 Stopwatch watch = Stopwatch.StartNew();
                 Assert.Equal(DialogResult.Cancel, Detect(layout, mode, false));
                 Assert.InRange(watch.ElapsedMilliseconds, 500, 3000);
-                Assert.False(layout.zqu());
+                Assert.False(layout.IsOpen());
                 Assert.Equal(port, layout.GetConnection().GetPortName());
             }
             silent.Stop();
@@ -143,7 +143,7 @@ namespace Tests.Link
                 statistics.GetRunTimes(out firstAfter, out secondAfter);
                 Assert.Equal(first, firstAfter);
                 Assert.Equal(second, secondAfter);
-                Assert.True(layout.zqy());
+                Assert.True(layout.IsLinkLost());
 
                 ConnectionMode mode = new ConnectionMode();
                 mode.Attach(layout);

@@ -18,7 +18,7 @@ namespace Tests.Link
                 Assert.True(mode.IsConfigurationValid());
                 Assert.Equal(4, mode.GetChannelCount());
                 mode.SetGasMode(true);
-                mode.xjh(2, 1.5f);
+                mode.SetInjectorCorrection(2, 1.5f);
                 mode.SetFilterTable(new ushort[] { 1, 2, 3, 4, 5, 6 });
                 mode.SetCalibrationParameters(new float[] { 8, 7, 6, 5, 4, 3, 2, 1 });
 
@@ -91,20 +91,20 @@ namespace Tests.Link
             {
                 InputPanel input = Attached<InputPanel>(standIn);
                 input.ReadValues();
-                input.xsz(6, 42);
-                input.xsx(6, 2.5f);
+                input.SetEnrichmentValue(6, 42);
+                input.SetShiftValue(6, 2.5f);
                 ReducerCorrectionData reducer = Attached<ReducerCorrectionData>(standIn);
                 reducer.ReadValues();
-                reducer.zsf(7, -9);
+                reducer.SetCorrection(7, -9);
 
                 InputPanel otherInput = Attached<InputPanel>(standIn);
                 otherInput.ReadValues();
-                Assert.Equal(42, otherInput.xsy(6));
-                Assert.Equal(2.5f, otherInput.xsw(6));
+                Assert.Equal(42, otherInput.GetEnrichmentValue(6));
+                Assert.Equal(2.5f, otherInput.GetShiftValue(6));
                 ReducerCorrectionData otherReducer = Attached<ReducerCorrectionData>(standIn);
                 otherReducer.ReadValues();
-                Assert.Equal(-9, otherReducer.zse(7));
-                Assert.Equal(3, otherReducer.zse(1));
+                Assert.Equal(-9, otherReducer.GetCorrection(7));
+                Assert.Equal(3, otherReducer.GetCorrection(1));
             }
         }
 
@@ -163,25 +163,25 @@ namespace Tests.Link
             {
                 ConnectionMode mode = Attached<ConnectionMode>(standIn);
                 EmulatorControl live = Attached<EmulatorControl>(standIn);
-                live.aank();
+                live.ReadLive();
                 Assert.InRange(live.GetRpm(0), 800, 3200);
                 Assert.True(live.GetChannelValue(0, false) > 0f);
                 Assert.Equal(0f, live.GetChannelValue(5, false));
-                Assert.Equal(EmulatorState.Adapted, live.aapx(0));
+                Assert.Equal(EmulatorState.Adapted, live.GetChannelState(0));
                 Assert.True(live.IsPetrolMode());
 
                 mode.SetOutputState(live.GetOutputMode(), live.GetOutputValues(), 1, EmulatorState.Emulated);
                 mode.SwitchToGas();
-                live.aank();
+                live.ReadLive();
                 Assert.Equal(EmulatorState.Emulated, live.GetOutputState(1));
                 Assert.Equal(EmulatorState.Off, live.GetOutputState(0));
-                Assert.True(live.aaol());
+                Assert.True(live.IsGasMode());
                 Assert.Equal(1.25f, live.GetLevelY(), 3);
 
                 // Clearing the learned adaptation sets the injectors learning again.
                 mode.Reset();
-                live.aank();
-                Assert.Equal(EmulatorState.Idle, live.aapx(0));
+                live.ReadLive();
+                Assert.Equal(EmulatorState.Idle, live.GetChannelState(0));
             }
         }
 
@@ -196,7 +196,7 @@ namespace Tests.Link
                 Assert.Throws<NullReferenceException>(() => mode.RunLedTest());
 
                 mode.PrepareDiagnostics();
-                live.aank();
+                live.ReadLive();
                 Assert.True(live.IsIgnitionOff());
                 Assert.Equal(0, live.GetRpm(0));
                 Assert.Equal(13, mode.RunLedTest());
@@ -204,7 +204,7 @@ namespace Tests.Link
                 mode.RunGasInjectorTest(3);
 
                 mode.SwitchToAuto();
-                live.aank();
+                live.ReadLive();
                 Assert.False(live.IsIgnitionOff());
             }
         }
@@ -215,11 +215,11 @@ namespace Tests.Link
             using (StandIn standIn = new StandIn())
             {
                 EmulatorControl live = Attached<EmulatorControl>(standIn);
-                live.aank();
+                live.ReadLive();
                 // The stand-in's level starts near 450.
-                Assert.Equal(global::CControls.Enums.GasFuelLevel.Level4, live.aapv(0, 100, 200, 300, 400));
-                Assert.Equal(global::CControls.Enums.GasFuelLevel.Level2, live.aapv(0, 100, 200, 500, 600));
-                Assert.Equal(global::CControls.Enums.GasFuelLevel.Reserve, live.aapv(1, 100, 200, 300, 400));
+                Assert.Equal(global::CControls.Enums.GasFuelLevel.Level4, live.GetGasLevel(0, 100, 200, 300, 400));
+                Assert.Equal(global::CControls.Enums.GasFuelLevel.Level2, live.GetGasLevel(0, 100, 200, 500, 600));
+                Assert.Equal(global::CControls.Enums.GasFuelLevel.Reserve, live.GetGasLevel(1, 100, 200, 300, 400));
             }
         }
 
@@ -256,7 +256,7 @@ namespace Tests.Link
             bool valid;
             recorder.GetModelValues(out valid);
             Assert.False(valid);
-            recorder.aaay(new double[] { 0, 10, 20 });
+            recorder.StartModel(new double[] { 0, 10, 20 });
             recorder.UpdateSystemState(1, 4, 2, -25, 25);
             recorder.UpdateSystemState(2, 10, 10, -25, 25);
             double[] model = recorder.GetModelValues(out valid);

@@ -176,7 +176,7 @@ namespace Tests.MainWindow
                             Assert.Equal(0, flag.SelectedIndex);
                             flag.SelectedIndex = 1;
                             Call(form, "OnFlagSelectionChanged", null, EventArgs.Empty);
-                            live.aank();
+                            live.ReadLive();
                             Assert.False(live.IsPetrolMode());
                             PressSpace(form);
                             form.Close();
@@ -188,7 +188,7 @@ namespace Tests.MainWindow
                     ObbeRen.Properties.Settings.Default.PortName = saved;
                 }
                 Assert.True(Configuration(standIn).GetFlag());
-                live.aank();
+                live.ReadLive();
                 Assert.True(live.IsPetrolMode());
             }
         }
@@ -217,7 +217,7 @@ namespace Tests.MainWindow
                         AutoadaptationSession session = Field<AutoadaptationSession>(form, "Statistics");
                         bool read = false;
                         int rpm = 0;
-                        Pump(3000, () => (rpm = session.xqq(out read)) > 0 && read);
+                        Pump(3000, () => (rpm = session.GetCounterValue(out read)) > 0 && read);
                         Assert.True(read && rpm > 0, "no engine speed read");
                         form.Close();
                     }
@@ -247,7 +247,7 @@ namespace Tests.MainWindow
                 Pump(1000);
                 answer.Stop();
                 Assert.True(session.IsActive(), "the car is not connected");
-                Assert.Equal(ProtocolType.CAN_500_11, session.xpw());
+                Assert.Equal(ProtocolType.CAN_500_11, session.GetProtocol());
                 Assert.Equal("VF1SMPLCAR0000001", Field<TextBox>(form, "infoBox4").Text);
                 form.Close();
             }
@@ -433,7 +433,7 @@ namespace Tests.MainWindow
                     float[] ends = new float[others.Length];
                     Field<BackgroundTask>(form, "calcWorker").RunWorkerAsync();
                     // Sampling has begun once the third chart's traces hold points.
-                    Pump(5000, () => others[0].zgm().zjt() > 0 && others[0].zgm().zjr(0).GetCount() > 1);
+                    Pump(5000, () => others[0].GetTraces().GetCount() > 0 && others[0].GetTraces().GetAt(0).GetCount() > 1);
                     for (int i = 0; i < others.Length; i++)
                     {
                         lock (others[i])
@@ -489,7 +489,7 @@ namespace Tests.MainWindow
                     Field<ToolStripMenuItem>(form, "menuEntry5").PerformClick();
                     AxisScale third = Field<AxisScale>(form, "ThirdSection");
                     Field<BackgroundTask>(form, "calcWorker").RunWorkerAsync();
-                    Pump(3000, () => third.zgm().zjt() > 0 && third.zgm().zjr(0).GetCount() > 1);
+                    Pump(3000, () => third.GetTraces().GetCount() > 0 && third.GetTraces().GetAt(0).GetCount() > 1);
                     Assert.True(Field<BackgroundTask>(form, "calcWorker").GetIsBusy(), "the chart worker stopped");
                     Field<BackgroundTask>(form, "calcWorker").RequestCancel();
                     Pump(300);

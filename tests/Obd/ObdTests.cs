@@ -27,15 +27,15 @@ namespace Tests.Obd
         // As the main window's ConnectDevice does it.
         private ConnectDialog Connect(ProtocolType protocol, out DialogResult result)
         {
-            session.xpd();
-            Assert.True(session.xpr());
+            session.Disconnect();
+            Assert.True(session.OpenModule());
             ConnectDialog dialog = new ConnectDialog(protocol);
-            dialog.zhw = session.xpt;
-            dialog.zhv = session.xps;
-            dialog.zhy = session.xpw;
-            dialog.zia = session.xqe;
-            dialog.zhz = session.xpl;
-            dialog.zhx = session.xpu;
+            dialog.StartProtocol = session.TryProtocol;
+            dialog.Step = session.Step;
+            dialog.Protocol = session.GetProtocol;
+            dialog.ReadSupport = session.ReadSupportedParameters;
+            dialog.IsSupported = session.IsParameterSupported;
+            dialog.Abort = session.ReleaseProtocol;
             result = dialog.ShowDialog();
             return dialog;
         }
@@ -47,31 +47,31 @@ namespace Tests.Obd
             using (ConnectDialog dialog = Connect(ProtocolType.None, out result))
             {
                 Assert.Equal(DialogResult.OK, result);
-                Assert.Equal(ProtocolType.CAN_500_11, dialog.zio());
-                Assert.Equal(ConnectionState.Connected, session.aavv());
+                Assert.Equal(ProtocolType.CAN_500_11, dialog.GetProtocol());
+                Assert.Equal(ConnectionState.Connected, session.GetState());
             }
             using (ConnectDialog dialog = Connect(ProtocolType.KWP_2000_FAST, out result))
             {
                 Assert.NotEqual(DialogResult.OK, result);
-                Assert.Equal(ProtocolType.None, dialog.zio());
-                Assert.False(session.xpl(ParameterId.Counter));
+                Assert.Equal(ProtocolType.None, dialog.GetProtocol());
+                Assert.False(session.IsParameterSupported(ParameterId.Counter));
             }
         }
 
         [Fact]
         public void ReadsTheVinAndTheStoredCodesWithTheirTexts()
         {
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
             bool ok;
-            Assert.Equal("VF1SMPLCAR0000001", session.xrg(out ok));
+            Assert.Equal("VF1SMPLCAR0000001", session.ReadVin(out ok));
             Assert.True(ok);
-            string[] codes = session.xrf(out ok);
+            string[] codes = session.ReadTroubleCodes(out ok);
             Assert.True(ok);
             Assert.Equal(new[] { "P0171", "P0420" }, codes);
             ResourceManager errorStrings = new ResourceManager(ResourceKeys.zkw(-1144417502), typeof(AutoadaptationSession).Assembly);
             Assert.All(codes, code => Assert.StartsWith(code, errorStrings.GetString(code)));
             // The car keeps a freeze frame for the first code only.
-            List<KeyValuePair<string, string>>[] frames = session.xpj();
+            List<KeyValuePair<string, string>>[] frames = session.ReadFreezeFrames();
             Assert.NotEmpty(frames[0]);
             Assert.Null(frames[1]);
         }
@@ -79,28 +79,28 @@ namespace Tests.Obd
         [Fact]
         public void ClearingTheCodesEmptiesTheList()
         {
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
-            session.xpy();
-            Assert.False(session.xqg());
-            session.xqc();
-            Assert.True(session.xqg());
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
+            session.ClearCodes();
+            Assert.False(session.AreCodesCleared());
+            session.ReadCycle();
+            Assert.True(session.AreCodesCleared());
             bool ok;
-            Assert.Empty(session.xrf(out ok));
+            Assert.Empty(session.ReadTroubleCodes(out ok));
             Assert.True(ok);
         }
 
         [Fact]
         public void AnUnsupportedPidReportsNotSupported()
         {
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
             session.EnableParameter(ParameterId.ThirdValue);
             session.EnableParameter(ParameterId.Counter);
-            session.xqc();
+            session.ReadCycle();
             bool supported;
-            session.xqm(out supported);
+            session.GetThirdValue(out supported);
             Assert.False(supported);
-            Assert.False(session.xpl(ParameterId.ThirdValue));
-            int rpm = session.xqq(out supported);
+            Assert.False(session.IsParameterSupported(ParameterId.ThirdValue));
+            int rpm = session.GetCounterValue(out supported);
             Assert.True(supported);
             Assert.InRange(rpm, 700, 2300);
         }
@@ -108,42 +108,42 @@ namespace Tests.Obd
         [Fact]
         public void PollingEndsWhenTheCarStopsAnswering()
         {
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
-            Assert.Equal(ConnectionState.Read, session.xps());
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
+            Assert.Equal(ConnectionState.Read, session.Step());
             // The car leaves the link (as when the ignition goes off).
             standIn.Layout.Request(AutoadaptationSession.CloseProtocol, new byte[0]);
-            Assert.Equal(ConnectionState.Offline, session.xps());
-            Assert.False(session.aavu());
+            Assert.Equal(ConnectionState.Offline, session.Step());
+            Assert.False(session.CanChangeParameters());
         }
 
         [Fact]
         public void ASavedSelectionComesBackWithoutWhatTheCarLacks()
         {
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
-            session.xpv(ParameterId.Counter);
-            session.xpv(ParameterId.FourthValue);
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
+            session.EnableParameter(ParameterId.Counter);
+            session.EnableParameter(ParameterId.FourthValue);
             session.Save();
-            session.xpd();
-            Assert.Empty(session.xpi());
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
-            Assert.True(session.xpm(ParameterId.Counter));
-            Assert.Equal(new List<ParameterId> { ParameterId.Counter }, session.xpi());
+            session.Disconnect();
+            Assert.Empty(session.GetParameters());
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
+            Assert.True(session.IsParameterSelected(ParameterId.Counter));
+            Assert.Equal(new List<ParameterId> { ParameterId.Counter }, session.GetParameters());
         }
 
         [Fact]
         public void AnAutoadaptationRunReadsTheTrimsOfTheSelectedBank()
         {
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
-            Assert.Equal(0, session.xpz());
-            session.xpv(ParameterId.FirstValue);
-            Assert.Equal(1, session.xpz());
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
+            Assert.Equal(0, session.GetSelectedTrimBanks());
+            session.EnableParameter(ParameterId.FirstValue);
+            Assert.Equal(1, session.GetSelectedTrimBanks());
             bool valid;
             double longTerm = session.getDegradedTails_C2_x_r(out valid);
             Assert.True(valid);
             Assert.Equal(4.6875, longTerm, 4);
-            Assert.True(session.xph());
+            Assert.True(session.IsAdapting());
             session.Finish();
-            Assert.False(session.xph());
+            Assert.False(session.IsAdapting());
             // The car has no second bank.
             session.getLinearCombination_x_r(out valid);
             Assert.False(valid);
@@ -152,22 +152,22 @@ namespace Tests.Obd
         [Fact]
         public void TheFreezeFrameDialogShowsTheFrameOfTheSelectedCode()
         {
-            Assert.True(session.xpr() && session.xpt(ProtocolType.CAN_500_11) && session.xqe());
+            Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
             int rows = 0;
             using (FormFreezeFrame form = new FormFreezeFrame(0))
             {
-                form.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => session.xpj());
-                form.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => session.aavv() == ConnectionState.Connected);
+                form.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => session.ReadFreezeFrames());
+                form.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => session.GetState() == ConnectionState.Connected);
                 form.Shown += (sender, e) => { rows = ((ListView)form.Controls[0]).Items.Count; form.Close(); };
                 form.ShowDialog();
             }
             Assert.Equal(6, rows);
             // Without a car the dialog closes by itself.
-            session.xpd();
+            session.Disconnect();
             using (FormFreezeFrame form = new FormFreezeFrame(0))
             {
-                form.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => session.xpj());
-                form.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => session.aavv() == ConnectionState.Connected);
+                form.GetFreezeFrames = new FormFreezeFrame.GetFreezeFramesDelegate(() => session.ReadFreezeFrames());
+                form.IsProtocolConnected = new FormFreezeFrame.IsProtocolConnectedDelegate(() => session.GetState() == ConnectionState.Connected);
                 form.ShowDialog();
                 Assert.False(form.Visible);
             }
