@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 PORT=${1:-50505}
-BIN=003_DradaLia/bin/Debug/net48
+BIN=DradaLia/bin/Debug/net48
 [ -f $BIN/DradaLia.exe ] || dotnet build DradaLia.sln -nologo -v q
 mono stubs/EcuStandIn/bin/Debug/net48/EcuStandIn.exe "$PORT" &
 STANDIN=$!

@@ -5,10 +5,10 @@
 # of that literal name in the working folder. The stand-in appends what it got to msiexec.log.
 set -e
 cd "$(dirname "$0")"
-[ -f 002_Uninstall/bin/Debug/net48/Uninstall.exe ] || dotnet build DradaLia.sln -nologo -v q
+[ -f Uninstall/bin/Debug/net48/Uninstall.exe ] || dotnet build DradaLia.sln -nologo -v q
 cp stubs/msiexec/bin/Debug/net48/msiexec.exe '\msiexec.exe'
 cp stubs/msiexec/bin/Debug/net48/msiexec.exe /msiexec.exe
 chmod +x '\msiexec.exe' /msiexec.exe
-MONO_IOMAP=all mono 002_Uninstall/bin/Debug/net48/Uninstall.exe "$@"
+MONO_IOMAP=all mono Uninstall/bin/Debug/net48/Uninstall.exe "$@"
 sleep 1
 cat msiexec.log
