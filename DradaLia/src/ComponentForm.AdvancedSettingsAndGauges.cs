@@ -209,7 +209,7 @@ public sealed partial class ComponentForm : Form
 		}
 		this.advancedSettings.CorrOnSelectedInjActiveCheckBoxText = this.resources.GetString(ResourceKeys.zkw(-1144418565));
 		// Switching off clears every injector up to GetChannelCount(), not only the ones that were checked.
-		for (int i = 0; i < (int)this.DisplayOptionsState.GetChannelCount(); i++)
+		for (int i = 0; i < this.DisplayOptionsState.GetChannelCount(); i++)
 		{
 			this.DisplayOptionsState.SetInjectorCorrectionEnabled(i, false);
 		}
@@ -330,7 +330,7 @@ public sealed partial class ComponentForm : Form
 			{
 				this.DisplayOptionsState.SetReducerMode(true);
 				this.DisplayOptionsState.SetIdleReference(this.DisplayOptionsState.GetIdleValue());
-				this.idleSpinEdit.Value = (decimal)(float)this.DisplayOptionsState.GetIdleValue();
+				this.idleSpinEdit.Value = (decimal)this.DisplayOptionsState.GetIdleValue();
 				// Convert.ToInt16 maps GetReducerMode() to combo index 1 for true and 0 for false.
 				this.reducerModeComboBox.SelectedIndex = (int)Convert.ToInt16(this.DisplayOptionsState.GetReducerMode());
 			}
@@ -489,7 +489,7 @@ public sealed partial class ComponentForm : Form
 		// Injector index i starts at 0 and needs controls named prefix plus i in
 		// injectorStatusPanel. The string indexer returns null for a name it does not find. States
 		// other than the three below leave both labels as they were.
-		for (int i = 0; i < (int)this.DisplayOptionsState.GetChannelCount(); i++)
+		for (int i = 0; i < this.DisplayOptionsState.GetChannelCount(); i++)
 		{
 			this.injectorStatusPanel.Controls[ResourceKeys.zkw(-1144418272) + i.ToString()].Text = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetChannelValue(i, false));
 			switch (this.ViewState.GetChannelState(i))
@@ -511,10 +511,10 @@ public sealed partial class ComponentForm : Form
 				break;
 			}
 		}
-		this.gaugePanel.RpmAnalogGaugeValue = (float)this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource());
+		this.gaugePanel.RpmAnalogGaugeValue = this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource());
 		// The analog gauge keeps any fraction; the int cast drops it for the digital text, e.g.
 		// 812.7 shows as "812".
-		int rpm = (int)this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource());
+		int rpm = this.ViewState.GetRpm(this.DisplayOptionsState.GetRpmSource());
 		this.gaugePanel.RpmDigitalGaugeValue = rpm.ToString();
 		this.gaugePanel.PressureAnalogGaugeValue = this.ViewState.GetFpValue1();
 		this.gaugePanel.PressureDigitalGaugeValue = string.Format(ResourceKeys.zkw(-1144397779), this.ViewState.GetFpValue1());

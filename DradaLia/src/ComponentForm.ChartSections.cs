@@ -221,7 +221,7 @@ public sealed partial class ComponentForm : Form
                 SectionLayout.RowCount -= 1;
             }
 
-            float equalShare = 100f / (float)SectionLayout.RowCount;
+            float equalShare = 100f / SectionLayout.RowCount;
             for (int row = 0; row < SectionLayout.RowCount; row++)
             {
                 SectionLayout.RowStyles[row] = new RowStyle(SizeType.Percent, equalShare);
@@ -352,8 +352,7 @@ public sealed partial class ComponentForm : Form
     {
         // The lock is taken on the section object, so this runs one at a time with any other code
         // that locks the same object.
-        object syncRoot = FirstSection;
-        lock (syncRoot)
+        lock (FirstSection)
         {
             Size pictureSize = FirstSectionPicture.Size;
             Rectangle bounds = FirstSection.GetArea();
@@ -401,8 +400,7 @@ public sealed partial class ComponentForm : Form
 
     private void SecondSectionPicture_SizeChanged(object sender, EventArgs e)
     {
-        object syncRoot = SecondSection;
-        lock (syncRoot)
+        lock (SecondSection)
         {
             Size pictureSize = SecondSectionPicture.Size;
             Rectangle bounds = SecondSection.GetArea();
@@ -448,8 +446,7 @@ public sealed partial class ComponentForm : Form
 
     private void ThirdSectionPicture_SizeChanged(object sender, EventArgs e)
     {
-        object syncRoot = ThirdSection;
-        lock (syncRoot)
+        lock (ThirdSection)
         {
             Size pictureSize = ThirdSectionPicture.Size;
             Rectangle bounds = ThirdSection.GetArea();
@@ -594,8 +591,7 @@ public sealed partial class ComponentForm : Form
 
     private void FourthSectionPicture_SizeChanged(object sender, EventArgs e)
     {
-        object syncRoot = FourthSection;
-        lock (syncRoot)
+        lock (FourthSection)
         {
             Size pictureSize = FourthSectionPicture.Size;
             Rectangle bounds = FourthSection.GetArea();

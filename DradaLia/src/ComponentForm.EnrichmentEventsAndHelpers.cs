@@ -27,7 +27,7 @@ public sealed partial class ComponentForm : Form
 
     private int GetRpmValue()
     {
-        return (int)ViewState.GetRpm(DisplayOptionsState.GetRpmSource());
+        return ViewState.GetRpm(DisplayOptionsState.GetRpmSource());
     }
 
     /// <summary>

@@ -204,9 +204,9 @@ public sealed partial class ComponentForm : Form
             {
                 thirdX = this.ThirdSection.GetCurrentX();
                 // Temp liq.
-                this.ThirdSection.GetTraces().GetSeries(AppInfo.LiquidTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetLiquidTemperature()));
+                this.ThirdSection.GetTraces().GetSeries(AppInfo.LiquidTempTraceName).Add(new PointF(thirdX, this.ViewState.GetLiquidTemperature()));
                 // Temp ext.
-                this.ThirdSection.GetTraces().GetSeries(AppInfo.ExternalTempTraceName).Add(new PointF(thirdX, (float)this.ViewState.GetExternalTemperature()));
+                this.ThirdSection.GetTraces().GetSeries(AppInfo.ExternalTempTraceName).Add(new PointF(thirdX, this.ViewState.GetExternalTemperature()));
                 if (thirdX >= this.ThirdSection.GetBounds().GetEnd())
                 {
                     this.ThirdSection.GetBounds().SetEnd(this.ThirdSection.GetBounds().GetEnd() + this.ThirdSection.GetShiftStep());
@@ -268,7 +268,7 @@ public sealed partial class ComponentForm : Form
         // Report the current progress.
         lock (this.FirstSection)
         {
-            FirstSectionPicture.Image = (Image)this.FirstSection.GetImage();
+            FirstSectionPicture.Image = this.FirstSection.GetImage();
             if (this.FirstSection.NeedsReset())
             {
                 // float.Parse uses the UI thread's current culture. Text that is not a number
@@ -283,7 +283,7 @@ public sealed partial class ComponentForm : Form
         }
         lock (this.SecondSection)
         {
-            SecondSectionPicture.Image = (Image)this.SecondSection.GetImage();
+            SecondSectionPicture.Image = this.SecondSection.GetImage();
             if (this.SecondSection.NeedsReset())
             {
                 float secondRange = float.Parse(rangeCombo.Text);
@@ -295,7 +295,7 @@ public sealed partial class ComponentForm : Form
         }
         lock (this.ThirdSection)
         {
-            ThirdSectionPicture.Image = (Image)this.ThirdSection.GetImage();
+            ThirdSectionPicture.Image = this.ThirdSection.GetImage();
             if (this.ThirdSection.NeedsReset())
             {
                 float thirdRange = float.Parse(rangeCombo.Text);
@@ -307,7 +307,7 @@ public sealed partial class ComponentForm : Form
         }
         lock (this.FourthSection)
         {
-            FourthSectionPicture.Image = (Image)this.FourthSection.GetImage();
+            FourthSectionPicture.Image = this.FourthSection.GetImage();
             if (this.FourthSection.NeedsReset())
             {
                 float fourthRange = float.Parse(rangeCombo.Text);
@@ -326,9 +326,7 @@ public sealed partial class ComponentForm : Form
     /// </summary>
     private void OnWorkCompleted(Object sender, RunWorkerCompletedEventArgs e)
     {
-        RunWorkerCompletedEventArgs args = e;
-
-        if (args.Error != null)
+        if (e.Error != null)
         {
             throw new Exception(ResourceKeys.Lookup(-1144418120), e.Error);
         }
@@ -453,15 +451,13 @@ public sealed partial class ComponentForm : Form
     /// </summary>
     private void ClampErrorColumnWidth(Object sender, ColumnWidthChangingEventArgs e)
     {
-        ColumnWidthChangingEventArgs args = e;
-        args.Cancel = true; e.NewWidth = this.errorList.Columns[e.ColumnIndex].Width;
+        e.Cancel = true; e.NewWidth = this.errorList.Columns[e.ColumnIndex].Width;
 
         return;
     }
     private void ClampHistoryColumnWidth(Object sender, ColumnWidthChangingEventArgs e)
     {
-        ColumnWidthChangingEventArgs args = e;
-        args.Cancel = true; e.NewWidth = this.historyList.Columns[e.ColumnIndex].Width;
+        e.Cancel = true; e.NewWidth = this.historyList.Columns[e.ColumnIndex].Width;
 
         return;
     }

@@ -117,7 +117,7 @@ public sealed partial class ComponentForm : System.Windows.Forms.Form
 		pressureCombo2.SelectedIndex = (DisplayOptionsState.GetCodeEnabled() ? (1 - DisplayOptionsState.GetSelectionCode()) : 0);
 		// Latches true once any injector has correction enabled and never resets within the loop.
 		bool correctionActive = false;
-		advancedSettings.InjectorsCounter = (int)DisplayOptionsState.GetInjectorCount();
+		advancedSettings.InjectorsCounter = DisplayOptionsState.GetInjectorCount();
 		for (int i = 0; i < DisplayOptionsState.GetInjectorCount(); i++)
 		{
 			if (!correctionActive)
@@ -516,10 +516,9 @@ public sealed partial class ComponentForm : System.Windows.Forms.Form
 
 	private void OnSpinAEnabledToggled(object sender, System.EventArgs e)
 	{
-		DevExpress.XtraEditors.SpinEdit spinEdit = spinValue4;
 		bool enabled = System.Convert.ToBoolean(pressureCombo3.SelectedIndex);
 		DisplayOptionsState.SetSpinAEnabled(enabled);
-		spinEdit.Enabled = enabled;
+		spinValue4.Enabled = enabled;
 	}
 
 	private void OnSpinAChanged(object sender, System.EventArgs e)
@@ -529,10 +528,9 @@ public sealed partial class ComponentForm : System.Windows.Forms.Form
 
 	private void OnSpinBEnabledToggled(object sender, System.EventArgs e)
 	{
-		DevExpress.XtraEditors.SpinEdit spinEdit = spinValue5;
 		bool enabled = System.Convert.ToBoolean(pressureCombo1.SelectedIndex);
 		DisplayOptionsState.SetSpinBEnabled(enabled);
-		spinEdit.Enabled = enabled;
+		spinValue5.Enabled = enabled;
 	}
 
 	private void OnSpinBChanged(object sender, System.EventArgs e)
