@@ -31,7 +31,7 @@ public sealed class AboutDialog : Form {
 		this.InitializeComponent();
 		// These texts are set after InitializeComponent, so they replace any text applied from
 		// resources.
-		titleLabel.Text = AppInfo.xtc;
+		titleLabel.Text = AppInfo.Title;
 		versionLabel.Text = Application.ProductVersion;
 		infoLabel.Text = AppInfo.GetInformationalVersion();
 

@@ -15,8 +15,6 @@ internal static class AppInfo
     public static readonly string Title = ((AssemblyProductAttribute)assembly.GetCustomAttributes(typeof(AssemblyProductAttribute), false)[0]).Product
         + " " + assembly.GetName().Version.ToString(3);
 
-    public static string xtc { get { return Title; } }
-
     /// <summary>
     /// The build's informational version (version and source revision) for the about dialog.
     /// </summary>

@@ -362,8 +362,8 @@ public sealed partial class ComponentForm : Form
 		// Each trackbar step is 136 in the value that OnRevolutionsChanged also writes through
 		// SetRevolutionFilter. For example, step 10 gives 1360. The ushort cast wraps above step
 		// 481: 482 × 136 = 65552, which becomes 16.
-		int xfq = (int)this.advancedSettings.RevolutionFilteringTrackBarValue;
-		this.DisplayOptionsState.SetRevolutionFilter((ushort)(xfq * 136));
+		int step = this.advancedSettings.RevolutionFilteringTrackBarValue;
+		this.DisplayOptionsState.SetRevolutionFilter((ushort)(step * 136));
 	}
 	private void OnPetrolInjectionControlToggled(object sender, EventArgs e)
 	{

@@ -235,12 +235,12 @@ public sealed partial class ComponentForm : Form
 		ControlHelper.SetTextBoxes( groupOneLayout, string.Empty );
 		ControlHelper.SetTextBoxes( groupTwoLayout, string.Empty );
 		ControlHelper.SetTextBoxes( detailLayout, string.Empty );
-		ControlHelper.aaif< CheckBox >( groupOneLayout, ResourceKeys.zkw( -1144417521 ), true );
-		ControlHelper.aaif< CheckBox >( groupTwoLayout, ResourceKeys.zkw( -1144417521 ), true );
-		ControlHelper.aaif< CheckBox >( detailLayout, ResourceKeys.zkw( -1144417521 ), true );
-		ControlHelper.aaif< TextBox >( groupOneLayout, ResourceKeys.zkw( -1144417521 ), true );
-		ControlHelper.aaif< TextBox >( groupTwoLayout, ResourceKeys.zkw( -1144417521 ), true );
-		ControlHelper.aaif< TextBox >( detailLayout, ResourceKeys.zkw( -1144417521 ), true );
+		ControlHelper.SetBoolProperty< CheckBox >( groupOneLayout, ResourceKeys.zkw( -1144417521 ), true );
+		ControlHelper.SetBoolProperty< CheckBox >( groupTwoLayout, ResourceKeys.zkw( -1144417521 ), true );
+		ControlHelper.SetBoolProperty< CheckBox >( detailLayout, ResourceKeys.zkw( -1144417521 ), true );
+		ControlHelper.SetBoolProperty< TextBox >( groupOneLayout, ResourceKeys.zkw( -1144417521 ), true );
+		ControlHelper.SetBoolProperty< TextBox >( groupTwoLayout, ResourceKeys.zkw( -1144417521 ), true );
+		ControlHelper.SetBoolProperty< TextBox >( detailLayout, ResourceKeys.zkw( -1144417521 ), true );
 		menuEntry3.Visible = false;//por si acaso
 		// Index 0 is deliberately skipped, so that entry keeps its Checked and Visible state.
 		// Every entry from index 1 on must be a ToolStripMenuItem, or the cast throws

@@ -36,7 +36,7 @@ internal static class ControlHelper
     /// Sets the bool property of the given name on every child of type T. A name that T has no
     /// property for sets nothing.
     /// </summary>
-    public static void aaif<T>(Control parent, string propertyName, bool value) where T : Control
+    public static void SetBoolProperty<T>(Control parent, string propertyName, bool value) where T : Control
     {
         PropertyInfo property = typeof(T).GetProperty(propertyName);
         if (property == null)

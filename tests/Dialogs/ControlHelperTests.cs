@@ -23,9 +23,9 @@ namespace Tests.Dialogs
                 ControlHelper.SetTextBoxes(panel, "a");
                 ControlHelper.SetTextBoxesExcept(panel, "n/a", new List<TextBox> { kept });
                 ControlHelper.SetCheckBoxes(panel, false);
-                ControlHelper.aaif<CheckBox>(panel, "Enabled", true);
+                ControlHelper.SetBoolProperty<CheckBox>(panel, "Enabled", true);
                 // A property name the type lacks (an undecoded key) sets nothing.
-                ControlHelper.aaif<TextBox>(panel, "-1144417521", false);
+                ControlHelper.SetBoolProperty<TextBox>(panel, "-1144417521", false);
 
                 Assert.Equal("a", kept.Text);
                 Assert.Equal("n/a", other.Text);
