@@ -161,7 +161,7 @@ public sealed class AutoadaptationSession
     public void Save()
     {
         lock (sync)
-            saved = selection.FindAll(id => id < ParameterId.ReadyState);
+            saved = selection.FindAll(id => id < ParameterId.ClearCodes);
     }
 
     public ConnectionState GetState()
@@ -246,7 +246,7 @@ public sealed class AutoadaptationSession
     /// <summary>Clears the car's trouble codes and freeze frames on the next cycle.</summary>
     public void ClearCodes()
     {
-        SelectOnly(ParameterId.ReadyState);
+        SelectOnly(ParameterId.ClearCodes);
         Apply();
     }
 
@@ -266,7 +266,7 @@ public sealed class AutoadaptationSession
         List<ParameterId> ids = GetParameters();
         foreach (ParameterId id in ids)
         {
-            if (id == ParameterId.ReadyState)
+            if (id == ParameterId.ClearCodes)
             {
                 if (!cleared && Car(0x04) != null)
                     cleared = true;
@@ -354,7 +354,7 @@ public sealed class AutoadaptationSession
     /// <summary>Fuel system status of system 1 (first) or 2.</summary>
     public string GetFuelSystemStatus(out bool supported, bool first)
     {
-        byte[] answer = Reading(ParameterId.Identification, out supported);
+        byte[] answer = Reading(ParameterId.FuelSystemStatus, out supported);
         if (!supported)
             return string.Empty;
         switch (answer[first ? 2 : 3])
@@ -369,38 +369,38 @@ public sealed class AutoadaptationSession
         return string.Empty;
     }
 
-    public float GetDecimalValue(out bool supported) { return Value(ParameterId.DecimalValue, out supported); }
+    public float GetCalculatedLoad(out bool supported) { return Value(ParameterId.CalculatedLoad, out supported); }
 
-    public int GetInfoValue(out bool supported) { return (int)Value(ParameterId.InfoValue, out supported); }
+    public int GetCoolantTemperature(out bool supported) { return (int)Value(ParameterId.CoolantTemperature, out supported); }
 
-    public float GetFirstValue(out bool supported) { return Value(ParameterId.FirstValue, out supported); }
+    public float GetShortTermFuelTrim1(out bool supported) { return Value(ParameterId.ShortTermFuelTrim1, out supported); }
 
-    public float GetSecondValue(out bool supported) { return Value(ParameterId.SecondValue, out supported); }
+    public float GetLongTermFuelTrim1(out bool supported) { return Value(ParameterId.LongTermFuelTrim1, out supported); }
 
-    public float GetThirdValue(out bool supported) { return Value(ParameterId.ThirdValue, out supported); }
+    public float GetShortTermFuelTrim2(out bool supported) { return Value(ParameterId.ShortTermFuelTrim2, out supported); }
 
-    public float GetFourthValue(out bool supported) { return Value(ParameterId.FourthValue, out supported); }
+    public float GetLongTermFuelTrim2(out bool supported) { return Value(ParameterId.LongTermFuelTrim2, out supported); }
 
-    public int GetCountValue(out bool supported) { return (int)Value(ParameterId.Count, out supported); }
+    public int GetFuelPressure(out bool supported) { return (int)Value(ParameterId.FuelPressure, out supported); }
 
-    public int GetCodeValue(out bool supported) { return (int)Value(ParameterId.Code, out supported); }
+    public int GetIntakeManifoldPressure(out bool supported) { return (int)Value(ParameterId.IntakeManifoldPressure, out supported); }
 
-    public int GetCounterValue(out bool supported) { return (int)Value(ParameterId.Counter, out supported); }
+    public int GetEngineSpeed(out bool supported) { return (int)Value(ParameterId.EngineSpeed, out supported); }
 
-    public int GetIndexValue(out bool supported) { return (int)Value(ParameterId.Index, out supported); }
+    public int GetVehicleSpeed(out bool supported) { return (int)Value(ParameterId.VehicleSpeed, out supported); }
 
-    public float GetRatioValue(out bool supported) { return Value(ParameterId.Ratio, out supported); }
+    public float GetTimingAdvance(out bool supported) { return Value(ParameterId.TimingAdvance, out supported); }
 
-    public int GetStatusValue(out bool supported) { return (int)Value(ParameterId.Status, out supported); }
+    public int GetIntakeAirTemperature(out bool supported) { return (int)Value(ParameterId.IntakeAirTemperature, out supported); }
 
-    public float GetLevelValue(out bool supported) { return Value(ParameterId.Level, out supported); }
+    public float GetAirFlowRate(out bool supported) { return Value(ParameterId.AirFlowRate, out supported); }
 
-    public float GetGainValue(out bool supported) { return Value(ParameterId.Gain, out supported); }
+    public float GetThrottlePosition(out bool supported) { return Value(ParameterId.ThrottlePosition, out supported); }
 
     /// <summary>Secondary air status.</summary>
     public string GetSecondaryAirStatus(out bool supported)
     {
-        byte[] answer = Reading(ParameterId.Description, out supported);
+        byte[] answer = Reading(ParameterId.SecondaryAirStatus, out supported);
         if (!supported)
             return string.Empty;
         switch (answer[2])
@@ -415,21 +415,21 @@ public sealed class AutoadaptationSession
     }
 
     // Oxygen sensors: first the voltage (V), second the trim (%).
-    public bool ReadOxygenSensor1(out float first, out float second) { return Sensor(ParameterId.ChannelOne, out first, out second); }
+    public bool ReadOxygenSensor1(out float first, out float second) { return Sensor(ParameterId.OxygenSensor1, out first, out second); }
 
-    public bool ReadOxygenSensor3(out float first, out float second) { return Sensor(ParameterId.ChannelThree, out first, out second); }
+    public bool ReadOxygenSensor3(out float first, out float second) { return Sensor(ParameterId.OxygenSensor3, out first, out second); }
 
-    public bool ReadOxygenSensor5(out float first, out float second) { return Sensor(ParameterId.ChannelFive, out first, out second); }
+    public bool ReadOxygenSensor5(out float first, out float second) { return Sensor(ParameterId.OxygenSensor5, out first, out second); }
 
-    public bool ReadOxygenSensor7(out float first, out float second) { return Sensor(ParameterId.ChannelSeven, out first, out second); }
+    public bool ReadOxygenSensor7(out float first, out float second) { return Sensor(ParameterId.OxygenSensor7, out first, out second); }
 
-    public bool ReadOxygenSensor2(out float first, out float second) { return Sensor(ParameterId.ChannelTwo, out first, out second); }
+    public bool ReadOxygenSensor2(out float first, out float second) { return Sensor(ParameterId.OxygenSensor2, out first, out second); }
 
-    public bool ReadOxygenSensor4(out float first, out float second) { return Sensor(ParameterId.ChannelFour, out first, out second); }
+    public bool ReadOxygenSensor4(out float first, out float second) { return Sensor(ParameterId.OxygenSensor4, out first, out second); }
 
-    public bool ReadOxygenSensor6(out float first, out float second) { return Sensor(ParameterId.ChannelSix, out first, out second); }
+    public bool ReadOxygenSensor6(out float first, out float second) { return Sensor(ParameterId.OxygenSensor6, out first, out second); }
 
-    public bool ReadOxygenSensor8(out float first, out float second) { return Sensor(ParameterId.ChannelEight, out first, out second); }
+    public bool ReadOxygenSensor8(out float first, out float second) { return Sensor(ParameterId.OxygenSensor8, out first, out second); }
 
     /// <summary>
     /// Number of banks whose fuel trims are selected and supported: the autoadaptation run's type
@@ -438,9 +438,9 @@ public sealed class AutoadaptationSession
     public int GetSelectedTrimBanks()
     {
         int banks = 0;
-        if (TrimSelected(ParameterId.FirstValue, ParameterId.SecondValue))
+        if (TrimSelected(ParameterId.ShortTermFuelTrim1, ParameterId.LongTermFuelTrim1))
             banks++;
-        if (TrimSelected(ParameterId.ThirdValue, ParameterId.FourthValue))
+        if (TrimSelected(ParameterId.ShortTermFuelTrim2, ParameterId.LongTermFuelTrim2))
             banks++;
         return banks;
     }
@@ -460,23 +460,23 @@ public sealed class AutoadaptationSession
     // Run of one bank: its short term (C1) and long term (C2) trim, in %.
     public double getDegradedTails_C1_x_r(out bool valid)
     {
-        return Trim(OneBank() ? ParameterId.FirstValue : ParameterId.ThirdValue, out valid);
+        return Trim(OneBank() ? ParameterId.ShortTermFuelTrim1 : ParameterId.ShortTermFuelTrim2, out valid);
     }
 
     public double getDegradedTails_C2_x_r(out bool valid)
     {
-        return Trim(OneBank() ? ParameterId.SecondValue : ParameterId.FourthValue, out valid);
+        return Trim(OneBank() ? ParameterId.LongTermFuelTrim1 : ParameterId.LongTermFuelTrim2, out valid);
     }
 
     // Run of both banks: the mean of their short term and of their long term trims, in %.
     public double getLinearCombination_x_r(out bool valid)
     {
-        return BothBanks(ParameterId.FirstValue, ParameterId.ThirdValue, out valid);
+        return BothBanks(ParameterId.ShortTermFuelTrim1, ParameterId.ShortTermFuelTrim2, out valid);
     }
 
     public double getLinearCombination_x_mj_1(out bool valid)
     {
-        return BothBanks(ParameterId.SecondValue, ParameterId.FourthValue, out valid);
+        return BothBanks(ParameterId.LongTermFuelTrim1, ParameterId.LongTermFuelTrim2, out valid);
     }
 
     private bool TrimSelected(ParameterId shortTerm, ParameterId longTerm)
@@ -487,7 +487,7 @@ public sealed class AutoadaptationSession
 
     private bool OneBank()
     {
-        return TrimSelected(ParameterId.FirstValue, ParameterId.SecondValue);
+        return TrimSelected(ParameterId.ShortTermFuelTrim1, ParameterId.LongTermFuelTrim1);
     }
 
     private double BothBanks(ParameterId first, ParameterId second, out bool valid)
@@ -510,7 +510,7 @@ public sealed class AutoadaptationSession
     {
         if (state != ConnectionState.Connected)
             return false;
-        if (id == ParameterId.FaultCodes || id == ParameterId.ReadyState)
+        if (id == ParameterId.FaultCodes || id == ParameterId.ClearCodes)
             return true;
         return (int)id < supported.Length && supported[(int)id];
     }
@@ -545,24 +545,24 @@ public sealed class AutoadaptationSession
         int b = answer.Length > offset + 1 ? answer[offset + 1] : 0;
         switch (id)
         {
-            case ParameterId.DecimalValue:
-            case ParameterId.Gain:
+            case ParameterId.CalculatedLoad:
+            case ParameterId.ThrottlePosition:
                 return a * 100d / 255d;
-            case ParameterId.InfoValue:
-            case ParameterId.Status:
+            case ParameterId.CoolantTemperature:
+            case ParameterId.IntakeAirTemperature:
                 return a - 40;
-            case ParameterId.FirstValue:
-            case ParameterId.SecondValue:
-            case ParameterId.ThirdValue:
-            case ParameterId.FourthValue:
+            case ParameterId.ShortTermFuelTrim1:
+            case ParameterId.LongTermFuelTrim1:
+            case ParameterId.ShortTermFuelTrim2:
+            case ParameterId.LongTermFuelTrim2:
                 return (a - 128) * 100d / 128d;
-            case ParameterId.Count:
+            case ParameterId.FuelPressure:
                 return a * 3;
-            case ParameterId.Counter:
+            case ParameterId.EngineSpeed:
                 return (a * 256 + b) / 4d;
-            case ParameterId.Ratio:
+            case ParameterId.TimingAdvance:
                 return a / 2d - 64;
-            case ParameterId.Level:
+            case ParameterId.AirFlowRate:
                 return (a * 256 + b) / 100d;
             default:
                 return a;

@@ -364,63 +364,63 @@ public sealed partial class ComponentForm : Form
 		{
 			switch ( pTipoParametrosFiltro )
 			{
-				case ParameterId.ChannelOne:
+				case ParameterId.OxygenSensor1:
 					passTest = true;
 					break;
 
-				case ParameterId.ChannelThree:
-					if ( !pCategoriasMarcadas.Contains( ParameterId.ChannelOne ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelTwo ) )
+				case ParameterId.OxygenSensor3:
+					if ( !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor1 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor2 ) )
 					{
 						passTest = true;
 					}
 					break;
 
-				case ParameterId.ChannelFive:
-					if ( !pCategoriasMarcadas.Contains( ParameterId.ChannelOne ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelTwo )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelThree ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelFour ) )
+				case ParameterId.OxygenSensor5:
+					if ( !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor1 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor2 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor3 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor4 ) )
 					{
 						passTest = true;
 					}
 					break;
 
-				case ParameterId.ChannelSeven:
-					if ( !pCategoriasMarcadas.Contains( ParameterId.ChannelOne ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelTwo )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelThree ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelFour )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelFive ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelSix ) )
+				case ParameterId.OxygenSensor7:
+					if ( !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor1 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor2 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor3 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor4 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor5 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor6 ) )
 					{
 						passTest = true;
 					}
 					break;
 
-				case ParameterId.ChannelTwo:
-					if ( !pCategoriasMarcadas.Contains( ParameterId.ChannelOne ) )
+				case ParameterId.OxygenSensor2:
+					if ( !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor1 ) )
 					{
 						passTest = true;
 					}
 					break;
 
-				case ParameterId.ChannelFour:
-					if ( !pCategoriasMarcadas.Contains( ParameterId.ChannelOne ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelTwo )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelThree ) )
+				case ParameterId.OxygenSensor4:
+					if ( !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor1 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor2 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor3 ) )
 					{
 						passTest = true;
 					}
 					break;
 
-				case ParameterId.ChannelSix:
-					if ( !pCategoriasMarcadas.Contains( ParameterId.ChannelOne ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelTwo )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelThree ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelFour )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelFive ) )
+				case ParameterId.OxygenSensor6:
+					if ( !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor1 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor2 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor3 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor4 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor5 ) )
 					{
 						passTest = true;
 					}
 					break;
 
-				case ParameterId.ChannelEight:
-					if ( !pCategoriasMarcadas.Contains( ParameterId.ChannelOne ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelTwo )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelThree ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelFour )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelFive ) && !pCategoriasMarcadas.Contains( ParameterId.ChannelSix )
-						&& !pCategoriasMarcadas.Contains( ParameterId.ChannelSeven ) )
+				case ParameterId.OxygenSensor8:
+					if ( !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor1 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor2 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor3 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor4 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor5 ) && !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor6 )
+						&& !pCategoriasMarcadas.Contains( ParameterId.OxygenSensor7 ) )
 					{
 						passTest = true;
 					}
@@ -454,7 +454,7 @@ public sealed partial class ComponentForm : Form
 			bool pidIsSupported;
 			switch ( enabledCategories [ categoryId ] )
 			{
-				case ParameterId.Identification:
+				case ParameterId.FuelSystemStatus:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						string identification = Statistics.GetFuelSystemStatus( out pidIsSupported, true );
@@ -474,10 +474,10 @@ public sealed partial class ComponentForm : Form
 						infoBox3.Text = notSupported;
 					}
 					break;
-				case ParameterId.DecimalValue:
+				case ParameterId.CalculatedLoad:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float decimalValue = Statistics.GetDecimalValue( out pidIsSupported );
+						float decimalValue = Statistics.GetCalculatedLoad( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							decimalValueBox.Text = decimalValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -488,10 +488,10 @@ public sealed partial class ComponentForm : Form
 						decimalValueBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.InfoValue:
+				case ParameterId.CoolantTemperature:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int infoValue = Statistics.GetInfoValue( out pidIsSupported );
+						int infoValue = Statistics.GetCoolantTemperature( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox1.Text = infoValue.ToString();
@@ -502,7 +502,7 @@ public sealed partial class ComponentForm : Form
 						infoBox1.Text = notSupported;
 					}
 					break;
-				case ParameterId.FirstValue:
+				case ParameterId.ShortTermFuelTrim1:
 					// While IsAdapting() is true, the four value categories are skipped entirely and
 					// their boxes keep whatever they last showed.
 					if ( Statistics.IsAdapting() )
@@ -511,7 +511,7 @@ public sealed partial class ComponentForm : Form
 					}
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float firstValue = Statistics.GetFirstValue( out pidIsSupported );
+						float firstValue = Statistics.GetShortTermFuelTrim1( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox16.Text = firstValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -525,14 +525,14 @@ public sealed partial class ComponentForm : Form
 						infoBox16.Text = notSupported;
 					}
 					break;
-				case ParameterId.SecondValue:
+				case ParameterId.LongTermFuelTrim1:
 					if ( Statistics.IsAdapting() )
 					{
 						break;
 					}
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float secondValue = Statistics.GetSecondValue( out pidIsSupported );
+						float secondValue = Statistics.GetLongTermFuelTrim1( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox18.Text = secondValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -544,14 +544,14 @@ public sealed partial class ComponentForm : Form
 						infoBox18.Text = notSupported;
 					}
 					break;
-				case ParameterId.ThirdValue:
+				case ParameterId.ShortTermFuelTrim2:
 					if ( Statistics.IsAdapting() )
 					{
 						break;
 					}
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float thirdValue = Statistics.GetThirdValue( out pidIsSupported );
+						float thirdValue = Statistics.GetShortTermFuelTrim2( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox17.Text = thirdValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -562,14 +562,14 @@ public sealed partial class ComponentForm : Form
 						infoBox17.Text = notSupported;
 					}
 					break;
-				case ParameterId.FourthValue:
+				case ParameterId.LongTermFuelTrim2:
 					if ( Statistics.IsAdapting() )
 					{
 						break;
 					}
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float fourthValue = Statistics.GetFourthValue( out pidIsSupported );
+						float fourthValue = Statistics.GetLongTermFuelTrim2( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox15.Text = fourthValue.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -580,10 +580,10 @@ public sealed partial class ComponentForm : Form
 						infoBox15.Text = notSupported;
 					}
 					break;
-				case ParameterId.Count:
+				case ParameterId.FuelPressure:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int count = Statistics.GetCountValue( out pidIsSupported );
+						int count = Statistics.GetFuelPressure( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							countBox.Text = count.ToString();
@@ -594,10 +594,10 @@ public sealed partial class ComponentForm : Form
 						countBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.Code:
+				case ParameterId.IntakeManifoldPressure:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int code = Statistics.GetCodeValue( out pidIsSupported );
+						int code = Statistics.GetIntakeManifoldPressure( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							codeBox.Text = code.ToString();
@@ -608,10 +608,10 @@ public sealed partial class ComponentForm : Form
 						codeBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.Counter:
+				case ParameterId.EngineSpeed:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int counter = Statistics.GetCounterValue( out pidIsSupported );
+						int counter = Statistics.GetEngineSpeed( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							counterBox.Text = counter.ToString();
@@ -622,10 +622,10 @@ public sealed partial class ComponentForm : Form
 						counterBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.Index:
+				case ParameterId.VehicleSpeed:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int index = Statistics.GetIndexValue( out pidIsSupported );
+						int index = Statistics.GetVehicleSpeed( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							indexBox.Text = index.ToString();
@@ -636,10 +636,10 @@ public sealed partial class ComponentForm : Form
 						indexBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.Ratio:
+				case ParameterId.TimingAdvance:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float ratio = Statistics.GetRatioValue( out pidIsSupported );
+						float ratio = Statistics.GetTimingAdvance( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox10.Text = ratio.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -650,10 +650,10 @@ public sealed partial class ComponentForm : Form
 						infoBox10.Text = notSupported;
 					}
 					break;
-				case ParameterId.Status:
+				case ParameterId.IntakeAirTemperature:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						int status = Statistics.GetStatusValue( out pidIsSupported );
+						int status = Statistics.GetIntakeAirTemperature( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox11.Text = status.ToString();
@@ -664,10 +664,10 @@ public sealed partial class ComponentForm : Form
 						infoBox11.Text = notSupported;
 					}
 					break;
-				case ParameterId.Level:
+				case ParameterId.AirFlowRate:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float level = Statistics.GetLevelValue( out pidIsSupported );
+						float level = Statistics.GetAirFlowRate( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							infoBox12.Text = level.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -678,10 +678,10 @@ public sealed partial class ComponentForm : Form
 						infoBox12.Text = notSupported;
 					}
 					break;
-				case ParameterId.Gain:
+				case ParameterId.ThrottlePosition:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
-						float gain = Statistics.GetGainValue( out pidIsSupported );
+						float gain = Statistics.GetThrottlePosition( out pidIsSupported );
 						if ( pidIsSupported )
 						{
 							gainBox.Text = gain.ToString( ResourceKeys.zkw( -1144417998 ) );
@@ -692,7 +692,7 @@ public sealed partial class ComponentForm : Form
 						gainBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.Description:
+				case ParameterId.SecondaryAirStatus:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						string description = Statistics.GetSecondaryAirStatus( out pidIsSupported );
@@ -706,7 +706,7 @@ public sealed partial class ComponentForm : Form
 						infoBox14.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelOne:
+				case ParameterId.OxygenSensor1:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -730,7 +730,7 @@ public sealed partial class ComponentForm : Form
 						channelOneSecondBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelThree:
+				case ParameterId.OxygenSensor3:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -748,7 +748,7 @@ public sealed partial class ComponentForm : Form
 						channelThreeSecondBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelFive:
+				case ParameterId.OxygenSensor5:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -766,7 +766,7 @@ public sealed partial class ComponentForm : Form
 						channelFiveSecondBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelSeven:
+				case ParameterId.OxygenSensor7:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -784,7 +784,7 @@ public sealed partial class ComponentForm : Form
 						channelSevenSecondBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelTwo:
+				case ParameterId.OxygenSensor2:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -802,7 +802,7 @@ public sealed partial class ComponentForm : Form
 						channelTwoSecondBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelFour:
+				case ParameterId.OxygenSensor4:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -820,7 +820,7 @@ public sealed partial class ComponentForm : Form
 						channelFourSecondBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelSix:
+				case ParameterId.OxygenSensor6:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -838,7 +838,7 @@ public sealed partial class ComponentForm : Form
 						channelSixSecondBox.Text = notSupported;
 					}
 					break;
-				case ParameterId.ChannelEight:
+				case ParameterId.OxygenSensor8:
 					if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 					{
 						float first, second;
@@ -891,7 +891,7 @@ public sealed partial class ComponentForm : Form
 						}
 					}
 					break;
-				case ParameterId.ReadyState:
+				case ParameterId.ClearCodes:
 					{
 						if ( Statistics.IsParameterSupported( enabledCategories [ categoryId ] ) )
 						{
@@ -903,7 +903,7 @@ public sealed partial class ComponentForm : Form
 								clearFramesButton.Enabled = true;
 								calibrateButton.Enabled = true;
 								resetButton.Enabled = true;
-								Statistics.DisableParameter( ParameterId.ReadyState );
+								Statistics.DisableParameter( ParameterId.ClearCodes );
 							}
 						}
 						else
@@ -911,7 +911,7 @@ public sealed partial class ComponentForm : Form
 							clearFramesButton.Enabled = true;
 							calibrateButton.Enabled = true;
 							resetButton.Enabled = true;
-							Statistics.DisableParameter( ParameterId.ReadyState );
+							Statistics.DisableParameter( ParameterId.ClearCodes );
 						}
 					}
 					break;

@@ -96,7 +96,7 @@ public sealed class ConnectDialog : Form
     {
         foreach (ParameterId id in Enum.GetValues(typeof(ParameterId)))
         {
-            if (id < ParameterId.ReadyState && IsSupported(id))
+            if (id < ParameterId.ClearCodes && IsSupported(id))
                 return true;
         }
         return false;

@@ -217,7 +217,7 @@ namespace Tests.MainWindow
                         AutoadaptationSession session = Field<AutoadaptationSession>(form, "Statistics");
                         bool read = false;
                         int rpm = 0;
-                        Pump(3000, () => (rpm = session.GetCounterValue(out read)) > 0 && read);
+                        Pump(3000, () => (rpm = session.GetEngineSpeed(out read)) > 0 && read);
                         Assert.True(read && rpm > 0, "no engine speed read");
                         form.Close();
                     }

@@ -54,7 +54,7 @@ namespace Tests.Obd
             {
                 Assert.NotEqual(DialogResult.OK, result);
                 Assert.Equal(ProtocolType.None, dialog.GetProtocol());
-                Assert.False(session.IsParameterSupported(ParameterId.Counter));
+                Assert.False(session.IsParameterSupported(ParameterId.EngineSpeed));
             }
         }
 
@@ -93,14 +93,14 @@ namespace Tests.Obd
         public void AnUnsupportedPidReportsNotSupported()
         {
             Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
-            session.EnableParameter(ParameterId.ThirdValue);
-            session.EnableParameter(ParameterId.Counter);
+            session.EnableParameter(ParameterId.ShortTermFuelTrim2);
+            session.EnableParameter(ParameterId.EngineSpeed);
             session.ReadCycle();
             bool supported;
-            session.GetThirdValue(out supported);
+            session.GetShortTermFuelTrim2(out supported);
             Assert.False(supported);
-            Assert.False(session.IsParameterSupported(ParameterId.ThirdValue));
-            int rpm = session.GetCounterValue(out supported);
+            Assert.False(session.IsParameterSupported(ParameterId.ShortTermFuelTrim2));
+            int rpm = session.GetEngineSpeed(out supported);
             Assert.True(supported);
             Assert.InRange(rpm, 700, 2300);
         }
@@ -120,14 +120,14 @@ namespace Tests.Obd
         public void ASavedSelectionComesBackWithoutWhatTheCarLacks()
         {
             Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
-            session.EnableParameter(ParameterId.Counter);
-            session.EnableParameter(ParameterId.FourthValue);
+            session.EnableParameter(ParameterId.EngineSpeed);
+            session.EnableParameter(ParameterId.LongTermFuelTrim2);
             session.Save();
             session.Disconnect();
             Assert.Empty(session.GetParameters());
             Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
-            Assert.True(session.IsParameterSelected(ParameterId.Counter));
-            Assert.Equal(new List<ParameterId> { ParameterId.Counter }, session.GetParameters());
+            Assert.True(session.IsParameterSelected(ParameterId.EngineSpeed));
+            Assert.Equal(new List<ParameterId> { ParameterId.EngineSpeed }, session.GetParameters());
         }
 
         [Fact]
@@ -135,7 +135,7 @@ namespace Tests.Obd
         {
             Assert.True(session.OpenModule() && session.TryProtocol(ProtocolType.CAN_500_11) && session.ReadSupportedParameters());
             Assert.Equal(0, session.GetSelectedTrimBanks());
-            session.EnableParameter(ParameterId.FirstValue);
+            session.EnableParameter(ParameterId.ShortTermFuelTrim1);
             Assert.Equal(1, session.GetSelectedTrimBanks());
             bool valid;
             double longTerm = session.getDegradedTails_C2_x_r(out valid);
